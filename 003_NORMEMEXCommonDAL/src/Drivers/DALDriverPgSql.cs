@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Xsl;
+using System.Data;
+using System.Data.Common;
+
+
+using NORMEMEX.Common.Helper;
+using NORMEMEX.Common.DAL;
+using Npgsql;
+
+namespace NORMEMEX.Common.DAL.Drivers
+{
+    /// <summary>
+    /// PostgreSQL driver. It maps camel case names to underscore form and expresses row limits as a
+    /// trailing LIMIT clause.
+    /// </summary>
+    public class DALDriverPgSql:DALDriver
+    {
+        
+////////////////////////////////////////// constructors /////////////////////////////////////////////////
+        public DALDriverPgSql(string i_sServer, string i_sDatabase, string i_sUsername, string i_sPassword)
+        {
+
+            this._sConnectionString = "Server=" + i_sServer + ";Database=" + i_sDatabase + "; User ID=" + i_sUsername + "; Password=" + i_sPassword+";";
+        }
+
+        public override string AddQueryLimit(string i_sQuery, string i_sLimit)
+        {
+            // Appended at the very end, so the query passed in must not already end with a
+            // semicolon or another LIMIT.
+            return i_sQuery + " LIMIT " + i_sLimit;
+        }
+
+        public override bool IsReady
+        {
+            get { return true; }
+        }
+
+        public override string FormatColumn(string i_sColumnName)
+        {
+            string sRet = i_sColumnName;
+            // A trailing "ID" is first turned into "Id" so the case conversion treats it as one
+            // word; "CustomerID" becomes "CustomerId" before underscoring.
+            if (sRet.EndsWith("ID"))
+            {
+                sRet = sRet.Substring(0, sRet.Length - 2) + "Id";
+            }
+
+            return sRet.CamelCaseToUnderscore();
+        }
+
+        public override string FormatTable(string i_sTableName)
+        {
+            return i_sTableName.CamelCaseToUnderscore();
+        }
+
+        public override string FormatVO(string i_sTableName)
+        {
+            string sRet = i_sTableName;
+            // A leading "lv_" is dropped before building the value object name; "lv_order" becomes
+            // "orderVO" and is then camel-cased.
+            if (sRet.StartsWith("lv_")) sRet = sRet.Substring(3);
+
+            return (sRet+"VO").UnderscoreToCamelCase();
+        }
+
+        public override string GetLastIDSql(string i_sTableName)
+        {
+            // Relies on each table having a sequence named "<table>_seq". currval only returns a
+            // value in the session that has already called nextval, which is why the same
+            // connection must be reused.
+            string sSequenceName = i_sTableName+"_seq";
+            return "select currval('" + sSequenceName + "');";
+        }
+
+        protected override DbCommand CreateCommand(string i_sSQL, Dictionary<string, object> i_oParamList)
+        {
+
+            DbCommand oCommand = null;
+                        
+            try
+            {
+                
+                // The connection is created once and kept on the driver. Later commands reuse it
+                // and only reopen it when its state is Closed.
+                if (this._oDbConnection == null)
+                {
+                    this._oDbConnection = new NpgsqlConnection(this._sConnectionString);
+                }
+                
+                if (this._oDbConnection.State == ConnectionState.Closed)
+                {
+                    this._oDbConnection.Open();
+                }
+
+                oCommand = this._oDbConnection.CreateCommand();
+                oCommand.CommandText = i_sSQL;
+                oCommand.CommandType = CommandType.Text;
+                oCommand.Connection = _oDbConnection;
+                oCommand.CommandTimeout = 30;
+
+                // Each dictionary key becomes a parameter name as given, so keys must match the
+                // placeholders in the SQL text.
+                foreach (string sParam in i_oParamList.Keys)
+                {
+                    DbParameter oParam = oCommand.CreateParameter();
+                    oParam.ParameterName = sParam;
+                    oParam.Direction = ParameterDirection.Input;
+                    oParam.Value = i_oParamList[sParam];
+
+                    oCommand.Parameters.Add(oParam);
+                }
+
+                return oCommand;
+            }
+            catch (Exception e)
+            {
+                LogHelper.Error("DALDriverPgSql.CreateCommand() got exception, could not create command. Reason: " + e.Message + ", stack = " + e.StackTrace);
+                // "throw e" restarts the stack trace from this point, so the trace written to the
+                // log is the only copy of the original location.
+                throw e;
+            }
+
+        }
+
+    }
+}
