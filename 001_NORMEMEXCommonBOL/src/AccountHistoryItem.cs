@@ -1,7 +1,6 @@
 using System;
 using NORMEMEX.Common.DAL;
 using NORMEMEX.Common.Helper;
-using NORMEMEX.Common.Model;
 
 namespace NORMEMEX.Common.BOL
 {

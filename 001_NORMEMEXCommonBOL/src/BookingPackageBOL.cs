@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using NORMEMEX.Common.DAL;
 using NORMEMEX.Common.Helper;
-using NORMEMEX.Common.Model;
 
 namespace NORMEMEX.Common.BOL
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using NORMEMEX.Common.DAL;
-using NORMEMEX.Common.Model;
 using System.Net.Mail;
 using System.Web;
 using System.Web.UI;

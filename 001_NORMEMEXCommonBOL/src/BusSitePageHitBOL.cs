@@ -8,15 +8,8 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 
 using NORMEMEX.Common.DAL;
-using NORMEMEX.Common.DAL.Base;
 using NORMEMEX.Common.Config;
 using NORMEMEX.Common;
-using NORMEMEX.Common.Model.Helper;
-using NORMEMEX.Common.Model.License;
-using NORMEMEX.Common.Model.Constants;
-using NORMEMEX.Common.Model.Entity;
-using NORMEMEX.Common.Model.Extensions;
-using NORMEMEX.Common.Model.Web;
 using NORMEMEX.Common.Helper;
 
 #endregion

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Web;
 using NORMEMEX.Common.DAL;
-using NORMEMEX.Common.Model;
 using NORMEMEX.Common.Helper;
 using System.Text.RegularExpressions;
 

@@ -4,7 +4,6 @@ using Amazon.SimpleEmail;
 using Amazon.SimpleEmail.Model;
 using NORMEMEX.Common.Config;
 using NORMEMEX.Common.DAL;
-using NORMEMEX.Common.Enums;
 using NORMEMEX.Common.Helper;
 using System;
 using System.Collections.Generic;

@@ -7,13 +7,6 @@ using NORMEMEX.Common.DAL;
 
 using NORMEMEX.Common.Config;
 using NORMEMEX.Common;
-using NORMEMEX.Common.Model;
-using NORMEMEX.Common.Model.Helper;
-using NORMEMEX.Common.Model.License;
-using NORMEMEX.Common.Model.Constants;
-using NORMEMEX.Common.Model.Entity;
-using NORMEMEX.Common.Model.Extensions;
-using NORMEMEX.Common.Model.Web;
 using NORMEMEX.Common.Helper;
 
 #endregion

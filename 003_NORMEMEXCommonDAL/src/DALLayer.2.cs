@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 
 using NORMEMEX.Common.Config;
-using NORMEMEX.Common.Config.Loaders;
 using NORMEMEX.Common.Helper;
 
 namespace NORMEMEX.Common.DAL

@@ -99,7 +99,7 @@ namespace NORMEMEX.Common.DAL
         /// </summary>
         /// <param name="i_oSelect">An object used as a SELECT filter.</param>
         /// <returns>An array of object objects.</returns>
-        public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, TableBLL.SelectFlags i_iSelectFlags, string i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
+        public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, SelectFlags i_iSelectFlags, string i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
         {
             // The caller picks the table name, but the rows are still materialised as
             // AccountStatementVO. The table passed must therefore match that shape.

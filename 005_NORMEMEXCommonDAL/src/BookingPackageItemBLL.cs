@@ -34,7 +34,7 @@ namespace NORMEMEX.Common.DAL
             }
             return oReturnList;
         }
-        public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, TableBLL.SelectFlags i_iSelectFlags, string i_sPrimaryKeyValue, ICollection<TableBLL.SelectCondition> i_oSelectConditionList, ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+        public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, SelectFlags i_iSelectFlags, string i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
         {
             return TableBLL.SelectAsVO<BookingPackageItemVO>(i_sTableName, (BookingPackageItemVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
         }
@@ -43,7 +43,7 @@ namespace NORMEMEX.Common.DAL
             return TableBLL.SelectLimit<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oSelect, i_iLimit);
         }
         public static long CountRows(BookingPackageItemVO i_oSelect,
-            ICollection<TableBLL.SelectCondition> i_oSelectConditionList = null)
+            ICollection<SelectCondition> i_oSelectConditionList = null)
         {
             return TableBLL.CountRows<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oSelect, i_oSelectConditionList);
         }
@@ -53,12 +53,12 @@ namespace NORMEMEX.Common.DAL
             return TableBLL.SelectPaged<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oSelect, i_iOffset, i_iLimit, i_sSortBy, null);
         }
         public static List<BookingPackageItemVO> SelectPagedWithConditions(BookingPackageItemVO i_oSelect,
-            int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+            int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<SelectCondition> i_oSelectConditionList)
         {
             return TableBLL.SelectPaged<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oSelect, i_iOffset, i_iLimit, i_sSortBy, i_oSelectConditionList);
         }
         public static List<BookingPackageItemVO> SelectPagedWithConditionsAndReferences(BookingPackageItemVO i_oSelect,
-            int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+            int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<SelectCondition> i_oSelectConditionList)
         {
             return TableBLL.SelectPagedWithReferences<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oSelect, i_iOffset, i_iLimit, i_sSortBy, i_oSelectConditionList);
         }
@@ -84,7 +84,7 @@ namespace NORMEMEX.Common.DAL
             return oReturnList;
         }
         public static List<ObjectVO> SelectAnonymousPagedWithConditions(BookingPackageItemVO i_oSelect,
-            int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+            int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<SelectCondition> i_oSelectConditionList)
         {
             List<BookingPackageItemVO> oList = SelectPagedWithConditions(i_oSelect, i_iOffset, i_iLimit, i_sSortBy, i_oSelectConditionList);
             List<ObjectVO> oReturnList = new List<ObjectVO>();
@@ -95,7 +95,7 @@ namespace NORMEMEX.Common.DAL
             return oReturnList;
         }
         public static List<ObjectVO> SelectAnonymousPagedWithConditionsAndReferences(BookingPackageItemVO i_oSelect,
-            int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+            int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<SelectCondition> i_oSelectConditionList)
         {
             List<BookingPackageItemVO> oList = SelectPagedWithConditionsAndReferences(i_oSelect, i_iOffset, i_iLimit, i_sSortBy, i_oSelectConditionList);
             List<ObjectVO> oReturnList = new List<ObjectVO>();
@@ -150,7 +150,7 @@ namespace NORMEMEX.Common.DAL
             return oReturnList;
         }
         public static List<ObjectVO> SelectAnonymousWithConditionsAndReferences(BookingPackageItemVO i_oSelect,
-            ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+            ICollection<SelectCondition> i_oSelectConditionList)
         {
             List<BookingPackageItemVO> oList = SelectWithConditionsAndReferences(i_oSelect, i_oSelectConditionList);
             List<ObjectVO> oReturnList = new List<ObjectVO>();
@@ -161,7 +161,7 @@ namespace NORMEMEX.Common.DAL
             return oReturnList;
         }
         public static List<ObjectVO> SelectAnonymousWithConditions(BookingPackageItemVO i_oSelect,
-            ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+            ICollection<SelectCondition> i_oSelectConditionList)
         {
             List<BookingPackageItemVO> oList = SelectWithConditions(i_oSelect, i_oSelectConditionList);
             List<ObjectVO> oReturnList = new List<ObjectVO>();
@@ -172,8 +172,8 @@ namespace NORMEMEX.Common.DAL
             return oReturnList;
         }
         public static List<ObjectVO> SelectAnonymousWithConditionsAndOptions(BookingPackageItemVO i_oSelect,
-            ICollection<TableBLL.SelectCondition> i_oSelectConditionList,
-            ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+            ICollection<SelectCondition> i_oSelectConditionList,
+            ICollection<SelectOption> i_oSelectOptionList)
         {
             List<BookingPackageItemVO> oList = TableBLL.SelectWithConditionsAndOptions<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oSelect, i_oSelectConditionList, i_oSelectOptionList);
             List<ObjectVO> oReturnList = new List<ObjectVO>();
@@ -184,8 +184,8 @@ namespace NORMEMEX.Common.DAL
             return oReturnList;
         }
         public static List<ObjectVO> SelectAnonymousWithConditionsOptionsAndReferences(BookingPackageItemVO i_oSelect,
-            ICollection<TableBLL.SelectCondition> i_oSelectConditionList,
-            ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+            ICollection<SelectCondition> i_oSelectConditionList,
+            ICollection<SelectOption> i_oSelectOptionList)
         {
             List<BookingPackageItemVO> oList = TableBLL.SelectWithConditionsOptionsAndReferences<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oSelect, i_oSelectConditionList, i_oSelectOptionList);
             List<ObjectVO> oReturnList = new List<ObjectVO>();
@@ -204,27 +204,27 @@ namespace NORMEMEX.Common.DAL
             return TableBLL.SelectByIDWithReferences<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_sID);
         }
         public static List<BookingPackageItemVO> SelectWithConditionsOptionsAndReferences(BookingPackageItemVO i_oSelect,
-            ICollection<TableBLL.SelectCondition> i_oSelectConditionList, ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+            ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
         {
             return TableBLL.SelectWithConditionsOptionsAndReferences<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oSelect, i_oSelectConditionList, i_oSelectOptionList);
         }
         public static List<BookingPackageItemVO> SelectWithConditions(BookingPackageItemVO i_oSelect,
-            ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+            ICollection<SelectCondition> i_oSelectConditionList)
         {
             return TableBLL.SelectWithConditions<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oSelect, i_oSelectConditionList);
         }
         public static List<BookingPackageItemVO> SelectWithConditionsAndReferences(BookingPackageItemVO i_oSelect,
-            ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+            ICollection<SelectCondition> i_oSelectConditionList)
         {
             return TableBLL.SelectWithConditionsAndReferences<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oSelect, i_oSelectConditionList);
         }
         public static List<BookingPackageItemVO> SelectWithOptions(BookingPackageItemVO i_oSelect,
-            ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+            ICollection<SelectOption> i_oSelectOptionList)
         {
             return TableBLL.SelectWithOptions<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oSelect, i_oSelectOptionList);
         }
         public static List<BookingPackageItemVO> SelectWithOptionsAndReferences(BookingPackageItemVO i_oSelect,
-            ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+            ICollection<SelectOption> i_oSelectOptionList)
         {
             return TableBLL.SelectWithOptionsAndReferences<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oSelect, i_oSelectOptionList);
         }
@@ -237,7 +237,7 @@ namespace NORMEMEX.Common.DAL
             TableBLL.Deactivate<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oDeactivate, i_bCascade);
         }
         public static void Delete(BookingPackageItemVO i_oSelect,
-            ICollection<TableBLL.SelectCondition> i_oSelectConditionList = null)
+            ICollection<SelectCondition> i_oSelectConditionList = null)
         {
             TableBLL.Delete<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oSelect, i_oSelectConditionList);
         }
@@ -254,12 +254,12 @@ namespace NORMEMEX.Common.DAL
             return TableBLL.Insert<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oSelect);
         }
         public static BookingPackageItemVO Update(BookingPackageItemVO i_oUpdate,
-            ICollection<TableBLL.SelectCondition> i_oSelectConditionList = null)
+            ICollection<SelectCondition> i_oSelectConditionList = null)
         {
             return TableBLL.Update<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oUpdate, i_oSelectConditionList);
         }
         public static BookingPackageItemVO Update(BookingPackageItemVO i_oUpdate, BookingPackageItemVO i_oSelect,
-            ICollection<TableBLL.SelectCondition> i_oSelectConditionList = null)
+            ICollection<SelectCondition> i_oSelectConditionList = null)
         {
             return TableBLL.Update<BookingPackageItemVO>("LV_BOOKING_PACKAGE_ITEM", i_oUpdate, i_oSelect, i_oSelectConditionList);
         }

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
 using System.Web.UI.WebControls;
-using DBHelper;
 
 namespace NORMEMEX.Common.DAL
 {

@@ -5,7 +5,6 @@ namespace NORMEMEX.Common.DAL
     using System.ComponentModel;
     using System.Data;
     using System.Linq;
-    using NORMEMEX.Common.Model;
 
     /// <summary>
     /// Static data-access facade over the LV_BOOKING_RESERVATION table. It has the same method set

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using NORMEMEX.Common.Model;
 #endregion USING_DIRECTIVES
 
 namespace NORMEMEX.Common.DAL

@@ -61,7 +61,7 @@ namespace NORMEMEX.Common.DAL {
         /// <summary>
         /// The table name comes from the caller, not the constant used elsewhere in this class.
         /// </summary>
-        public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, TableBLL.SelectFlags i_iSelectFlags, 
+        public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, SelectFlags i_iSelectFlags, 
             string i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList) {
 
             // This throws InvalidCastException if i_oSelect is some other ObjectVO type. null

@@ -5,7 +5,6 @@ namespace NORMEMEX.Common.DAL
     using System.ComponentModel;
     using System.Data;
     using System.Linq;
-    using NORMEMEX.Common.Model;
 
     /// <summary>
     /// Static data-access facade over the LV_BUS_SITE_KEYWORD table. Every method passes that fixed

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using NORMEMEX.Common.DAL;
-using NORMEMEX.Common.Model;
 
 namespace NORMEMEX.Common.DAL
 {

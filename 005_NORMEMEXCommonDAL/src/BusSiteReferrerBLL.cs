@@ -57,7 +57,7 @@ namespace NORMEMEX.Common.DAL {
         /// This overload is for generic callers. The table name comes from the caller, not the
         /// constant used elsewhere in this class.
         /// </summary>
-        public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, TableBLL.SelectFlags i_iSelectFlags, 
+        public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, SelectFlags i_iSelectFlags, 
             string i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList) {
 
             // The cast throws InvalidCastException if i_oSelect is an ObjectVO of another type. A

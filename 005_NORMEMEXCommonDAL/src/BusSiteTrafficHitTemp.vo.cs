@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Xml.Serialization;
-using NORMEMEX.Common.DAL.Extensions.Attribute;
 
 namespace NORMEMEX.Common.DAL
 {

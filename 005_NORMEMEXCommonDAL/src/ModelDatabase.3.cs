@@ -1,4 +1,3 @@
-using NORMEMEX.DAL.DBFunctions;
 using System;
 
 namespace NORMEMEX.Common.DAL

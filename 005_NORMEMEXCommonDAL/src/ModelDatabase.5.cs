@@ -1,6 +1,5 @@
 using System;
 using NORMEMEX.Common.Helper;
-using NORMEMEX.Common.Result;
 namespace NORMEMEX.Common.DAL
 {
 	public partial class ModelDatabase

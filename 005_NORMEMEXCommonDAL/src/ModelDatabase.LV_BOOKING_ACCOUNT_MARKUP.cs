@@ -9,7 +9,7 @@ namespace NORMEMEX.Common.DAL
         /// Row model for an account markup. The int-backed flags and the DateTime.Now defaults are
         /// the rules a maintainer must keep when reading or writing it.
         /// </summary>
-        public class LV_BOOKING_ACCOUNT_MARKUP
+        public partial class LV_BOOKING_ACCOUNT_MARKUP
         {
                               
             #region Attributes

@@ -9,7 +9,7 @@ namespace NORMEMEX.Common.DAL
         /// Row model for a payment card on a reservation. Several of its billing fields have no
         /// properties in the shown code.
         /// </summary>
-        public class LV_BOOKING_RESERVATION_CREDIT_CARD
+        public partial class LV_BOOKING_RESERVATION_CREDIT_CARD
         {                              
             #region Attributes
 
@@ -21,11 +21,6 @@ namespace NORMEMEX.Common.DAL
             /// not limit how many cards per reservation are primary.
             /// </summary>
             private int    _IsPrimary;
-            /// <summary>
-            /// This is the only DateAdded in these models without a DateTime.Now default. An unset
-            /// value is therefore DateTime.MinValue.
-            /// </summary>
-            private DateTime  _DateAdded;
             /// <summary>
             /// AmountCharged and AmountProcessed are separate decimals that default to 0, and this
             /// class does not relate them to each other.

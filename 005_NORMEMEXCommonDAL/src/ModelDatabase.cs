@@ -1458,24 +1458,6 @@ namespace NORMEMEX.Common.DAL
 
         public partial class LV_BOOKING_ACCOUNT_MARKUP
         {
-            /// <summary>
-            /// Only the backing fields are declared in this part of the partial class. IsActive
-            /// follows the same int-as-flag storage as the other records.
-            /// </summary>
-            private long _BookingAccountMarkupID;
-            private long _BookingAccountID;
-            private int _IsActive;
-            /// <summary>
-            /// Both a percent markup and a fixed-value markup are stored. Nothing here says whether
-            /// they combine or which one applies.
-            /// </summary>
-            private decimal _MarkupPricingPercent;
-            private decimal _MarkupPricingValue;
-            /// <summary>
-            /// RecipientBookingAccountID is separate from BookingAccountID, and no rule here
-            /// forbids them from being equal.
-            /// </summary>
-            private long _RecipientBookingAccountID;
         }
     }
 }

@@ -8,9 +8,6 @@ using System.Web.Services;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using NORMEMEX.Common.Adapter;
-using NORMEMEX.Common.Business;
-using NORMEMEX.Common.Exception;
 using NORMEMEX.Common.Helper;
 
 

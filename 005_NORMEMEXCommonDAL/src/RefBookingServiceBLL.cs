@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using NORMEMEX.Common.Helper;
-using NORMEMEX.Common.Utils;
 using System.Linq;
 using System;
 

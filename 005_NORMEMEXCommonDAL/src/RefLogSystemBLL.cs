@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
-using NORMEMEX.Common.Model;
 using NORMEMEX.Common.Helper;
 
 namespace NORMEMEX.Common.DAL

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using NORMEMEX.Common.DAL.Table;
 using System.Data.Common;
 using NORMEMEX.Common.Helper;
 

@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Data.OleDb;
 using System.Linq;
 
-using NORMEMEX.Common.Helper.DAL;
 
 namespace NORMEMEX.Common.DAL
 {

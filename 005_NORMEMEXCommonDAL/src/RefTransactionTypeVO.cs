@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Reflection;
-using DBHelper;
 
 namespace NORMEMEX.Common.DAL
 {

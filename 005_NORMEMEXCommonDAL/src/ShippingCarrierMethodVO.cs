@@ -1,6 +1,5 @@
 using System;
 using NORMEMEX.Common.Helper;
-using NORMEMEX.Common.Validation;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Xml.Serialization;

@@ -5,11 +5,6 @@ using System.Data.Common;
 using System.Linq;
 using System.Xml.XPath;
 
-using NORMEMEX.Common.VO;
-using NORMEMEX.Common.Framework.Base;
-using NORMEMEX.Common.Framework.DAL;
-using NORMEMEX.Common.Framework.DAL.Oracle;
-using NORMEMEX.Common.Util;
 
 namespace NORMEMEX.Common.DAL
 {

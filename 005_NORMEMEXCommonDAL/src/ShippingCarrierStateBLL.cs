@@ -19,7 +19,6 @@ using System.Web.Util;
 namespace NORMEMEX.Common.DAL
 {
     using NORMEMEX.Common.Helper;
-    using NORMEMEX.Common.Model;
     /// <summary>
     /// Every method here targets the fixed table "LV_SHIPPING_CARRIER_STATE", except the
     /// SelectObject overload that takes a table name.

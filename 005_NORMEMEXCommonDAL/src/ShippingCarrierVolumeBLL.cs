@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.XPath;
-using NORMEMEX.Common.Model;
 using NORMEMEX.Common.Helper;
 
 namespace NORMEMEX.Common.DAL

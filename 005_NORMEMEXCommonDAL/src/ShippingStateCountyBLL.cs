@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NORMEMEX.Common.HELPER;
 
 namespace NORMEMEX.Common.DAL
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 
-using NORMEMEX.Common.DAL.DacUtility;
 
 namespace NORMEMEX.Common.DAL
 {    

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NORMEMEX.Common.Model;
-using NORMEMEX.Common.DataAccess;
 
 namespace NORMEMEX.Common.DAL
 {

@@ -61,7 +61,7 @@ public class SystemBannedUserAgentBLL : TableBLL
     return l_oObjectsVO;
   }
 
-  public static List<ObjectVO> SelectObject(String i_sTableName, ObjectVO i_oSelect, TableBLL.SelectFlags i_iSelectFlags, String i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
+  public static List<ObjectVO> SelectObject(String i_sTableName, ObjectVO i_oSelect, SelectFlags i_iSelectFlags, String i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
   {
     // The cast to SystemBannedUserAgentVO throws InvalidCastException when i_oSelect is some other
     // ObjectVO subtype. The table name is whatever the caller supplies, not the

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.Collections;
 
 using NORMEMEX.Common.Helper;
-using NORMEMEX.Common.VO;
-using NORMEMEX.Common.Model;
 
 namespace NORMEMEX.Common.DAL
 {

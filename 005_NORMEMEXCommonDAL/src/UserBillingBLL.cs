@@ -59,7 +59,7 @@ public class UserBillingBLL : TableBLL
     return l_oObjectsVO;
   }
 
-  public static List<ObjectVO> SelectObject(String i_sTableName, ObjectVO i_oSelect, TableBLL.SelectFlags i_iSelectFlags, String i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
+  public static List<ObjectVO> SelectObject(String i_sTableName, ObjectVO i_oSelect, SelectFlags i_iSelectFlags, String i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
   {
     // The incoming ObjectVO is cast to UserBillingVO, which throws InvalidCastException for any
     // other ObjectVO subtype. The table name comes from the caller here, not from the

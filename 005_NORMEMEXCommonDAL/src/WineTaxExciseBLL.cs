@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using NORMEMEX.Common.Helper;
-using NORMEMEX.Common.Database;
-using NORMEMEX.Common.VO;
-using NORMEMEX.Common.Schema;
 
 namespace NORMEMEX.Common.DAL
 {

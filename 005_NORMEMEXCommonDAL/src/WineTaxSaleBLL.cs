@@ -64,7 +64,7 @@ namespace NORMEMEX.Common.DAL
         /// Uses the caller's table name instead of the fixed constant, and the cast throws
         /// InvalidCastException unless i_oSelect is a WineTaxSaleVO.
         /// </summary>
-        public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, TableBLL.SelectFlags i_iSelectFlags, string i_sPrimaryKeyValue, ICollection<TableBLL.SelectCondition> i_oSelectConditionList, ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+        public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, SelectFlags i_iSelectFlags, string i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
         {
             return SelectAsVO<WineTaxSaleVO>(i_sTableName, (WineTaxSaleVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
         }
@@ -80,7 +80,7 @@ namespace NORMEMEX.Common.DAL
         /// With no conditions this counts what Select would return for the same example object,
         /// which is useful as the total for paging.
         /// </summary>
-        public static long CountRows(WineTaxSaleVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList = null)
+        public static long CountRows(WineTaxSaleVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList = null)
         {
             return TableBLL.CountRows<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oSelect, i_oSelectConditionList);
         }
@@ -94,7 +94,7 @@ namespace NORMEMEX.Common.DAL
             return TableBLL.SelectPaged<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oSelect, i_iOffset, i_iLimit, i_sSortBy, null);
         }
 
-        public static List<WineTaxSaleVO> SelectPagedWithConditions(WineTaxSaleVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<WineTaxSaleVO> SelectPagedWithConditions(WineTaxSaleVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<SelectCondition> i_oSelectConditionList)
         {
             return TableBLL.SelectPaged<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oSelect, i_iOffset, i_iLimit, i_sSortBy, i_oSelectConditionList);
         }
@@ -103,7 +103,7 @@ namespace NORMEMEX.Common.DAL
         /// Loads related records for each row of the page. The paging arguments mean the same as in
         /// SelectPagedWithConditions.
         /// </summary>
-        public static List<WineTaxSaleVO> SelectPagedWithConditionsAndReferences(WineTaxSaleVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<WineTaxSaleVO> SelectPagedWithConditionsAndReferences(WineTaxSaleVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<SelectCondition> i_oSelectConditionList)
         {
             return TableBLL.SelectPagedWithReferences<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oSelect, i_iOffset, i_iLimit, i_sSortBy, i_oSelectConditionList);
         }
@@ -139,7 +139,7 @@ namespace NORMEMEX.Common.DAL
             return oObjectList;
         }
 
-        public static List<ObjectVO> SelectAnonymousPagedWithConditions(WineTaxSaleVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<ObjectVO> SelectAnonymousPagedWithConditions(WineTaxSaleVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<SelectCondition> i_oSelectConditionList)
         {
             List<WineTaxSaleVO> oList =
                 WineTaxSaleBLL.SelectPagedWithConditions(i_oSelect, i_iOffset, i_iLimit, i_sSortBy, i_oSelectConditionList);
@@ -153,7 +153,7 @@ namespace NORMEMEX.Common.DAL
             return oObjectList;
         }
 
-        public static List<ObjectVO> SelectAnonymousPagedWithConditionsAndReferences(WineTaxSaleVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<ObjectVO> SelectAnonymousPagedWithConditionsAndReferences(WineTaxSaleVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<SelectCondition> i_oSelectConditionList)
         {
             List<WineTaxSaleVO> oList =
                 WineTaxSaleBLL.SelectPagedWithConditionsAndReferences(i_oSelect, i_iOffset, i_iLimit, i_sSortBy, i_oSelectConditionList);
@@ -231,7 +231,7 @@ namespace NORMEMEX.Common.DAL
             return oObjectList;
         }
 
-        public static List<ObjectVO> SelectAnonymousWithConditionsAndReferences(WineTaxSaleVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<ObjectVO> SelectAnonymousWithConditionsAndReferences(WineTaxSaleVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList)
         {
             List<WineTaxSaleVO> oList =
                 WineTaxSaleBLL.SelectWithConditionsAndReferences(i_oSelect, i_oSelectConditionList);
@@ -245,7 +245,7 @@ namespace NORMEMEX.Common.DAL
             return oObjectList;
         }
 
-        public static List<ObjectVO> SelectAnonymousWithConditions(WineTaxSaleVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<ObjectVO> SelectAnonymousWithConditions(WineTaxSaleVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList)
         {
             List<WineTaxSaleVO> oList =
                 WineTaxSaleBLL.SelectWithConditions(i_oSelect, i_oSelectConditionList);
@@ -262,7 +262,7 @@ namespace NORMEMEX.Common.DAL
         /// <summary>
         /// Goes straight to TableBLL, since this class has no typed conditions-and-options wrapper.
         /// </summary>
-        public static List<ObjectVO> SelectAnonymousWithConditionsAndOptions(WineTaxSaleVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList, ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+        public static List<ObjectVO> SelectAnonymousWithConditionsAndOptions(WineTaxSaleVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
         {
             List<WineTaxSaleVO> oList =
                 TableBLL.SelectWithConditionsAndOptions<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oSelect, i_oSelectConditionList, i_oSelectOptionList);
@@ -276,7 +276,7 @@ namespace NORMEMEX.Common.DAL
             return oObjectList;
         }
 
-        public static List<ObjectVO> SelectAnonymousWithConditionsOptionsAndReferences(WineTaxSaleVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList, ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+        public static List<ObjectVO> SelectAnonymousWithConditionsOptionsAndReferences(WineTaxSaleVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
         {
             List<WineTaxSaleVO> oList =
                 TableBLL.SelectWithConditionsOptionsAndReferences<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oSelect, i_oSelectConditionList, i_oSelectOptionList);
@@ -300,27 +300,27 @@ namespace NORMEMEX.Common.DAL
             return TableBLL.SelectByIDWithReferences<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_sID);
         }
 
-        public static List<WineTaxSaleVO> SelectWithConditionsOptionsAndReferences(WineTaxSaleVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList, ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+        public static List<WineTaxSaleVO> SelectWithConditionsOptionsAndReferences(WineTaxSaleVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
         {
             return TableBLL.SelectWithConditionsOptionsAndReferences<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oSelect, i_oSelectConditionList, i_oSelectOptionList);
         }
 
-        public static List<WineTaxSaleVO> SelectWithConditions(WineTaxSaleVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<WineTaxSaleVO> SelectWithConditions(WineTaxSaleVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList)
         {
             return TableBLL.SelectWithConditions<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oSelect, i_oSelectConditionList);
         }
 
-        public static List<WineTaxSaleVO> SelectWithConditionsAndReferences(WineTaxSaleVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<WineTaxSaleVO> SelectWithConditionsAndReferences(WineTaxSaleVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList)
         {
             return TableBLL.SelectWithConditionsAndReferences<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oSelect, i_oSelectConditionList);
         }
 
-        public static List<WineTaxSaleVO> SelectWithOptions(WineTaxSaleVO i_oSelect, ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+        public static List<WineTaxSaleVO> SelectWithOptions(WineTaxSaleVO i_oSelect, ICollection<SelectOption> i_oSelectOptionList)
         {
             return TableBLL.SelectWithOptions<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oSelect, i_oSelectOptionList);
         }
 
-        public static List<WineTaxSaleVO> SelectWithOptionsAndReferences(WineTaxSaleVO i_oSelect, ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+        public static List<WineTaxSaleVO> SelectWithOptionsAndReferences(WineTaxSaleVO i_oSelect, ICollection<SelectOption> i_oSelectOptionList)
         {
             return TableBLL.SelectWithOptionsAndReferences<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oSelect, i_oSelectOptionList);
         }
@@ -342,7 +342,7 @@ namespace NORMEMEX.Common.DAL
         /// With null conditions, only the example object limits the delete. An unset WineTaxSaleVO
         /// can match every sale.
         /// </summary>
-        public static void Delete(WineTaxSaleVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList = null)
+        public static void Delete(WineTaxSaleVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList = null)
         {
             TableBLL.Delete<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oSelect, i_oSelectConditionList);
         }
@@ -369,7 +369,7 @@ namespace NORMEMEX.Common.DAL
             return TableBLL.Insert<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oSelect);
         }
 
-        public static WineTaxSaleVO Update(WineTaxSaleVO i_oUpdate, ICollection<TableBLL.SelectCondition> i_oSelectConditionList = null)
+        public static WineTaxSaleVO Update(WineTaxSaleVO i_oUpdate, ICollection<SelectCondition> i_oSelectConditionList = null)
         {
             return TableBLL.Update<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oUpdate, i_oSelectConditionList);
         }
@@ -377,7 +377,7 @@ namespace NORMEMEX.Common.DAL
         /// <summary>
         /// i_oUpdate supplies the values and i_oSelect chooses the target rows.
         /// </summary>
-        public static WineTaxSaleVO Update(WineTaxSaleVO i_oUpdate, WineTaxSaleVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList = null)
+        public static WineTaxSaleVO Update(WineTaxSaleVO i_oUpdate, WineTaxSaleVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList = null)
         {
             return TableBLL.Update<WineTaxSaleVO>("LV_WINE_TAX_SALE", i_oUpdate, i_oSelect, i_oSelectConditionList);
         }

@@ -61,7 +61,7 @@ namespace NORMEMEX.Common.DAL
         /// i_oSelect to be a WorkflowEmailVO. Passing any other ObjectVO subtype throws
         /// InvalidCastException before any query runs.
         /// </summary>
-        public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, TableBLL.SelectFlags i_iSelectFlags, string i_sPrimaryKeyValue, ICollection<TableBLL.SelectCondition> i_oSelectConditionList, ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+        public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, SelectFlags i_iSelectFlags, string i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
         {
             return SelectAsVO<WorkflowEmailVO>(i_sTableName, (WorkflowEmailVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
         }
@@ -77,7 +77,7 @@ namespace NORMEMEX.Common.DAL
         /// A null condition list counts with the example object as the only filter, so it mirrors
         /// what Select would return for the same i_oSelect.
         /// </summary>
-        public static long CountRows(WorkflowEmailVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList = null)
+        public static long CountRows(WorkflowEmailVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList = null)
         {
             return TableBLL.CountRows<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oSelect, i_oSelectConditionList);
         }
@@ -91,7 +91,7 @@ namespace NORMEMEX.Common.DAL
             return TableBLL.SelectPaged<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oSelect, i_iOffset, i_iLimit, i_sSortBy, null);
         }
 
-        public static List<WorkflowEmailVO> SelectPagedWithConditions(WorkflowEmailVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<WorkflowEmailVO> SelectPagedWithConditions(WorkflowEmailVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<SelectCondition> i_oSelectConditionList)
         {
             return TableBLL.SelectPaged<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oSelect, i_iOffset, i_iLimit, i_sSortBy, i_oSelectConditionList);
         }
@@ -100,7 +100,7 @@ namespace NORMEMEX.Common.DAL
         /// Same paging arguments as SelectPagedWithConditions, but routed to the reference-loading
         /// variant so related records come back with each row.
         /// </summary>
-        public static List<WorkflowEmailVO> SelectPagedWithConditionsAndReferences(WorkflowEmailVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<WorkflowEmailVO> SelectPagedWithConditionsAndReferences(WorkflowEmailVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<SelectCondition> i_oSelectConditionList)
         {
             return TableBLL.SelectPagedWithReferences<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oSelect, i_iOffset, i_iLimit, i_sSortBy, i_oSelectConditionList);
         }
@@ -141,7 +141,7 @@ namespace NORMEMEX.Common.DAL
             return oObjectList;
         }
 
-        public static List<ObjectVO> SelectAnonymousPagedWithConditions(WorkflowEmailVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<ObjectVO> SelectAnonymousPagedWithConditions(WorkflowEmailVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<SelectCondition> i_oSelectConditionList)
         {
             List<WorkflowEmailVO> oList =
                 WorkflowEmailBLL.SelectPagedWithConditions(i_oSelect, i_iOffset, i_iLimit, i_sSortBy, i_oSelectConditionList);
@@ -155,7 +155,7 @@ namespace NORMEMEX.Common.DAL
             return oObjectList;
         }
 
-        public static List<ObjectVO> SelectAnonymousPagedWithConditionsAndReferences(WorkflowEmailVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<ObjectVO> SelectAnonymousPagedWithConditionsAndReferences(WorkflowEmailVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<SelectCondition> i_oSelectConditionList)
         {
             List<WorkflowEmailVO> oList =
                 WorkflowEmailBLL.SelectPagedWithConditionsAndReferences(i_oSelect, i_iOffset, i_iLimit, i_sSortBy, i_oSelectConditionList);
@@ -241,7 +241,7 @@ namespace NORMEMEX.Common.DAL
             return oObjectList;
         }
 
-        public static List<ObjectVO> SelectAnonymousWithConditionsAndReferences(WorkflowEmailVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<ObjectVO> SelectAnonymousWithConditionsAndReferences(WorkflowEmailVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList)
         {
             List<WorkflowEmailVO> oList =
                 WorkflowEmailBLL.SelectWithConditionsAndReferences(i_oSelect, i_oSelectConditionList);
@@ -255,7 +255,7 @@ namespace NORMEMEX.Common.DAL
             return oObjectList;
         }
 
-        public static List<ObjectVO> SelectAnonymousWithConditions(WorkflowEmailVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<ObjectVO> SelectAnonymousWithConditions(WorkflowEmailVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList)
         {
             List<WorkflowEmailVO> oList =
                 WorkflowEmailBLL.SelectWithConditions(i_oSelect, i_oSelectConditionList);
@@ -273,7 +273,7 @@ namespace NORMEMEX.Common.DAL
         /// Calls TableBLL directly rather than through a typed wrapper of this class, because no
         /// SelectWithConditionsAndOptions wrapper exists here.
         /// </summary>
-        public static List<ObjectVO> SelectAnonymousWithConditionsAndOptions(WorkflowEmailVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList, ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+        public static List<ObjectVO> SelectAnonymousWithConditionsAndOptions(WorkflowEmailVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
         {
             List<WorkflowEmailVO> oList =
                 TableBLL.SelectWithConditionsAndOptions<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oSelect, i_oSelectConditionList, i_oSelectOptionList);
@@ -287,7 +287,7 @@ namespace NORMEMEX.Common.DAL
             return oObjectList;
         }
 
-        public static List<ObjectVO> SelectAnonymousWithConditionsOptionsAndReferences(WorkflowEmailVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList, ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+        public static List<ObjectVO> SelectAnonymousWithConditionsOptionsAndReferences(WorkflowEmailVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
         {
             List<WorkflowEmailVO> oList =
                 TableBLL.SelectWithConditionsOptionsAndReferences<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oSelect, i_oSelectConditionList, i_oSelectOptionList);
@@ -311,27 +311,27 @@ namespace NORMEMEX.Common.DAL
             return TableBLL.SelectByIDWithReferences<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_sID);
         }
 
-        public static List<WorkflowEmailVO> SelectWithConditionsOptionsAndReferences(WorkflowEmailVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList, ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+        public static List<WorkflowEmailVO> SelectWithConditionsOptionsAndReferences(WorkflowEmailVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
         {
             return TableBLL.SelectWithConditionsOptionsAndReferences<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oSelect, i_oSelectConditionList, i_oSelectOptionList);
         }
 
-        public static List<WorkflowEmailVO> SelectWithConditions(WorkflowEmailVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<WorkflowEmailVO> SelectWithConditions(WorkflowEmailVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList)
         {
             return TableBLL.SelectWithConditions<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oSelect, i_oSelectConditionList);
         }
 
-        public static List<WorkflowEmailVO> SelectWithConditionsAndReferences(WorkflowEmailVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList)
+        public static List<WorkflowEmailVO> SelectWithConditionsAndReferences(WorkflowEmailVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList)
         {
             return TableBLL.SelectWithConditionsAndReferences<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oSelect, i_oSelectConditionList);
         }
 
-        public static List<WorkflowEmailVO> SelectWithOptions(WorkflowEmailVO i_oSelect, ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+        public static List<WorkflowEmailVO> SelectWithOptions(WorkflowEmailVO i_oSelect, ICollection<SelectOption> i_oSelectOptionList)
         {
             return TableBLL.SelectWithOptions<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oSelect, i_oSelectOptionList);
         }
 
-        public static List<WorkflowEmailVO> SelectWithOptionsAndReferences(WorkflowEmailVO i_oSelect, ICollection<TableBLL.SelectOption> i_oSelectOptionList)
+        public static List<WorkflowEmailVO> SelectWithOptionsAndReferences(WorkflowEmailVO i_oSelect, ICollection<SelectOption> i_oSelectOptionList)
         {
             return TableBLL.SelectWithOptionsAndReferences<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oSelect, i_oSelectOptionList);
         }
@@ -353,7 +353,7 @@ namespace NORMEMEX.Common.DAL
         /// A null condition list deletes by the example object alone, so an empty WorkflowEmailVO
         /// here may match far more rows than intended.
         /// </summary>
-        public static void Delete(WorkflowEmailVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList = null)
+        public static void Delete(WorkflowEmailVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList = null)
         {
             TableBLL.Delete<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oSelect, i_oSelectConditionList);
         }
@@ -380,7 +380,7 @@ namespace NORMEMEX.Common.DAL
             return TableBLL.Insert<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oSelect);
         }
 
-        public static WorkflowEmailVO Update(WorkflowEmailVO i_oUpdate, ICollection<TableBLL.SelectCondition> i_oSelectConditionList = null)
+        public static WorkflowEmailVO Update(WorkflowEmailVO i_oUpdate, ICollection<SelectCondition> i_oSelectConditionList = null)
         {
             return TableBLL.Update<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oUpdate, i_oSelectConditionList);
         }
@@ -389,7 +389,7 @@ namespace NORMEMEX.Common.DAL
         /// i_oUpdate carries the new values and i_oSelect picks the rows to change. The one-object
         /// overload leaves row selection to TableBLL.
         /// </summary>
-        public static WorkflowEmailVO Update(WorkflowEmailVO i_oUpdate, WorkflowEmailVO i_oSelect, ICollection<TableBLL.SelectCondition> i_oSelectConditionList = null)
+        public static WorkflowEmailVO Update(WorkflowEmailVO i_oUpdate, WorkflowEmailVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList = null)
         {
             return TableBLL.Update<WorkflowEmailVO>("LV_WORKFLOW_EMAIL", i_oUpdate, i_oSelect, i_oSelectConditionList);
         }

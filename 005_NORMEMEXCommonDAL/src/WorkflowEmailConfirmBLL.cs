@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NORMEMEX.Common.Helper.OBPage;
-using NORMEMEX.Common.VO;
 
 namespace NORMEMEX.Common.DAL
 {

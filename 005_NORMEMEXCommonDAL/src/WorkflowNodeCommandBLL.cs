@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NORMEMEX.Common.Model;
 using NORMEMEX.Common.Helper;
 
 namespace NORMEMEX.Common.DAL

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 
 using NORMEMEX.Common.Config;
-using NORMEMEX.Common.Config.Loaders;
 using NORMEMEX.Common.Helper;
 
 namespace NORMEMEX.Common.DAL.Layers
@@ -278,6 +277,15 @@ namespace NORMEMEX.Common.DAL.Layers
 			oContent.Add("DeleteObjectPK", i_sID);
 			oContent.Add("ObjectName", sObjectName.Substring(0, sObjectName.Length - 2));
 			HttpHelper.SendPostRequest(_sBaseUrl + "/DeleteByID", oContent);
+		}
+		/// <summary>
+		/// This method is used to delete the VO-typed instances matching the template and conditions.
+		/// </summary>
+		internal override void Delete<T_ObjectVO>(string i_sTableName, T_ObjectVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList = null)
+		{
+			SelectFlags eFlags = i_oSelectConditionList != null ? SelectFlags.UseSelectConditions : SelectFlags.None;
+			foreach (T_ObjectVO oObjectVO in Select<T_ObjectVO>(i_sTableName, i_oSelect, eFlags, null, i_oSelectConditionList, null))
+				DeleteByID<T_ObjectVO>(i_sTableName, oObjectVO.PrimaryKeyValue);
 		}
 		/// <summary>
 		/// This method is used to delete all data of the passed ObjectVO.
