@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using iTextSharp.text;
+using Color = iTextSharp.text.BaseColor;
 using NORMEMEX.Common.DAL;
 using NORMEMEX.Common.Helper;
 
@@ -133,9 +134,9 @@ namespace NORMEMEX.Common.BOL
                     AccountVO oAccount = new AccountVO();                    
                     oAccount.AccountID = row.AccountID;
                     if (oPreviousInvoice != null)
-                        oAccount.InvoiceNextInstance = new DateTime(dtPreviousInvoiceDueDate.Year, dtPreviousInvoiceDueDate.Month, row.InvoiceDay);
+                        oAccount.InvoiceNextInstance = DayOfMonth(dtPreviousInvoiceDueDate, row.InvoiceDay);
                     else
-                        oAccount.InvoiceNextInstance = new DateTime(DateTime.Now.Year, DateTime.Now.Month, row.InvoiceDay);
+                        oAccount.InvoiceNextInstance = DayOfMonth(DateTime.Now, row.InvoiceDay);
                     AccountBLL.Update(oAccount);                    
 
                     string sResult = "Processed account: "+row.AccountID+", "+row.AccountName;
@@ -164,7 +165,7 @@ namespace NORMEMEX.Common.BOL
 
             ConfigVO oConfig = ConfigBOL.Config;
             DateTime dtNow = DateTime.Now;            
-            DateTime dtLateFeeDue = new DateTime(dtNow.Year, dtNow.Month, oConfig.InvoiceLateDay, 23, 59, 59);
+            DateTime dtLateFeeDue = DayOfMonth(dtNow, oConfig.InvoiceLateDay).Add(new TimeSpan(23, 59, 59));
 
             decimal iTotalDue = 0;
 
@@ -533,7 +534,7 @@ namespace NORMEMEX.Common.BOL
                 // event, so a repeated call does not record the fee twice. The filter is the same
                 // object as oCharge, so every field set on it takes part in the match.
                 SelectCondition condition3 = new SelectCondition("DateCreated", SqlHelper.ClauseComparisonOperator.GreaterOrEqual, (DateTime.Now.AddSeconds(-30)));
-                List<AccountProductChargeVO> oExistingList = AccountProductChargeBLL.SelectWithConditions(filter, condition3);
+                List<AccountProductChargeVO> oExistingList = AccountProductChargeBLL.SelectWithConditions(filter, new[] { condition3 });
                 if (oExistingList.Count == 0)
                 {
                     AccountProductChargeVO oExistingCharge = new AccountProductChargeVO();
@@ -570,7 +571,7 @@ namespace NORMEMEX.Common.BOL
                 // CHECK THAT WE HAVE NO CHARGE RECORDED JUST NOW
                 AccountProductChargeVO filter = oCharge;
                 SelectCondition condition3 = new SelectCondition("DateCreated", SqlHelper.ClauseComparisonOperator.GreaterOrEqual, (DateTime.Now.AddSeconds(-30)));
-                List<AccountProductChargeVO> oExistingList = AccountProductChargeBLL.SelectWithConditions(filter, condition3);
+                List<AccountProductChargeVO> oExistingList = AccountProductChargeBLL.SelectWithConditions(filter, new[] { condition3 });
                 if (oExistingList.Count == 0)
                 {
                     AccountProductChargeVO oExistingCharge = new AccountProductChargeVO();
@@ -650,7 +651,7 @@ namespace NORMEMEX.Common.BOL
             DateTime dtNextMonthLast = new DateTime(dtNextMonthFirst.Year, dtNextMonthFirst.Month, DateTime.DaysInMonth(dtNextMonthFirst.Year, dtNextMonthFirst.Month));
             DateTime dtTwoMonthsFirst = dtNextMonthFirst.AddMonths(1);
 
-            DateTime dtLateFeeDue = new DateTime(i_oDateNow.Year, i_oDateNow.Month, oConfig.InvoiceLateDay, 23, 59, 59);
+            DateTime dtLateFeeDue = DayOfMonth(i_oDateNow, oConfig.InvoiceLateDay).Add(new TimeSpan(23, 59, 59));
 
             #region load bus product for hosting services from cache
             BusProductVO oFilter = new BusProductVO();
@@ -807,12 +808,12 @@ namespace NORMEMEX.Common.BOL
                                 // following day appear in the preview and are billed on the next
                                 // run.
                                 SelectCondition oCondition2 = new SelectCondition("DateCreated", SqlHelper.ClauseComparisonOperator.LessOrEqual, i_oDateNow.AddDays(1));
-                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, oCondition1, oCondition2);
+                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, new[] { oCondition1, oCondition2 });
                             }
                             else
                             {
                                 SelectCondition oCondition = new SelectCondition("DateCreated", SqlHelper.ClauseComparisonOperator.LessOrEqual, i_oDateNow.AddDays(1));
-                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, oCondition);
+                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, new[] { oCondition });
                             }
                             foreach (AccountProductChargeVO oProductChargeItem in oList)
                             {
@@ -848,14 +849,14 @@ namespace NORMEMEX.Common.BOL
                             {
                                 SelectCondition oCondition1 = new SelectCondition("DateCreated", SqlHelper.ClauseComparisonOperator.GreaterThan, oLastStatement.DateCreated);
                                 SelectCondition oCondition2 = new SelectCondition("DateCreated", SqlHelper.ClauseComparisonOperator.LessOrEqual, i_oDateNow.AddDays(1));
-                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, oCondition1, oCondition2);
+                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, new[] { oCondition1, oCondition2 });
 
                                 sPeriod = "from " + oLastStatement.DateCreated.ToShortDateString() + " to " + i_oDateNow.AddDays(1).ToShortDateString();
                             }
                             else
                             {
                                 SelectCondition oCondition = new SelectCondition("DateCreated", SqlHelper.ClauseComparisonOperator.LessOrEqual, i_oDateNow.AddDays(1));
-                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, oCondition);
+                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, new[] { oCondition });
 
                                 sPeriod = "from service start to " + i_oDateNow.AddDays(1).ToShortDateString();
                             }
@@ -918,7 +919,7 @@ namespace NORMEMEX.Common.BOL
             DateTime dtNextMonthLast = new DateTime(dtNextMonthFirst.Year, dtNextMonthFirst.Month, DateTime.DaysInMonth(dtNextMonthFirst.Year, dtNextMonthFirst.Month));
             DateTime dtTwoMonthsFirst = dtNextMonthFirst.AddMonths(1);
 
-            DateTime dtLateFeeDue = new DateTime(i_oDateNow.Year, i_oDateNow.Month, oConfig.InvoiceLateDay, 23, 59, 59);
+            DateTime dtLateFeeDue = DayOfMonth(i_oDateNow, oConfig.InvoiceLateDay).Add(new TimeSpan(23, 59, 59));
 
             #region load bus product for hosting services from cache
             BusProductVO oFilter = new BusProductVO();
@@ -1105,10 +1106,8 @@ namespace NORMEMEX.Common.BOL
                     bool bAddedPastDueBalanceFee = false;
                     if (!row.IsExemptFromLateFees && oLastStatement != null && oLastInvoice.Amount >= 0)
                     {
-                        // oLastStatement is the copy loaded before the close at 960, which wrote
-                        // through a separate object. This therefore reads the BalanceEnd stored
-                        // before closing, not iLastStatementBalance.
-                        if (oLastStatement.BalanceEnd > 0)
+                        // The balance the old statement was closed with; negative means owed.
+                        if (iLastStatementBalance < 0)
                         {
                             // add past due balance fee                               
                             bAddedPastDueBalanceFee = true;
@@ -1248,12 +1247,12 @@ namespace NORMEMEX.Common.BOL
                             {
                                 SelectCondition oCondition1 = new SelectCondition("DateCreated", SqlHelper.ClauseComparisonOperator.GreaterThan, oLastStatement.DateCreated);
                                 SelectCondition oCondition2 = new SelectCondition("DateCreated", SqlHelper.ClauseComparisonOperator.LessOrEqual, oNewStatement.DateCreated);
-                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, oCondition1, oCondition2);
+                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, new[] { oCondition1, oCondition2 });
                             }
                             else
                             {
                                 SelectCondition oCondition = new SelectCondition("DateCreated", SqlHelper.ClauseComparisonOperator.LessOrEqual, oNewStatement.DateCreated);
-                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, oCondition);
+                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, new[] { oCondition });
                             }
                             foreach (AccountProductChargeVO oProductChargeItem in oList)
                             {
@@ -1301,14 +1300,14 @@ namespace NORMEMEX.Common.BOL
                             {
                                 SelectCondition oCondition1 = new SelectCondition("DateCreated", SqlHelper.ClauseComparisonOperator.GreaterThan, oLastStatement.DateCreated);
                                 SelectCondition oCondition2 = new SelectCondition("DateCreated", SqlHelper.ClauseComparisonOperator.LessOrEqual, oNewStatement.DateCreated);
-                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, oCondition1, oCondition2);
+                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, new[] { oCondition1, oCondition2 });
 
                                 sPeriod = "from " + oLastStatement.DateCreated.ToShortDateString() + " to " + oNewStatement.DateCreated.ToShortDateString();
                             }
                             else
                             {
                                 SelectCondition oCondition = new SelectCondition("DateCreated", SqlHelper.ClauseComparisonOperator.LessOrEqual, oNewStatement.DateCreated);
-                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, oCondition);
+                                oList = AccountProductChargeBLL.SelectWithConditions(oProductCharge, new[] { oCondition });
 
                                 sPeriod = "from service start to " + oNewStatement.DateCreated.ToShortDateString();
                             }
@@ -1471,12 +1470,11 @@ namespace NORMEMEX.Common.BOL
                     // posted above are left out, so next month's late fee is not computed on fees.
                     oNewInvoice.AmountSubjectToLateFee = -iTransactionsAddedSubjectToLateFee;
                     oNewInvoice.DateCreated = i_oDateNow;
-                    // The due and late dates are built in the creation month and then moved one
-                    // month on. The configured day must therefore exist in the creation month, or
-                    // the DateTime constructor throws. For example, created on the 25th with due
-                    // day 10, the invoice is due on the 10th of the following month.
-                    oNewInvoice.DateDue = new DateTime(oNewInvoice.DateCreated.Year, oNewInvoice.DateCreated.Month, oConfig.InvoiceDueDay).AddMonths(1);
-                    oNewInvoice.DateLate = new DateTime(oNewInvoice.DateCreated.Year, oNewInvoice.DateCreated.Month, oConfig.InvoiceLateDay).AddMonths(1);
+                    // The due and late dates fall on the configured days of the month after the
+                    // creation month, or on its last day when it is shorter. For example, created on
+                    // the 25th with due day 10, the invoice is due on the 10th of the following month.
+                    oNewInvoice.DateDue = DayOfMonth(oNewInvoice.DateCreated.AddMonths(1), oConfig.InvoiceDueDay);
+                    oNewInvoice.DateLate = DayOfMonth(oNewInvoice.DateCreated.AddMonths(1), oConfig.InvoiceLateDay);
                     // The reference is up to five upper-case ASCII letters of the name, then the
                     // account id, the due year and the due month. For example, name "ABCDEFG" and
                     // id 42 give "ABCDE42" followed by YYYYMM.
@@ -1587,9 +1585,8 @@ namespace NORMEMEX.Common.BOL
                     AccountVO oAccount = new AccountVO();
                     oAccount.AccountID = row.AccountID;
                     // The next run date moves to the account's invoice day in the due month, so
-                    // the skip check at 889 leaves the account alone until then. InvoiceDay must
-                    // exist in that month.
-                    oAccount.InvoiceNextInstance = new DateTime(oNewInvoice.DateDue.Year, oNewInvoice.DateDue.Month, row.InvoiceDay);
+                    // the skip check at 889 leaves the account alone until then.
+                    oAccount.InvoiceNextInstance = DayOfMonth(oNewInvoice.DateDue, row.InvoiceDay);
                     AccountBLL.Update(oAccount);
                     iAccountsInvoiced++;
                     // DONE !
@@ -1631,7 +1628,7 @@ namespace NORMEMEX.Common.BOL
             // Statements created exactly at the start date are excluded, since the comparison is
             // strictly greater.
             SelectCondition oStatementMinDateCondition = new SelectCondition("DateCreated", SqlHelper.ClauseComparisonOperator.GreaterThan, i_oFromDate.Date);
-            List<AccountStatementVO> oStatements = AccountStatementBLL.SelectWithConditions(oStatementFilter, oStatementMinDateCondition);
+            List<AccountStatementVO> oStatements = AccountStatementBLL.SelectWithConditions(oStatementFilter, new[] { oStatementMinDateCondition });
 
             if (oStatements.Count == 0)
                 return new List<AccountHistoryItem>();
@@ -1649,7 +1646,7 @@ namespace NORMEMEX.Common.BOL
             AccountTransactionVO oTransactionFilter = new AccountTransactionVO();
             oTransactionFilter.AccountID = i_oAccount.AccountID;
             SelectCondition oTransactionCondition = new SelectCondition("AccountStatementID", SqlHelper.ClauseComparisonOperator.In, oStatementIDs);
-            List<AccountTransactionVO> oTransactions = AccountTransactionBLL.SelectWithConditions(oTransactionFilter, oTransactionCondition);
+            List<AccountTransactionVO> oTransactions = AccountTransactionBLL.SelectWithConditions(oTransactionFilter, new[] { oTransactionCondition });
             Dictionary<long, List<AccountTransactionVO>> oTransactionsByStatementID = new Dictionary<long,List<AccountTransactionVO>>();
             foreach (AccountTransactionVO oTransaction in oTransactions)
             {
@@ -1744,6 +1741,14 @@ namespace NORMEMEX.Common.BOL
                 }
             }
             return oResult;
+        }
+
+        /// <summary>
+        /// The given day of the month of i_oMonth, or the last day of that month when it is shorter.
+        /// </summary>
+        private static DateTime DayOfMonth(DateTime i_oMonth, int i_iDay)
+        {
+            return new DateTime(i_oMonth.Year, i_oMonth.Month, Math.Min(i_iDay, DateTime.DaysInMonth(i_oMonth.Year, i_oMonth.Month)));
         }
 
         public static string MakeInvoiceReference(long i_iAccountID, string i_sAccountName, string i_sDueYearYYYY, string i_sDueMonthMM)
@@ -1906,7 +1911,7 @@ namespace NORMEMEX.Common.BOL
                 table.DefaultHorizontalAlignment = Element.ALIGN_LEFT;
                 table.DefaultVerticalAlignment = Element.ALIGN_TOP;
                 table.Width = 100;
-                Image oLogoImage = Image.GetInstance("C:\\normemex\\server\\conf\\logo.png");
+                Image oLogoImage = Image.GetInstance(FileHelper.ServerBaseDir + "\\server\\conf\\logo.png");
                 oLogoImage.ScalePercent(25f);
                 table.AddCell(new Cell(oLogoImage));
                 Paragraph oPara = new Paragraph("INVOICE\n\n", titleFont);

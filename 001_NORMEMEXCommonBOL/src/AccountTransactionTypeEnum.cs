@@ -7,11 +7,11 @@ namespace NORMEMEX.Common.BOL
     /// </summary>
     public enum AccountTransactionTypeEnum
     {
-        ChargeProduct = RefTransactionTypeVO.CST_RECURRING_PRODUCT,
+        ChargeServices = RefTransactionTypeVO.CST_RECURRING_PRODUCT,
         FeeLate = RefTransactionTypeVO.CST_LATE_FEE,
         PaymentCount = RefTransactionTypeVO.CST_PAYMENT,
         PaymentRefundCount = RefTransactionTypeVO.CST_REFUND,
-        ChargeServices = RefTransactionTypeVO.CST_NON_RECURRING_PRODUCT,
+        ChargeProduct = RefTransactionTypeVO.CST_NON_RECURRING_PRODUCT,
         ChargeEcommerce = RefTransactionTypeVO.CST_ECOMMERCE_TRANSACTION
     }
 }

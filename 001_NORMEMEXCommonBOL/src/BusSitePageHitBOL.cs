@@ -190,11 +190,9 @@ namespace NORMEMEX.Common.BOL
                 BusSitePageHitVO oBusSitePageHitVO = new BusSitePageHitVO();
                 oBusSitePageHitVO.AccountID = i_oWorkflowPageHitVO.AccountID;
                 oBusSitePageHitVO.BusSiteID = i_oWorkflowPageHitVO.BusSiteID;
-                // Greater and Less are strict, so stored hits dated exactly dStart or dEnd are not
-                // loaded and can be inserted again as duplicates.
                 List<BusSitePageHitVO> lBusSitePageHitVO = BusSitePageHitBLL.SelectWithConditions(oBusSitePageHitVO, new SelectCondition[] {
-                    new SelectCondition("DateAdded", LogicalOperator.Greater, dStart),
-                    new SelectCondition("DateAdded", LogicalOperator.Less, dEnd) });
+                    new SelectCondition("DateAdded", SelectCondition.GreaterThanOrEqual, dStart),
+                    new SelectCondition("DateAdded", SelectCondition.LessThanOrEqual, dEnd) });
 
                 // store page hits in dictionary with date as key to speed up finding if page hit is already in DB
                 Dictionary<string, List<BusSitePageHitVO>> dicBusSitePageHitVO = new Dictionary<string, List<BusSitePageHitVO>>();

@@ -690,41 +690,40 @@ namespace NORMEMEX.Common.BOL
             string sBrowserVersion = "";
 
             // The order of these checks matters. Chrome agents also contain "safari", and many
-            // agents contain "khtml", so more specific names come first. A check of > 0 means a
-            // name at position 0 is not counted.
-            if (sUserAgent.IndexOf("android") > 0)
+            // agents contain "khtml", so more specific names come first.
+            if (sUserAgent.IndexOf("android") >= 0)
             {
                 sBrowserName = ConstantHelper.BROWSER_NAME_ANDROID;
             }
-            else if (sUserAgent.IndexOf("opera") > 0)
+            else if (sUserAgent.IndexOf("opera") >= 0)
             {
                 sBrowserName = ConstantHelper.BROWSER_NAME_OPERA;
             }
-            else if (sUserAgent.IndexOf("seamonkey") > 0)
+            else if (sUserAgent.IndexOf("seamonkey") >= 0)
             {
                 sBrowserName = ConstantHelper.BROWSER_NAME_SEAMONKEY;
             }
-            else if (sUserAgent.IndexOf("netscape") > 0)
+            else if (sUserAgent.IndexOf("netscape") >= 0)
             {
                 sBrowserName = ConstantHelper.BROWSER_NAME_NETSCAPE;
             }
-            else if (sUserAgent.IndexOf("firefox") > 0)
+            else if (sUserAgent.IndexOf("firefox") >= 0)
             {
                 sBrowserName = ConstantHelper.BROWSER_NAME_FIREFOX;
             }
-            else if (sUserAgent.IndexOf("chrome") > 0)
+            else if (sUserAgent.IndexOf("chrome") >= 0)
             {
                 sBrowserName = ConstantHelper.BROWSER_NAME_CHROME;
             }
-            else if (sUserAgent.IndexOf("safari") > 0)
+            else if (sUserAgent.IndexOf("safari") >= 0)
             {
                 sBrowserName = ConstantHelper.BROWSER_NAME_SAFARI;
             }
-            else if (sUserAgent.IndexOf("khtml") > 0)
+            else if (sUserAgent.IndexOf("khtml") >= 0)
             {
                 sBrowserName = ConstantHelper.BROWSER_NAME_KHTML;
             }
-            else if (sUserAgent.IndexOf("msie") > 0)
+            else if (sUserAgent.IndexOf("msie") >= 0)
             {
                 sBrowserName = ConstantHelper.BROWSER_NAME_MSIE;
 

@@ -24,6 +24,11 @@ namespace NORMEMEX.Common.BOL
         private static string __sVN = "YOUR_REQUESTOR_ID";
         private static string __sVC = "YOUR_AGENT_DUTY_CODE";
 
+        /// <summary>
+        /// Address of the OTA DirectLink service that SendRequest posts to.
+        /// </summary>
+        public static string ServiceUrl = "https://vv.xqual.hertz.com/DirectLinkWEB/handlers/DirectLinkHandler?id=ota2007a";
+
         public static List<RentalCarInfo> GetAvailableCarList(DateTime i_oDateStart, DateTime i_oDateEnd, string i_sPickUpLoc, string i_sDropOffLoc)
         {
             List<RentalCarInfo> oAvailRentals = new List<RentalCarInfo>();
@@ -141,7 +146,7 @@ namespace NORMEMEX.Common.BOL
         /// </summary>
         private static string SendRequest(string i_sXml)
         {
-            string sUrlPost = "https://vv.xqual.hertz.com/DirectLinkWEB/handlers/DirectLinkHandler?id=ota2007a";
+            string sUrlPost = ServiceUrl;
             string sData = "";
             const int TIMES_TO_RETRY = 3;
 
@@ -153,7 +158,7 @@ namespace NORMEMEX.Common.BOL
                 LogHelper.Info("ConnectorHertzBOL.SendRequest(): Connecting to hertz.. #" + i);
 
                 // send POST request
-                sData = HttpHelper.SendPostRequest(sUrlPost, "xmldata=" + i_sXml);
+                sData = HttpHelper.SendPostRequest(sUrlPost, "xmldata=" + HttpUtility.UrlEncode(i_sXml));
 
                 // error handling
                 if (sData == null || sData.Contains("<Error Type="))

@@ -30,6 +30,11 @@ namespace NORMEMEX.Common.BOL
     {
         private const int CST_REFRESH_INTERVAL_SEC = 300;
 
+        /// <summary>
+        /// Address of the currency calculator service that FetchRate asks for rates.
+        /// </summary>
+        public static string RateServiceUrl = "http://www.google.com/ig/calculator";
+
         #region [- Memory Index and Refresh -]
 
         /// <summary>
@@ -278,7 +283,7 @@ namespace NORMEMEX.Common.BOL
         private static decimal FetchRate(string i_sCurrencyFrom, string i_sCurrencyTo)
         {
             // Requests the value of one unit of From in To; "%3D%3F" is the URL-encoded "=?".
-            var sUrl = "http://www.google.com/ig/calculator?hl=en&q=1" + i_sCurrencyFrom + "%3D%3F" + i_sCurrencyTo;
+            var sUrl = RateServiceUrl + "?hl=en&q=1" + i_sCurrencyFrom + "%3D%3F" + i_sCurrencyTo;
             string sContents = HttpHelper.SendGetRequest(sUrl);
             if (sContents != null)
             {

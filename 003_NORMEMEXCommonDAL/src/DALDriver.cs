@@ -21,6 +21,42 @@ namespace NORMEMEX.Common.DAL
         public abstract string AddQueryLimit(string i_sQuery, string i_sLimit);
         public abstract string GetLastIDSql(string i_sTableName);
 
+        /// <summary>
+        /// Keeps the rows from i_iStartIndex to i_iEndIndex (zero based, both included) of an
+        /// ordered query; the text is added after its ORDER BY.
+        /// </summary>
+        public abstract string AddQueryLimit(string i_sQuery, int i_iEndIndex, int i_iStartIndex);
+
+        /// <summary>True when a trailing "LIMIT n OFFSET m" pages a query.</summary>
+        public abstract bool HasMaxRowSupport { get; }
+
+        /// <summary>True when a query can page through a "with ... as (...)" table of ROW_NUMBER() rows.</summary>
+        public abstract bool HasCTESupport { get; }
+
+        /// <summary>Column type a value is cast to for a text compare, e.g. an ID matched with like.</summary>
+        public abstract string StringColumnType { get; }
+
+        /// <summary>Operator that compares two texts for equality regardless of case.</summary>
+        public abstract string EqualsIgnoreCaseOperator { get; }
+
+        /// <summary>Operator, with its spaces, that matches a like pattern regardless of case.</summary>
+        public abstract string LikeIgnoreCaseOperator { get; }
+
+        /// <summary>
+        /// Wraps a column or literal for a compare regardless of case. The ignore-case operators
+        /// already fold case and the values come lower-cased, so the text is returned as it is.
+        /// </summary>
+        public virtual string GetToLowerCase(string i_sValue = "")
+        {
+            return i_sValue;
+        }
+
+        /// <summary>Text for use between single quotes in a like pattern: quotes are doubled.</summary>
+        public virtual string SqlEscapeString(string i_sValue)
+        {
+            return i_sValue.Replace("'", "''");
+        }
+
         protected abstract DbCommand CreateCommand(string i_sSQL, Dictionary<string, object> i_oParamList);
 
         public virtual string ConnectionString

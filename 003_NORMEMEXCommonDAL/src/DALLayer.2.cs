@@ -45,6 +45,22 @@ namespace NORMEMEX.Common.DAL
 		/// <summary>Case insensitive match condition.</summary>
 		public const int CST_OPERATOR_MATCH_NO_CASE			= 0x0d;
 
+		/// <summary>Same as <see cref="CST_OPERATOR_GREATER_OR_EQUAL"/>.</summary>
+		public const int GreaterThanOrEqual					= CST_OPERATOR_GREATER_OR_EQUAL;
+		/// <summary>Same as <see cref="CST_OPERATOR_LESS_THAN"/>.</summary>
+		public const int LessThan							= CST_OPERATOR_LESS_THAN;
+		/// <summary>Same as <see cref="CST_OPERATOR_LESS_OR_EQUAL"/>.</summary>
+		public const int LessThanOrEqual					= CST_OPERATOR_LESS_OR_EQUAL;
+
+		/// <summary>Short operator names: a range start is "smaller" (or equal) and its end "bigger" (or equal) than a value inside it.</summary>
+		public static class ConditionType
+		{
+			public const int smaller = CST_OPERATOR_LESS_OR_EQUAL;
+			public const int bigger = CST_OPERATOR_GREATER_OR_EQUAL;
+			/// <summary>The column contains the value.</summary>
+			public const int like = CST_OPERATOR_LIKE;
+		}
+
 		/// <summary>Condition index to use. Defaults to <see cref="CST_OPERATOR_EQUAL"/></summary>
 		private int _iOperator = 0;
 		/// <summary>The name of the column in the data layer to compare.</summary>
@@ -211,6 +227,12 @@ namespace NORMEMEX.Common.DAL
 			get{ return _oValue; }
 		}
 	}
+	/// <summary>Comparison operators of a <see cref="SelectCondition"/> by name.</summary>
+	public static class LogicalOperator
+	{
+		public const int Greater = SelectCondition.CST_OPERATOR_GREATER_THAN;
+		public const int Less = SelectCondition.CST_OPERATOR_LESS_THAN;
+	}
 	/// <summary>Used to maintain rollback information of cascading deletes and updates.</summary>
 	public class DALRollBack
 	{
@@ -332,7 +354,7 @@ namespace NORMEMEX.Common.DAL
 				{
 					try
 					{
-						oRollBackInfo.BLLType.InvokeMember("Update", System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Static|System.Reflection.BindingFlags.InvokeMethod, null, null, new object[]{oRollBackInfo.RestoreVO});
+						oRollBackInfo.BLLType.InvokeMember("Update", System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Static|System.Reflection.BindingFlags.InvokeMethod, null, null, new object[]{oRollBackInfo.RestoreVO, null});
 					}
 					catch(Exception oe)
 					{

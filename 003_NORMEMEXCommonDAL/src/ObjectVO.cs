@@ -99,6 +99,14 @@ namespace NORMEMEX.Common.DAL
 
         #region other_props
 
+        /// <summary>
+        /// Template values of an "...ID" column with a meaning of their own: the select makes them
+        /// "is null", "is not null" and "= 0". -1 is also the value Update writes as null.
+        /// </summary>
+        public const long ID_SetToNull = -1;
+        public const long ID_IsNotNull = -2;
+        public const long ID_EqualZero = -3;
+
         public long RowCount
         {
             get { return _iRowCount; }
@@ -218,10 +226,9 @@ namespace NORMEMEX.Common.DAL
                             }
                             else if (propinfo.PropertyType.Equals(typeof(System.Boolean)))
                             {
-                                // Booleans are read as integers, so only a positive number gives
-                                // true; both "true" and "" fail the parse, become -1, and give
-                                // false.
-                                oSetObj = (StringHelper.ParseInt32(sText, -1) > 0);
+                                // A positive number or "true" (as ToXML writes it) gives true;
+                                // anything else, "" included, gives false.
+                                oSetObj = (StringHelper.ParseInt32(sText, -1) > 0) || "true".Equals(sText.ToLower());
                             }
                             else if (propinfo.PropertyType.Equals(typeof(System.Decimal)))
                             {

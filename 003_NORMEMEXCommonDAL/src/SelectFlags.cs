@@ -22,6 +22,8 @@ namespace NORMEMEX.Common.DAL
         UsePrimaryKeyOnly = 4,
         UseSelectConditions = 8,
         UseSelectOptions = 16,
-        CountRows = 32
+        CountRows = 32,
+        /// <summary>Select only the columns named by ObjectVO.RequireColumn (also on when the template requires any).</summary>
+        SelectRequired = 64
     }
 }

@@ -33,7 +33,7 @@ namespace NORMEMEX.Common.Helper
             new RawCardTypeInfo("^(4)"                                  ,   13, CST_CARD_TYPE_VISA      ),
             new RawCardTypeInfo("^(34|37)"                              ,   15, CST_CARD_TYPE_AMEX      ),
             new RawCardTypeInfo("^(6011)"                               ,   16, CST_CARD_TYPE_DISCOVER  ),
-            new RawCardTypeInfo("^(300|301|302|303|304|305|36|38)"      ,   14, CST_CARD_TYPE_AMEX      ),
+            new RawCardTypeInfo("^(300|301|302|303|304|305|36|38)"      ,   14, CST_CARD_TYPE_DINERS    ),
             new RawCardTypeInfo("^(3)"                                  ,   16, CST_CARD_TYPE_JCB       ),
             new RawCardTypeInfo("^(2131|1800)"                          ,   15, CST_CARD_TYPE_JCB       ),
             new RawCardTypeInfo("^(2014|2149)"                          ,   15, CST_CARD_TYPE_JCB_EN_ROUTE)
@@ -286,7 +286,7 @@ namespace NORMEMEX.Common.Helper
                     return null;
                 }
 
-                string[] asElements = sData.Substring(p1 + 1, (p2 - (p1 + 1))).Trim().Split(new char[] { '=' });
+                string[] asElements = sData.Substring(1, p2 - 1).Trim().Split(new char[] { '=' });
                 if (asElements.Length < 2)
                 {
                     return null;

@@ -118,7 +118,8 @@ namespace NORMEMEX.Common.Helper
                 }
 
                 SmtpClient oSmtp = new SmtpClient(i_sSmtpServer, i_iSmtpPort);
-                oSmtp.UseDefaultCredentials = true;
+                try { oSmtp.UseDefaultCredentials = true; }
+                catch (NotImplementedException) { }                                     // Mono has no default (Windows) credentials: it sends without
                 if (i_sPassword != null && i_sPassword.Trim() != "")                    // this is true if SMTP requires username-password
                 {
                     System.Net.NetworkCredential oCred = new System.Net.NetworkCredential(i_sUsername, i_sPassword);

@@ -80,10 +80,9 @@ namespace NORMEMEX.Common.Helper
                     i_oSocket.Send(acktable, acktable.Length, SocketFlags.None);
 
                     if (i_bVerbose) LogHelper.Debug("SocketHelper.SendFile() waiting for final ack..");
-                    // This reads up to the first 0 byte or until 5000 ms pass with no data. The
-                    // receiver's final ack starts with 0, so this normally returns an empty array,
-                    // and the result is not used.
-                    acktable = ReadBytesAsync(i_oSocket, 1400, false);
+                    // The final ack is 2 bytes like every other ack; both are read so none stays
+                    // on the socket. The result is not used.
+                    acktable = ReadBytesAsync(i_oSocket, 2, true);
                 }
                 catch { } // who cares?
 

@@ -128,10 +128,10 @@ namespace NORMEMEX.Common.DAL
                 o2.DateEnd = i_oAccountTemp.FirstStatementDate.AddYears(20);
                 
                 o2.BusProductID = o3.BusProductID;
-                // Price and comment are copied from the product as they are now; later changes to
-                // the product do not reach this account product.
+                // Price and description (as the comment) are copied from the product as they are now;
+                // later changes to the product do not reach this account product.
                 o2.Price = o3.Price;
-                o2.Comment = o3.Comment;
+                o2.Comment = o3.Description;
 
                 try
                 {

@@ -366,19 +366,18 @@ namespace NORMEMEX.Common.DAL
         }
 
         /// <summary>
-        /// Returns the first row of an unsorted filtered select, so "last" holds only if the
-        /// underlying query orders rows that way; null when the account has no invoice.
+        /// Returns the account's invoice with the highest AccountInvoiceID, i.e. the last one
+        /// created; null when the account has no invoice.
         /// </summary>
         public static AccountInvoiceVO SelectLastInvoiceByAccountID(Int64 i_iAccountID)
         {
             AccountInvoiceVO _oSelect = new AccountInvoiceVO();
             _oSelect.AccountID = i_iAccountID;
 
-            // Adds a primary key IS NOT NULL condition, which every stored row meets, to route the
-            // query through the condition path rather than narrow it.
+            // Keeps only the row holding the account's highest primary key, the last invoice.
             SelectCondition _oAccountInvoiceID = new SelectCondition();
             _oAccountInvoiceID.ColumnName = _oSelect.PrimaryKeyName;
-            _oAccountInvoiceID.Operator = SqlOperator.IsNotNull;
+            _oAccountInvoiceID.Operator = SelectCondition.CST_OPERATOR_MAX;
 
             List<SelectCondition> _oSelectConditionList = new List<SelectCondition>();
             _oSelectConditionList.Add(_oAccountInvoiceID);

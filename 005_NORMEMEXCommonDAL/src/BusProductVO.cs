@@ -118,7 +118,7 @@ namespace NORMEMEX.Common.DAL
 						new ForeignReference("LV_REF_PRODUCT_TYPE",
 							typeof(RefProductTypeBLL), typeof(RefProductTypeVO),
 							"RefProductTypeID", "RefProductTypeName",
-							"RefProductTypeName"));
+							"RefProductTypeName", null, null));
 
 					__oMaxTextSizeIndex = new Dictionary<string, long>();
 					// Must stay equal to the AttributeMaxSize(512) on BusProductName. Description

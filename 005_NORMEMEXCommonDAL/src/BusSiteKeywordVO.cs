@@ -127,7 +127,7 @@ namespace NORMEMEX.Common.DAL
 						new ForeignReference("LV_REF_SEARCH_ENGINE",
 							typeof(RefSearchEngineBLL), typeof(RefSearchEngineVO),
 							"RefSearchEngineID", "RefSearchEngineName",
-							"RefSearchEngineName"));
+							"RefSearchEngineName", null, null));
 
 					__oMaxTextSizeIndex = new Dictionary<string, long>();
 					// Must stay equal to the AttributeMaxSize(50) on Keyword.

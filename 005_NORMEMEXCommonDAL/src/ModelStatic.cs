@@ -48,7 +48,7 @@ namespace NORMEMEX.Common.DAL
 
             // Columns come back by position: 0 is Total, 1 is MemberName, 2 is RefPageHitTypeID
             // and 3 is MemberID.
-            List<String[]> oResult = NORMEMEX.Common.DAL.Driver.Select(oQuery.ToString(), new Dictionary<String, Object>());
+            List<String[]> oResult = NORMEMEX.Common.DAL.DAL.Driver.Select(oQuery.ToString(), new Dictionary<String, Object>());
 
             List<PageHit> oReturn = new List<PageHit>();
 

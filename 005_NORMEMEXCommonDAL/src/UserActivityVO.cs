@@ -70,9 +70,9 @@ namespace NORMEMEX.Common.DAL
                     // Links UserID to LV_USER with no value column, so only UserIsActive is
                     // filled; there is no user-name property.
                     __oForeignReferenceArray.Add(new ForeignReference(
-                    IForeignReferenceSource: "LV_USER", IForeignReferenceTypeBLL: typeof(UserBLL),
-                    IForeignReferenceTypeVO: typeof(UserVO), IpIdSourceColumn: "UserID", IpValueSourceColumn: null,
-                    IpValueColumn: null, IpIsActiveColumn: "IsActive", IpIsActiveVOColumn: "UserIsActive"));
+                    "LV_USER", typeof(UserBLL),
+                    typeof(UserVO), "UserID", null,
+                    null, "IsActive", "UserIsActive"));
 
                     // Define max text size index
 

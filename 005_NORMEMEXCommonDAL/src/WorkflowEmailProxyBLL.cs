@@ -453,7 +453,7 @@ namespace NORMEMEX.Common.DAL
             oStringBuilder.Append(" where WorkflowEmailProxyID = ");
             oStringBuilder.Append(i_iWorkflowEmailProxyID.ToString());
 
-            Driver.ExecuteNonQuery(oStringBuilder.ToString(), new Dictionary<string,object>());
+            DAL.Driver.ExecuteNonQuery(oStringBuilder.ToString(), new Dictionary<string,object>());
         }
 
         public static void UpdateErrorEmail(Int64 i_iWorkflowEmailProxyID, string i_sEmail)
@@ -473,7 +473,7 @@ namespace NORMEMEX.Common.DAL
             oStringBuilder.Append(" where WorkflowEmailProxyID = ");
             oStringBuilder.Append(i_iWorkflowEmailProxyID.ToString());
 
-            Driver.ExecuteNonQuery(oStringBuilder.ToString(), new Dictionary<string,object>());
+            DAL.Driver.ExecuteNonQuery(oStringBuilder.ToString(), new Dictionary<string,object>());
         }
 
         public static void UpdateConfirmEmail(Int64 i_iWorkflowEmailProxyID, string i_sEmail)
@@ -496,7 +496,7 @@ namespace NORMEMEX.Common.DAL
             oStringBuilder.Append(" where WorkflowEmailProxyID = ");
             oStringBuilder.Append(i_iWorkflowEmailProxyID.ToString());
 
-            Driver.ExecuteNonQuery(oStringBuilder.ToString(), new Dictionary<string, object>());
+            DAL.Driver.ExecuteNonQuery(oStringBuilder.ToString(), new Dictionary<string, object>());
         }
 
         public static void UpdateTotalEmailInProccess(Int64 i_iWorkflowEmailProxyID, int i_iTotalInProccess)
@@ -504,7 +504,7 @@ namespace NORMEMEX.Common.DAL
             // Sets the counter to an absolute value rather than adding to it. A call here that
             // overlaps with UpdateSuccessEmail or UpdateErrorEmail can overwrite their decrements.
             string sQuery = "update LV_WORKFLOW_EMAIL_PROXY set TotalMessagesInProcess = " + i_iTotalInProccess.ToString() + " where WorkflowEmailProxyID = " + i_iWorkflowEmailProxyID.ToString() + ";";
-            Driver.ExecuteNonQuery(sQuery, new Dictionary<string, object>());
+            DAL.Driver.ExecuteNonQuery(sQuery, new Dictionary<string, object>());
         }
 
         public static void HaltCampaign(Int64 i_iWorkflowEmailProxyID)
@@ -519,7 +519,7 @@ namespace NORMEMEX.Common.DAL
             oStringBuilder.Append("where WorkflowEmailProxyID = ");
             oStringBuilder.Append(i_iWorkflowEmailProxyID.ToString());
             oStringBuilder.Append(" ;");
-            Driver.ExecuteNonQuery(oStringBuilder.ToString(), new Dictionary<string, object>());
+            DAL.Driver.ExecuteNonQuery(oStringBuilder.ToString(), new Dictionary<string, object>());
         }
 
         public static void PauseCampaign(Int64 i_iWorkflowEmailProxyID)
@@ -527,7 +527,7 @@ namespace NORMEMEX.Common.DAL
             // Only sets IsPaused; IsInProcess and the counters stay as they are, so ResumeCampaign
             // can continue from the same state.
             string sQuery = "update LV_WORKFLOW_EMAIL_PROXY set IsPaused = 1 where WorkflowEmailProxyID = " + i_iWorkflowEmailProxyID.ToString() + ";";
-            Driver.ExecuteNonQuery(sQuery, new Dictionary<string, object>());
+            DAL.Driver.ExecuteNonQuery(sQuery, new Dictionary<string, object>());
         }
 
         public static void KillCampaign(Int64 i_iWorkflowEmailProxyID)
@@ -535,14 +535,14 @@ namespace NORMEMEX.Common.DAL
             // Only sets IsKilled. Unlike HaltCampaign it does not clear IsInProcess or
             // TotalMessagesInProcess, and no method here ever sets IsKilled back to 0.
             string sQuery = "update LV_WORKFLOW_EMAIL_PROXY set IsKilled = 1 where WorkflowEmailProxyID = " + i_iWorkflowEmailProxyID.ToString() + ";";
-            Driver.ExecuteNonQuery(sQuery, new Dictionary<string, object>());
+            DAL.Driver.ExecuteNonQuery(sQuery, new Dictionary<string, object>());
         }
 
         public static void ResumeCampaign(Int64 i_iWorkflowEmailProxyID)
         {
             // Clears only IsPaused. It does not clear IsKilled or set IsInProcess again.
             string sQuery = "update LV_WORKFLOW_EMAIL_PROXY set IsPaused = 0 where WorkflowEmailProxyID = " + i_iWorkflowEmailProxyID.ToString() + ";";
-            Driver.ExecuteNonQuery(sQuery, new Dictionary<string, object>());
+            DAL.Driver.ExecuteNonQuery(sQuery, new Dictionary<string, object>());
         }
     }
 }

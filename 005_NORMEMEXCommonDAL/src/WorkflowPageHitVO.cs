@@ -83,15 +83,15 @@ namespace NORMEMEX.Common.DAL
                     // and its IsActive value into AccountIsActive; neither of these is a column of
                     // this table.
                     __oForeignReferenceArray.Add(new ForeignReference(
-                    IForeignReferenceSource: "LV_ACCOUNT", IForeignReferenceTypeBLL: typeof(AccountBLL),
-                    IForeignReferenceTypeVO: typeof(AccountVO), IpIdSourceColumn: "AccountID", IpValueSourceColumn: "AccountName",
-                    IpValueColumn: "AccountName", IpIsActiveColumn: "IsActive", IpIsActiveVOColumn: "AccountIsActive"));
+                    "LV_ACCOUNT", typeof(AccountBLL),
+                    typeof(AccountVO), "AccountID", "AccountName",
+                    "AccountName", "IsActive", "AccountIsActive"));
                     // Links BusSiteID to LV_BUS_SITE and fills BusSiteName and BusSiteIsActive the
                     // same way.
                     __oForeignReferenceArray.Add(new ForeignReference(
-                    IForeignReferenceSource: "LV_BUS_SITE", IForeignReferenceTypeBLL: typeof(BusSiteBLL),
-                    IForeignReferenceTypeVO: typeof(BusSiteVO), IpIdSourceColumn: "BusSiteID", IpValueSourceColumn: "BusSiteName",
-                    IpValueColumn: "BusSiteName", IpIsActiveColumn: "IsActive", IpIsActiveVOColumn: "BusSiteIsActive"));
+                    "LV_BUS_SITE", typeof(BusSiteBLL),
+                    typeof(BusSiteVO), "BusSiteID", "BusSiteName",
+                    "BusSiteName", "IsActive", "BusSiteIsActive"));
 
                     // Define max text size index
 

@@ -10,6 +10,11 @@ namespace NORMEMEX.External.FirstData
 {
 	public class FirstDataGateway
 	{
+		/// <summary>
+		/// Address of the First Data Global Gateway Web Service API; tests point it at a stand-in.
+		/// </summary>
+		public static string GatewayUrl = "https://ws.firstdataglobalgateway.com/fdggwsapi/services/order.wsdl";
+
 		private string
 			_sUsername;
 		private string
@@ -38,7 +43,7 @@ namespace NORMEMEX.External.FirstData
 			oFullRequest.Append("</SOAP-ENV:Body>");
 			oFullRequest.Append("</SOAP-ENV:Envelope>");
 
-			string sURL = "https://ws.firstdataglobalgateway.com/fdggwsapi/services/order.wsdl";
+			string sURL = GatewayUrl;
 			string sReply = "";
 
 			try

@@ -32,6 +32,37 @@ namespace NORMEMEX.Common.DAL.Drivers
             return i_sQuery.Replace("select", "select top " + i_sLimit);
         }
 
+        public override string AddQueryLimit(string i_sQuery, int i_iEndIndex, int i_iStartIndex)
+        {
+            return i_sQuery + " OFFSET " + i_iStartIndex + " ROWS FETCH NEXT " + (i_iEndIndex - i_iStartIndex + 1) + " ROWS ONLY";
+        }
+
+        public override bool HasMaxRowSupport
+        {
+            get { return false; }
+        }
+
+        public override bool HasCTESupport
+        {
+            get { return true; }
+        }
+
+        public override string StringColumnType
+        {
+            get { return "nvarchar(max)"; }
+        }
+
+        // The default collation of SQL Server compares regardless of case.
+        public override string EqualsIgnoreCaseOperator
+        {
+            get { return "="; }
+        }
+
+        public override string LikeIgnoreCaseOperator
+        {
+            get { return " like "; }
+        }
+
         public override bool IsReady
         {
             get

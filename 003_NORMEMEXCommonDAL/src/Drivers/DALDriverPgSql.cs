@@ -32,6 +32,42 @@ namespace NORMEMEX.Common.DAL.Drivers
             return i_sQuery + " LIMIT " + i_sLimit;
         }
 
+        public override string AddQueryLimit(string i_sQuery, int i_iEndIndex, int i_iStartIndex)
+        {
+            return i_sQuery + " LIMIT " + (i_iEndIndex - i_iStartIndex + 1) + " OFFSET " + i_iStartIndex;
+        }
+
+        public override bool HasMaxRowSupport
+        {
+            get { return true; }
+        }
+
+        public override bool HasCTESupport
+        {
+            get { return true; }
+        }
+
+        public override string StringColumnType
+        {
+            get { return "text"; }
+        }
+
+        public override string EqualsIgnoreCaseOperator
+        {
+            get { return "ilike"; }
+        }
+
+        public override string LikeIgnoreCaseOperator
+        {
+            get { return " ilike "; }
+        }
+
+        /// <summary>In a like pattern a backslash escapes the next character, so it is doubled too.</summary>
+        public override string SqlEscapeString(string i_sValue)
+        {
+            return base.SqlEscapeString(i_sValue.Replace("\\", "\\\\"));
+        }
+
         public override bool IsReady
         {
             get { return true; }
@@ -108,6 +144,12 @@ namespace NORMEMEX.Common.DAL.Drivers
                     oParam.ParameterName = sParam;
                     oParam.Direction = ParameterDirection.Input;
                     oParam.Value = i_oParamList[sParam];
+                    // Keys come as text (SelectByID, DeleteByID, Update); sent untyped, PostgreSQL
+                    // reads a text value as the type of the column it is compared with.
+                    if (oParam.Value is string)
+                    {
+                        ((NpgsqlParameter)oParam).NpgsqlDbType = NpgsqlTypes.NpgsqlDbType.Unknown;
+                    }
 
                     oCommand.Parameters.Add(oParam);
                 }

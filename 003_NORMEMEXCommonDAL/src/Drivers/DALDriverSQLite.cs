@@ -20,12 +20,43 @@ namespace NORMEMEX.Common.DAL.Drivers
 
         public override string GetLastIDSql(string i_sTableName)
         {
-            return "select max(" + i_sTableName + "ID) from " + i_sTableName + ";";
+            return "select last_insert_rowid();";
         }
 
         public override string AddQueryLimit(string i_sQuery, string i_sLimit)
         {
             return i_sQuery + " LIMIT " + i_sLimit;
+        }
+
+        public override string AddQueryLimit(string i_sQuery, int i_iEndIndex, int i_iStartIndex)
+        {
+            return i_sQuery + " LIMIT " + (i_iEndIndex - i_iStartIndex + 1) + " OFFSET " + i_iStartIndex;
+        }
+
+        public override bool HasMaxRowSupport
+        {
+            get { return true; }
+        }
+
+        public override bool HasCTESupport
+        {
+            get { return true; }
+        }
+
+        public override string StringColumnType
+        {
+            get { return "text"; }
+        }
+
+        // SQLite's like ignores the case of ASCII letters.
+        public override string EqualsIgnoreCaseOperator
+        {
+            get { return "like"; }
+        }
+
+        public override string LikeIgnoreCaseOperator
+        {
+            get { return " like "; }
         }
 
         public override bool IsReady

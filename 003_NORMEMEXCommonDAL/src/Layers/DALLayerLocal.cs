@@ -81,12 +81,12 @@ namespace NORMEMEX.Common.DAL.Layers
                 ICollection<SelectCondition> i_oSelectConditionList, 
                 ICollection<SelectOption> i_oSelectOptionList)
         {		
-            bool bIncludeForeignReferences  = ( (i_iSelectFlags & SelectFlags.INCLUDE_FOREIGN_REFERENCES) > 0 );
-            bool bLikeMatch                 = ( (i_iSelectFlags & SelectFlags.LIKE_COMPARE) > 0 );
-            bool bBySearchID                = ( (i_iSelectFlags & SelectFlags.BY_SEARCH_ID) > 0 );
-            bool bForDynamicQuery           = ( (i_iSelectFlags & SelectFlags.DYNAMIC_QUERY) > 0 );
-            bool bForRowCountQuery          = ( (i_iSelectFlags & SelectFlags.ROW_COUNT_QUERY) > 0 );
-            bool bQueryIfOnlyRequired       = ( (i_iSelectFlags & SelectFlags.SELECT_REQUIRED) > 0);
+            bool bIncludeForeignReferences  = ( (i_iSelectFlags & SelectFlags.IncludeReferences) > 0 );
+            bool bLikeMatch                 = ( (i_iSelectFlags & SelectFlags.UseOperatorLike) > 0 );
+            bool bBySearchID                = ( (i_iSelectFlags & SelectFlags.UsePrimaryKeyOnly) > 0 );
+            bool bForDynamicQuery           = ( (i_iSelectFlags & (SelectFlags.UseSelectConditions | SelectFlags.UseSelectOptions)) > 0 );
+            bool bForRowCountQuery          = ( (i_iSelectFlags & SelectFlags.CountRows) > 0 );
+            bool bQueryIfOnlyRequired       = ( (i_iSelectFlags & SelectFlags.SelectRequired) > 0);
 
             bool bDistinct = false;
             bool bPaging = false;
@@ -94,7 +94,7 @@ namespace NORMEMEX.Common.DAL.Layers
 			{
 				foreach (SelectCondition oSelectCondition in i_oSelectConditionList)
 				{
-					if (oSelectCondition.Operator == SelectCondition.OperatorCst.DISTINCT)
+					if (oSelectCondition.Operator == SelectCondition.CST_OPERATOR_DISTINCT)
 					{
 						bDistinct = true;
 						break;
@@ -109,8 +109,8 @@ namespace NORMEMEX.Common.DAL.Layers
 					{
 						switch (oOption.OptionCst)
 						{
-							case SelectOption.OptionCst.LIMIT:
-							case SelectOption.OptionCst.PAGE:
+							case SelectOption.CST_OPTION_PAGER_LIMIT:
+							case SelectOption.CST_OPTION_PAGER_OFFSET:
 								bPaging = true;
 								break;
 						}
@@ -140,7 +140,7 @@ namespace NORMEMEX.Common.DAL.Layers
             {
                 foreach (SelectCondition oSelectCondition in i_oSelectConditionList)
                 {
-                    if (oSelectCondition.Operator == SelectCondition.OperatorCst.DISTINCT)
+                    if (oSelectCondition.Operator == SelectCondition.CST_OPERATOR_DISTINCT)
                     {
                         oHaving.Add(oSelectCondition.ColumnName);
                     }
@@ -214,11 +214,10 @@ namespace NORMEMEX.Common.DAL.Layers
                     {
                         if (bLikeMatch && typeof(String).Equals(i_oSelect.GetType(sColumnName)))
                         {
-                            Object oValue = i_oSelect.GetValue(sColumnName);
+                            Object oValue = "%" + i_oSelect.GetValue(sColumnName) + "%";
                             oParamList.Add(sFormattedColumnName, oValue);
-                            sbWhere.Append(" like '%'+@");
+                            sbWhere.Append(" like @");
                             sbWhere.Append(sFormattedColumnName);
-                            sbWhere.Append("+'%'");
                         }
                         else
                         {
@@ -262,7 +261,7 @@ namespace NORMEMEX.Common.DAL.Layers
                 int iDynamicParamNo = 0;
                 foreach (SelectCondition oSelectCondition in i_oSelectConditionList)
                 {
-                    if (oSelectCondition.Operator != SelectCondition.OperatorCst.DISTINCT)
+                    if (oSelectCondition.Operator != SelectCondition.CST_OPERATOR_DISTINCT)
                     {
                         string sParamName = "dyn_param_" + iDynamicParamNo;
                         iDynamicParamNo++;
@@ -280,39 +279,39 @@ namespace NORMEMEX.Common.DAL.Layers
                         String sCond = "";
 						switch( oSelectCondition.Operator )
                         {
-                            case SelectCondition.OperatorCst.EQUALS:
+                            case SelectCondition.CST_OPERATOR_EQUAL:
                             {
                                 sCond = "=";
                                 break;
                             }
-                            case SelectCondition.OperatorCst.SMALLER_THAN:
+                            case SelectCondition.CST_OPERATOR_LESS_THAN:
                             {
                                 sCond = "<";
                                 break;
                             }
-                            case SelectCondition.OperatorCst.SMALLER_OR_EQUALS_THAN:
+                            case SelectCondition.CST_OPERATOR_LESS_OR_EQUAL:
                             {
                                 sCond = "<=";
                                 break;
                             }
-                            case SelectCondition.OperatorCst.LARGER_THAN:
+                            case SelectCondition.CST_OPERATOR_GREATER_THAN:
                             {
                                 sCond = ">";
                                 break;
                             }
-                            case SelectCondition.OperatorCst.LARGER_OR_EQUALS_THAN:
+                            case SelectCondition.CST_OPERATOR_GREATER_OR_EQUAL:
                             {
                                 sCond = ">=";
                                 break;
                             }
-                            case SelectCondition.OperatorCst.IN:
+                            case SelectCondition.CST_OPERATOR_IN:
                             {
                                 bCustomValue = true;
                                 sCond = "in";
                                 break;
                             }
-                            case SelectCondition.OperatorCst.MAX:
-                            case SelectCondition.OperatorCst.MIN:
+                            case SelectCondition.CST_OPERATOR_MAX:
+                            case SelectCondition.CST_OPERATOR_MIN:
                             {
                                 if (sbMinMax.Length > 0)
                                 {
@@ -323,7 +322,7 @@ namespace NORMEMEX.Common.DAL.Layers
                                 sbMinMax.Append(".");
                                 sbMinMax.Append(DAL.Driver.FormatColumn(oSelectCondition.ColumnName));
                                 sbMinMax.Append(" ");
-                                if( oSelectCondition.Operator == SelectCondition.OperatorCst.MAX )
+                                if( oSelectCondition.Operator == SelectCondition.CST_OPERATOR_MAX )
                                 {
                                     sbMinMax.Append(" in (select MAX(");
                                 }
@@ -338,30 +337,30 @@ namespace NORMEMEX.Common.DAL.Layers
                                 bAppendOpCondition = false;
                                 break;
                             }
-                            case SelectCondition.OperatorCst.IS_NULL:
+                            case SelectCondition.CST_OPERATOR_IS_NULL:
                             {
                                 sCond = "is null";
                                 bUseValue = false;
                                 break;
                             }
-							case SelectCondition.OperatorCst.DISTINCT:
+							case SelectCondition.CST_OPERATOR_DISTINCT:
 							{
 								break;
 							}
-							case SelectCondition.OperatorCst.CONTAINS:
+							case SelectCondition.CST_OPERATOR_LIKE:
 							{
 								sCond = "like '%" + DAL.Driver.SqlEscapeString(oSelectCondition.Value.ToString()) + "%'";
 								bUseValue = false;
 								break;
 							}
-                            case SelectCondition.OperatorCst.LIKE_IGNORE_CASE:
-                            case SelectCondition.OperatorCst.FOREIGNKEY_LIKE_IGNORE_CASE:
+                            case SelectCondition.CST_OPERATOR_MATCH_ANY:
+                            case SelectCondition.CST_OPERATOR_MATCH_ALL:
                             {
                                 bCustomValue = true;
                                 sCond = "like";
                                 break;
                             }
-							case SelectCondition.OperatorCst.VALUE_IGNORE_CASE:
+							case SelectCondition.CST_OPERATOR_MATCH_NO_CASE:
 							{
 								sCond = DAL.Driver.EqualsIgnoreCaseOperator;
 								bForeignKeyIDCheck = true;
@@ -375,8 +374,8 @@ namespace NORMEMEX.Common.DAL.Layers
 
                         if (bAppendOpCondition)
                         {
-							if (oSelectCondition.Operator == SelectCondition.OperatorCst.LIKE_IGNORE_CASE ||
-								oSelectCondition.Operator == SelectCondition.OperatorCst.FOREIGNKEY_LIKE_IGNORE_CASE)
+							if (oSelectCondition.Operator == SelectCondition.CST_OPERATOR_MATCH_ANY ||
+								oSelectCondition.Operator == SelectCondition.CST_OPERATOR_MATCH_ALL)
                             {
                                 Dictionary<string, string> oMatchColumns = (Dictionary<string, string>)oSelectCondition.Value;
                                 sbCustom.Append("(");
@@ -385,7 +384,7 @@ namespace NORMEMEX.Common.DAL.Layers
                                 {
                                     if (iNo > 0)
                                     {
-                                        if (oSelectCondition.Operator == SelectCondition.OperatorCst.LIKE_IGNORE_CASE) // ref search: need or
+                                        if (oSelectCondition.Operator == SelectCondition.CST_OPERATOR_MATCH_ANY) // ref search: need or
                                         {
                                             sbCustom.Append(" or ");
                                         }
@@ -394,7 +393,7 @@ namespace NORMEMEX.Common.DAL.Layers
                                             sbCustom.Append(" and ");
                                         }
                                     } 
-                                    if (oSelectCondition.Operator == SelectCondition.OperatorCst.FOREIGNKEY_LIKE_IGNORE_CASE)
+                                    if (oSelectCondition.Operator == SelectCondition.CST_OPERATOR_MATCH_ALL)
                                     {
                                         sbCustom.Append(DAL.Driver.GetToLowerCase("CAST("));
                                     }
@@ -405,7 +404,7 @@ namespace NORMEMEX.Common.DAL.Layers
 									sbCustom.Append(sFormattedTableName);
 									sbCustom.Append(".");
 									sbCustom.Append(DAL.Driver.FormatColumn(sMatchColumnName));
-									if (oSelectCondition.Operator == SelectCondition.OperatorCst.FOREIGNKEY_LIKE_IGNORE_CASE)
+									if (oSelectCondition.Operator == SelectCondition.CST_OPERATOR_MATCH_ALL)
 									{
 										sbCustom.Append(" as "+DAL.Driver.StringColumnType + ") "); // if ID, the cast to text, in sql sever 'like' does not work on int columns
 									}
@@ -549,7 +548,7 @@ namespace NORMEMEX.Common.DAL.Layers
                 sbQuery.Append(oFullQuery.ToString());
 				if (bPaging && !bForRowCountQuery)
 				{
-					sbQuery.Append(",%ROW_NUMBER_COL%");
+					sbQuery.Append("%ROW_NUMBER_COL%");
 				}
             }
             
@@ -618,26 +617,25 @@ namespace NORMEMEX.Common.DAL.Layers
 			#region - extract options
 			if (bForDynamicQuery && (!bForRowCountQuery) && i_oSelectOptionList != null)
             {
-			    Int32 iPage         = 0;
+			    Int32 iOffset       = 0;
 			    Int32 iLimit        = 0;
 				String sOrderBy		= "";
+				String sQueryLimit	= null;
 
 			    foreach (SelectOption oOption in i_oSelectOptionList)
 			    {
 				    switch (oOption.OptionCst)
 				    {
-					    case SelectOption.OptionCst.LIKE:
-						    String oBegStr = sbQuery.ToString();
-						    sbQuery.Remove(0, sbQuery.Length);
-						    sbQuery.Append(DAL.Driver.AddQueryLimit(oBegStr, oOption.Param1));
+					    case SelectOption.CST_OPTION_LIMIT:
+						    sQueryLimit = oOption.Param1; // added after the ORDER BY
 						    break;
-					    case SelectOption.OptionCst.LIMIT :
+					    case SelectOption.CST_OPTION_PAGER_LIMIT :
 					        iLimit = Int32.Parse(oOption.Param1);
 					        break;
-					    case SelectOption.OptionCst.PAGE :
-					        iPage = Int32.Parse(oOption.Param1);
+					    case SelectOption.CST_OPTION_PAGER_OFFSET :
+					        iOffset = Int32.Parse(oOption.Param1);
 					        break;
-						case SelectOption.OptionCst.SORT:
+						case SelectOption.CST_OPTION_SORT_BY:
 							sOrderBy = "";
 							string[] aoOrderBy = oOption.Param1.Split(new char[] { ',' });
 							foreach (string sOrderByCol in aoOrderBy)
@@ -673,10 +671,12 @@ namespace NORMEMEX.Common.DAL.Layers
 			    }
                 if (iLimit > 0 && DAL.Driver.HasMaxRowSupport && bIncludeForeignReferences == false)
                 {
+					sbQuery.Append(" ORDER BY ");
+					sbQuery.Append(sOrderBy != "" ? sOrderBy : DAL.Driver.FormatColumn(i_oSelect.PrimaryKeyName) + " ASC");
 					sbQuery.Append(" LIMIT ");
 					sbQuery.Append(iLimit);
 					sbQuery.Append(" OFFSET ");
-					sbQuery.Append((iPage * iLimit));
+					sbQuery.Append(iOffset);
                 }
                 else if (iLimit > 0)
 				{
@@ -693,8 +693,8 @@ namespace NORMEMEX.Common.DAL.Layers
 						sbOrder.Append(" ASC");
 					}
 					sbOrder.Append(") as CTE_ROW_NUM ");
-                    int iStart = (iPage * iLimit);
-                    int iEnd = (iPage * iLimit) + iLimit;
+                    int iStart = iOffset;
+                    int iEnd = iOffset + iLimit;
                     if (DAL.Driver.HasCTESupport)
                     {
                         StringBuilder sbCTEQuery = new StringBuilder();
@@ -736,6 +736,10 @@ namespace NORMEMEX.Common.DAL.Layers
 						sbQuery.Append(" ASC");
 					}
 				}                
+				if (sQueryLimit != null)
+				{
+					sbQuery = new StringBuilder(DAL.Driver.AddQueryLimit(sbQuery.ToString(), sQueryLimit));
+				}
 			}
 			#endregion
 
@@ -878,7 +882,7 @@ namespace NORMEMEX.Common.DAL.Layers
             foreach (string sColumnName in i_oSelect.ColumnNames)
             {
                 sFormattedColumnName = DAL.Driver.FormatColumn(sColumnName);
-                if (i_oSelect.IsAssigned(sFormattedColumnName) && i_oSelect.ColumnNamesIndex.Contains(sFormattedColumnName))
+                if (i_oSelect.IsAssigned(sColumnName) && i_oSelect.ColumnNamesIndex.Contains(sColumnName))
                 {
                     if (sbWhere.Length > 0)
                     {
@@ -902,7 +906,7 @@ namespace NORMEMEX.Common.DAL.Layers
                 int iDynamicParamNo = 0;
                 foreach (SelectCondition oSelectCondition in i_oSelectConditionList)
                 {
-                    if (oSelectCondition.Operator != SelectCondition.OperatorCst.DISTINCT)
+                    if (oSelectCondition.Operator != SelectCondition.CST_OPERATOR_DISTINCT)
                     {
                         string sParamName = "dyn_param_" + iDynamicParamNo;
                         iDynamicParamNo++;
@@ -919,44 +923,44 @@ namespace NORMEMEX.Common.DAL.Layers
                         String sCond = "";
                         switch (oSelectCondition.Operator)
                         {
-                            case SelectCondition.OperatorCst.EQUALS:
+                            case SelectCondition.CST_OPERATOR_EQUAL:
                                 {
                                     sCond = "=";
                                     break;
                                 }
-                            case SelectCondition.OperatorCst.LARGER_OR_EQUALS_THAN:
+                            case SelectCondition.CST_OPERATOR_GREATER_OR_EQUAL:
                                 {
                                     sCond = ">=";
                                     break;
                                 }
-                            case SelectCondition.OperatorCst.LARGER_THAN:
+                            case SelectCondition.CST_OPERATOR_GREATER_THAN:
                                 {
                                     sCond = ">";
                                     break;
                                 }
-                            case SelectCondition.OperatorCst.SMALLER_OR_EQUALS_THAN:
+                            case SelectCondition.CST_OPERATOR_LESS_OR_EQUAL:
                                 {
                                     sCond = "<=";
                                     break;
                                 }
-                            case SelectCondition.OperatorCst.SMALLER_THAN:
+                            case SelectCondition.CST_OPERATOR_LESS_THAN:
                                 {
                                     sCond = "<";
                                     break;
                                 }
-                            case SelectCondition.OperatorCst.IN:
+                            case SelectCondition.CST_OPERATOR_IN:
                                 {
                                     bCustomValue = true;
                                     sCond = "in";
                                     break;
                                 }
-                            case SelectCondition.OperatorCst.IS_NULL:
+                            case SelectCondition.CST_OPERATOR_IS_NULL:
                                 {
                                     sCond = "is null";
                                     bUseValue = false;
                                     break;
                                 }
-                            case SelectCondition.OperatorCst.CONTAINS:
+                            case SelectCondition.CST_OPERATOR_LIKE:
                                 {
                                     sCond = "like '%" + StringHelper.SqlEscapeToAscii(oSelectCondition.Value.ToString()) + "%'";
                                     bUseValue = false;
@@ -1149,7 +1153,7 @@ namespace NORMEMEX.Common.DAL.Layers
 						sbUpd.Append(sFormattedColumnName);
 						sbUpd.Append("= @");
                         sbUpd.Append("Update"+sFormattedColumnName);
-                        oParamList.Add("Update" + sFormattedColumnName, oValue);
+                        oParamList.Add("Update" + sFormattedColumnName, oValue ?? DBNull.Value);
 					}
                 }
             }
@@ -1170,7 +1174,7 @@ namespace NORMEMEX.Common.DAL.Layers
 				int iDynamicParamNo = 0;
 				foreach (SelectCondition oSelectCondition in i_oSelectConditionList)
 				{
-					if (oSelectCondition.Operator != SelectCondition.OperatorCst.DISTINCT)
+					if (oSelectCondition.Operator != SelectCondition.CST_OPERATOR_DISTINCT)
 					{
 						string sParamName = "dyn_param_" + iDynamicParamNo;
 						iDynamicParamNo++;
@@ -1187,44 +1191,44 @@ namespace NORMEMEX.Common.DAL.Layers
 						String sCond = "";
 						switch (oSelectCondition.Operator)
 						{
-							case SelectCondition.OperatorCst.EQUALS:
+							case SelectCondition.CST_OPERATOR_EQUAL:
 								{
 									sCond = "=";
 									break;
 								}
-							case SelectCondition.OperatorCst.SMALLER_THAN:
+							case SelectCondition.CST_OPERATOR_LESS_THAN:
 								{
 									sCond = "<";
 									break;
 								}
-							case SelectCondition.OperatorCst.SMALLER_OR_EQUALS_THAN:
+							case SelectCondition.CST_OPERATOR_LESS_OR_EQUAL:
 								{
 									sCond = "<=";
 									break;
 								}
-							case SelectCondition.OperatorCst.LARGER_THAN:
+							case SelectCondition.CST_OPERATOR_GREATER_THAN:
 								{
 									sCond = ">";
 									break;
 								}
-							case SelectCondition.OperatorCst.LARGER_OR_EQUALS_THAN:
+							case SelectCondition.CST_OPERATOR_GREATER_OR_EQUAL:
 								{
 									sCond = ">=";
 									break;
 								}
-							case SelectCondition.OperatorCst.IN:
+							case SelectCondition.CST_OPERATOR_IN:
 								{
 									bCustomValue = true;
 									sCond = "in";
 									break;
 								}
-							case SelectCondition.OperatorCst.IS_NULL:
+							case SelectCondition.CST_OPERATOR_IS_NULL:
 								{
 									sCond = "is null";
 									bUseValue = false;
 									break;
 								}
-							case SelectCondition.OperatorCst.CONTAINS:
+							case SelectCondition.CST_OPERATOR_LIKE:
 								{
 									sCond = "like '%" + StringHelper.SqlEscapeToAscii(oSelectCondition.Value.ToString()) + "%'";
 									bUseValue = false;
@@ -1320,7 +1324,7 @@ namespace NORMEMEX.Common.DAL.Layers
             ObjectVO oUpdate = null;
             try
             { 
-                oUpdate = (ObjectVO)i_oBLLType.InvokeMember("Update", (BindingFlags.InvokeMethod | BindingFlags.Public | BindingFlags.FlattenHierarchy | BindingFlags.Static), null, null, new object[] { i_oUpdateVO, i_oSelectVO });
+                oUpdate = (ObjectVO)i_oBLLType.InvokeMember("Update", (BindingFlags.InvokeMethod | BindingFlags.Public | BindingFlags.FlattenHierarchy | BindingFlags.Static), null, null, new object[] { i_oUpdateVO, i_oSelectVO, null });
             }
             catch (Exception e)
             {

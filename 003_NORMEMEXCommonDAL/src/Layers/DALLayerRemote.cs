@@ -146,7 +146,7 @@ namespace NORMEMEX.Common.DAL.Layers
 			oXmlStringBuilder.Append("</root>");
 
 			Dictionary<string, string> oContent = new Dictionary<string, string>();
-			string sObjectNameX = Driver.FormatVO(i_sTableName);
+			string sObjectNameX = DAL.Driver.FormatVO(i_sTableName);
 			// The selector object is serialized as XML and sent separately from the options XML
 			// built above.
 			string sSelectObjectX = XmlHelper.ObjectToXML(i_oSelect, null);
@@ -168,7 +168,7 @@ namespace NORMEMEX.Common.DAL.Layers
 			// parsed as a standalone XML document.
 			string sData = XmlHelper.ExtractNodeValue(sResult, "Data", false);
 			sData = XmlHelper.AddDocument(sData);
-			ObjectVO[] oObjectVOList = ModelBase.ObjectVOArrayFromXml(sData);
+			ObjectVO[] oObjectVOList = DAL.ModelBase.ObjectVOArrayFromXml(sData);
 			if (oObjectVOList != null)
 			{
 				foreach (ObjectVO oObjectVO in oObjectVOList)
@@ -204,7 +204,7 @@ namespace NORMEMEX.Common.DAL.Layers
 				return tObjectVO;
 			string sData = XmlHelper.ExtractNodeValue(sResult, "Data", false);
 			sData = XmlHelper.AddDocument(sData);
-			ObjectVO[] oObjectVOList = ModelBase.ObjectVOArrayFromXml(sData);
+			ObjectVO[] oObjectVOList = DAL.ModelBase.ObjectVOArrayFromXml(sData);
 			for (int nIndex = 0; nIndex < oObjectVOList.Length; nIndex++)
 				tObjectVO.Add((T_ObjectVO) oObjectVOList[nIndex]);
 
@@ -234,7 +234,7 @@ namespace NORMEMEX.Common.DAL.Layers
 				return oObjectVO;
 			string sData = XmlHelper.ExtractNodeValue(sResult, "Data", false);
 			sData = XmlHelper.AddDocument(sData);
-			ObjectVO[] oObjectVOList = ModelBase.ObjectVOArrayFromXml(sData);
+			ObjectVO[] oObjectVOList = DAL.ModelBase.ObjectVOArrayFromXml(sData);
 			for (int nIndex = 0; nIndex < oObjectVOList.Length; nIndex++)
 				oObjectVO.Add(oObjectVOList[nIndex]);
 
@@ -251,7 +251,7 @@ namespace NORMEMEX.Common.DAL.Layers
 		internal override void Deactivate<T_ObjectVO>(string i_sTableName, T_ObjectVO i_oSelect, bool i_bCascade)
 		{
 			Dictionary<string, string> oContent = new Dictionary<string, string>();
-			string sObjectName = Driver.FormatVO(i_sTableName);
+			string sObjectName = DAL.Driver.FormatVO(i_sTableName);
 			string sDeleteObject = XmlHelper.ObjectToXML(i_oSelect, null);
 			oContent.Add("UserName", _sUsername);
 			oContent.Add("Password", _sPassword);
@@ -270,7 +270,7 @@ namespace NORMEMEX.Common.DAL.Layers
 		internal override void DeleteByID<T_ObjectVO>(string i_sTableName, string i_sID)
 		{
 			Dictionary<string, string> oContent = new Dictionary<string, string>();
-			string sObjectName = Driver.FormatVO(i_sTableName);
+			string sObjectName = DAL.Driver.FormatVO(i_sTableName);
 			oContent.Add("UserName", _sUsername);
 			oContent.Add("Password", _sPassword);
 			// The key is sent as given in "DeleteObjectPK". No object XML is sent.
@@ -294,7 +294,7 @@ namespace NORMEMEX.Common.DAL.Layers
 		internal override void DeleteAll<T_ObjectVO>(string i_sTableName)
 		{
 			Dictionary<string, string> oContent = new Dictionary<string, string>();
-			string sObjectName = Driver.FormatVO(i_sTableName);
+			string sObjectName = DAL.Driver.FormatVO(i_sTableName);
 			oContent.Add("UserName", _sUsername);
 			oContent.Add("Password", _sPassword);
 			oContent.Add("ObjectName", sObjectName.Substring(0, sObjectName.Length - 2));
@@ -310,7 +310,7 @@ namespace NORMEMEX.Common.DAL.Layers
 		internal override T_ObjectVO Insert<T_ObjectVO>(string i_sTableName, T_ObjectVO i_oSelect)
 		{
 			Dictionary<string, string> oContent = new Dictionary<string, string>();
-			string sObjectName = Driver.FormatVO(i_sTableName);
+			string sObjectName = DAL.Driver.FormatVO(i_sTableName);
 			string sInsertObject = XmlHelper.ObjectToXML(i_oSelect, null);
 			oContent.Add("UserName", _sUsername);
 			oContent.Add("Password", _sPassword);
@@ -344,7 +344,7 @@ namespace NORMEMEX.Common.DAL.Layers
 				throw new NotImplementedException("DALLayerRemote.Update() does not support updating with condition list yet");
 
 			Dictionary<string, string> oContent = new Dictionary<string, string>();
-			string sObjectName = Driver.FormatVO(i_sTableName);
+			string sObjectName = DAL.Driver.FormatVO(i_sTableName);
 			string sUpdateObject = XmlHelper.ObjectToXML(i_oUpdate, null);
 			oContent.Add("UserName", _sUsername);
 			oContent.Add("Password", _sPassword);
@@ -373,7 +373,7 @@ namespace NORMEMEX.Common.DAL.Layers
 				throw new NotImplementedException("DALLayerRemote.Update() does not support updating with condition list yet");
 
 			Dictionary<string, string> oContent = new Dictionary<string, string>();
-			string sObjectName = Driver.FormatVO(i_sTableName);
+			string sObjectName = DAL.Driver.FormatVO(i_sTableName);
 			string sUpdateObject = XmlHelper.ObjectToXML(i_oUpdate, null);
 			string sSelectObject = XmlHelper.ObjectToXML(i_oSelect, null);
 			oContent.Add("UserName", _sUsername);

@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using NORMEMEX.Common.Config;
+using NORMEMEX.Common.DAL;
+using NORMEMEX.Common.DAL.Drivers;
+using NORMEMEX.Common.DAL.Layers;
+using Xunit;
+
+namespace NORMEMEX.Common.Tests
+{
+    /// <summary>The DAL framework (003) on the tables of 005: jobs J8–J11, J13, J14.</summary>
+    public class DalTests
+    {
+        // J8
+        [Theory]
+        [InlineData("PgSql", "Local", typeof(DALDriverPgSql), typeof(DALLayerLocal))]
+        [InlineData("SQLite", "Local", typeof(DALDriverSQLite), typeof(DALLayerLocal))]
+        [InlineData("MsSql", "local", typeof(DALDriverMsSql), typeof(DALLayerLocal))]
+        [InlineData("PgSql", "Remote", typeof(DALDriverPgSql), typeof(DALLayerRemote))]
+        public void Initialize_BuildsDriverAndLayerFromMasterConfig(string i_sDriver, string i_sLayer, Type i_oDriverType, Type i_oLayerType)
+        {
+            MasterConfig.InitFromObject(new MasterConfig
+            {
+                DALDriver = i_sDriver, DALLayer = i_sLayer, DbServer = "127.0.0.1", DbDatabase = TestEnvironment.PgDatabase,
+                DbUserName = "normemex", DbPassword = "normemex", DbFileName = "/tmp/none.db", DALRemoteServer = "http://127.0.0.1:1/"
+            });
+            DAL.DAL.Initialize(new ModelBase());
+
+            Assert.IsType(i_oDriverType, DAL.DAL.Driver);
+            Assert.IsType(i_oLayerType, DAL.DAL.Layer);
+            Assert.Equal(typeof(SystemUserVO), DAL.DAL.ModelBase.GetObjectVOType("SystemUserVO"));
+        }
+
+        // J9
+        [Fact]
+        public void PgSql_StoresAndQueriesRows()
+        {
+            TestEnvironment.UsePgSql();
+            StoreAndQuery("system_user_name");
+        }
+
+        // J10
+        [Fact]
+        public void Sqlite_StoresAndQueriesRows()
+        {
+            TestEnvironment.UseSqlite();
+            StoreAndQuery("SystemUserName");
+        }
+
+        /// <summary>
+        /// The TableBLL calls of J9, J10 and J12 on LV_SYSTEM_USER and on LV_SYSTEM_USER_PERMISSION, whose
+        /// references join LV_SYSTEM_USER and LV_REF_USER_PERMISSION. The sort option takes the database
+        /// column name.
+        /// </summary>
+        internal static void StoreAndQuery(string i_sSortColumn)
+        {
+            SystemUserPermissionBLL.DeleteAll();
+            RefUserPermissionBLL.DeleteAll();
+            SystemUserBLL.DeleteAll();
+
+            long lAlice = SystemUserBLL.Insert(new SystemUserVO { SystemUserName = "alice", IsActive = true, DateCreated = new DateTime(2020, 1, 2) }).SystemUserID;
+            long lBob = SystemUserBLL.Insert(new SystemUserVO { SystemUserName = "bob", IsActive = true }).SystemUserID;
+            long lCarol = SystemUserBLL.Insert(new SystemUserVO { SystemUserName = "carol", IsActive = true }).SystemUserID;
+            Assert.True(lAlice > 0 && lBob > lAlice && lCarol > lBob);
+
+            Assert.Equal(new[] { lBob }, SystemUserBLL.Select(new SystemUserVO { SystemUserName = "bob" }).Select(o => o.SystemUserID));
+            SystemUserVO oAlice = SystemUserBLL.SelectByID(lAlice.ToString());
+            Assert.Equal("alice", oAlice.SystemUserName);
+            Assert.True(oAlice.IsActive);
+            Assert.Equal(new DateTime(2020, 1, 2), oAlice.DateCreated);
+            Assert.Equal(new[] { "alice", "carol" }, Names(SystemUserBLL.SelectByIDList(new List<string> { lAlice.ToString(), lCarol.ToString() })).OrderBy(s => s));
+            Assert.Equal(new[] { "carol" }, Names(SystemUserBLL.SelectLike(new SystemUserVO { SystemUserName = "aro" })));
+
+            Assert.Equal(new[] { "bob" }, Names(SystemUserBLL.SelectWithConditions(new SystemUserVO(), new List<SelectCondition> {
+                new SelectCondition("SystemUserID", SelectCondition.GreaterThanOrEqual, lBob),
+                new SelectCondition("SystemUserID", SelectCondition.LessThan, lCarol) })));
+            Assert.Equal(new[] { "alice", "carol" }, Names(SystemUserBLL.SelectWithConditions(new SystemUserVO(), new List<SelectCondition> {
+                new SelectCondition("SystemUserName", SelectCondition.CST_OPERATOR_IN, new[] { "alice", "carol", "dave" }) })));
+            Assert.Equal(2, SystemUserBLL.CountRows(new SystemUserVO(), new List<SelectCondition> {
+                new SelectCondition("SystemUserName", SelectCondition.ConditionType.like, "o") }));
+
+            Assert.Equal(new[] { "alice", "bob" }, Names(SystemUserBLL.SelectLimit(new SystemUserVO(), 2)));
+            Assert.Equal(new[] { "bob" }, Names(SystemUserBLL.SelectPaged(new SystemUserVO(), 1, 1, i_sSortColumn + ":desc")));
+            Assert.Equal(new[] { "alice", "bob" }, Names(SystemUserBLL.SelectPaged(new SystemUserVO(), 0, 2, i_sSortColumn)));
+
+            long lEdit = RefUserPermissionBLL.Insert(new RefUserPermissionVO { RefUserPermissionName = "edit" }).RefUserPermissionID;
+            long lGrant = SystemUserPermissionBLL.Insert(new SystemUserPermissionVO { SystemUserID = lAlice, RefUserPermissionID = lEdit, IsAllowed = true }).SystemUserPermissionID;
+            SystemUserPermissionVO oGrant = SystemUserPermissionBLL.SelectByIDWithReferences(lGrant.ToString());
+            Assert.Equal("alice", oGrant.SystemUserName);
+            Assert.True(oGrant.SystemUserIsActive);
+            Assert.Equal("edit", oGrant.RefUserPermissionName);
+            Assert.True(oGrant.IsAllowed);
+            Assert.Equal(new[] { "alice" }, SystemUserPermissionBLL.SelectPagedWithConditionsAndReferences(new SystemUserPermissionVO(), 0, 5, "", null).Select(o => o.SystemUserName));
+
+            SystemUserBLL.Update(new SystemUserVO { SystemUserID = lBob, SystemUserName = "robert" });
+            Assert.Equal("robert", SystemUserBLL.SelectByID(lBob.ToString()).SystemUserName);
+            SystemUserBLL.Deactivate(SystemUserBLL.SelectByID(lCarol.ToString()));
+            Assert.False(SystemUserBLL.SelectByID(lCarol.ToString()).IsActive);
+            Assert.Equal(3, SystemUserBLL.CountRows(new SystemUserVO()));
+
+            SystemUserBLL.Delete(new SystemUserVO { SystemUserName = "robert" });
+            Assert.Equal(new[] { "alice", "carol" }, Names(SystemUserBLL.SelectAll()).OrderBy(s => s));
+            SystemUserPermissionBLL.DeleteAll();
+            SystemUserBLL.DeleteAll();
+            Assert.Equal(0, SystemUserBLL.CountRows(new SystemUserVO()));
+        }
+
+        // J11: the SQL Server driver answers in its own dialect; a recording driver keeps the SQL text.
+        private class RecordingMsSqlDriver : DALDriverMsSql
+        {
+            public List<string> SqlList = new List<string>();
+
+            public RecordingMsSqlDriver() : base("sqlserver", "normemex", "normemex", "normemex") { }
+
+            public override List<string[]> Select(string i_sSQL, Dictionary<string, object> i_oParamList)
+            {
+                SqlList.Add(i_sSQL);
+                return new List<string[]> { new[] { "7" } };
+            }
+        }
+
+        [Fact]
+        public void MsSql_WritesLimitPagingAndLastIdInItsDialect()
+        {
+            MasterConfig.InitFromObject(new MasterConfig { DALDriver = "MsSql", DALLayer = "Local" });
+            RecordingMsSqlDriver oDriver = new RecordingMsSqlDriver();
+            DAL.DAL.Initialize(new ModelBase(), oDriver, new DALLayerLocal());
+
+            SystemUserBLL.SelectLimit(new SystemUserVO { IsActive = true }, 5);
+            Assert.StartsWith("select top 5 LV_SYSTEM_USER.SystemUserID as LV_SYSTEM_USER_SystemUserID, ", oDriver.SqlList[0]);
+            Assert.EndsWith(" from LV_SYSTEM_USER  where LV_SYSTEM_USER.IsActive = @IsActive ORDER BY SystemUserID ASC", oDriver.SqlList[0]);
+
+            SystemUserBLL.SelectPaged(new SystemUserVO(), 20, 10, "systemusername:desc");
+            Assert.StartsWith("with Table_CTE as (select LV_SYSTEM_USER.SystemUserID as", oDriver.SqlList[1]);
+            Assert.EndsWith("LV_SYSTEM_USER_DateCreated, ROW_NUMBER() over( ORDER BY LV_SYSTEM_USER.systemusername desc) as CTE_ROW_NUM , count(*) over () AS LIST_COUNT from LV_SYSTEM_USER ) select * from Table_CTE  where CTE_ROW_NUM >= 21 and CTE_ROW_NUM <= 30 order by CTE_ROW_NUM", oDriver.SqlList[1]);
+
+            Assert.Equal(7, SystemUserBLL.Insert(new SystemUserVO { SystemUserName = "o'neil" }).SystemUserID);
+            Assert.Equal("insert into LV_SYSTEM_USER (SystemUserName) values (@SystemUserName);select scope_identity();", oDriver.SqlList[2]);
+        }
+
+        // J13
+        [Fact]
+        public void RollBack_DeletesInsertedRowAndRestoresUpdatedRow()
+        {
+            TestEnvironment.UsePgSql();
+            SystemUserBLL.DeleteAll();
+            long lKept = SystemUserBLL.Insert(new SystemUserVO { SystemUserName = "kept", IsActive = true }).SystemUserID;
+
+            DALRollBack oRollBack = new DALRollBack();
+            long lAdded = SystemUserBLL.Insert(new SystemUserVO { SystemUserName = "added" }).SystemUserID;
+            oRollBack.AddIDToDelete(typeof(SystemUserBLL), lAdded);
+            oRollBack.AddObjectToRestore(typeof(SystemUserBLL), SystemUserBLL.SelectByID(lKept.ToString()));
+            SystemUserBLL.Update(new SystemUserVO { SystemUserID = lKept, SystemUserName = "changed", IsActive = false });
+            oRollBack.Rollback();
+
+            Assert.Null(SystemUserBLL.SelectByID(lAdded.ToString()));
+            SystemUserVO oKept = SystemUserBLL.SelectByID(lKept.ToString());
+            Assert.Equal("kept", oKept.SystemUserName);
+            Assert.True(oKept.IsActive);
+        }
+
+        // J14
+        [Fact]
+        public void ObjectVO_XmlRoundTrips()
+        {
+            TestEnvironment.UsePgSql();
+            SystemUserVO oUser = new SystemUserVO { SystemUserID = 4, SystemUserName = "dora", IsActive = true, DateCreated = new DateTime(2021, 3, 4, 5, 6, 7) };
+
+            SystemUserVO oImported = new SystemUserVO();
+            oImported.ImportFromXml(oUser.ToXML());
+            Assert.Equal(new object[] { 4L, "dora", true, new DateTime(2021, 3, 4, 5, 6, 7) },
+                new object[] { oImported.SystemUserID, oImported.SystemUserName, oImported.IsActive, oImported.DateCreated });
+
+            SystemUserPermissionVO oGrant = new SystemUserPermissionVO { SystemUserPermissionID = 9, IsAllowed = true };
+            ObjectVO[] aoBack = DAL.DAL.ModelBase.ObjectVOArrayFromXml(DAL.DAL.ModelBase.ObjectVOArrayToXml(new ObjectVO[] { oUser, oGrant }));
+            Assert.Equal("dora", ((SystemUserVO)aoBack[0]).SystemUserName);
+            Assert.Equal(new[] { "SystemUserID", "SystemUserName", "IsActive", "DateCreated" }, aoBack[0].XmlAssignedColumns);
+            Assert.True(((SystemUserPermissionVO)aoBack[1]).IsAllowed);
+            Assert.False(aoBack[1].IsAssigned("SystemUserID"));
+            Assert.Equal(typeof(SystemUserPermissionBLL), DAL.DAL.ModelBase.GetObjectBLLType("SystemUserPermissionBLL"));
+        }
+
+        private static IEnumerable<string> Names(IEnumerable<SystemUserVO> i_oList)
+        {
+            return i_oList.Select(o => o.SystemUserName);
+        }
+    }
+}
