@@ -2000,6 +2000,8 @@ insert into lv_ref_task_status (ref_task_status_id, ref_task_status_name) values
 insert into lv_ref_task_status (ref_task_status_id, ref_task_status_name) values (3, 'Error');
 insert into lv_ref_task_status (ref_task_status_id, ref_task_status_name) values (4, 'Recovering');
 insert into lv_ref_task_status (ref_task_status_id, ref_task_status_name) values (5, 'Failed');
+insert into lv_ref_task_status (ref_task_status_id, ref_task_status_name) values (6, 'Running');
+insert into lv_ref_task_status (ref_task_status_id, ref_task_status_name) values (7, 'Complete');
 insert into lv_ref_traffic_browser_type (ref_traffic_browser_type_id, ref_traffic_browser_type_name) values (1, 'IE');
 insert into lv_ref_traffic_browser_type (ref_traffic_browser_type_id, ref_traffic_browser_type_name) values (2, 'Opera');
 insert into lv_ref_traffic_browser_type (ref_traffic_browser_type_id, ref_traffic_browser_type_name) values (3, 'Safari');
@@ -2030,7 +2032,6 @@ insert into lv_ref_email (ref_email_id, ref_email_name, subject, body) values (3
 insert into lv_ref_email (ref_email_id, ref_email_name, subject, body) values (4, 'Invoice Reminder', 'Invoice reminder', '<p>Dear %CONTACT%,</p><p>This is a reminder that invoice %INVOICE_REF% is due on %DUE_DATE%.</p>');
 insert into lv_ref_email (ref_email_id, ref_email_name, subject, body) values (5, 'Invoice Warning', 'Invoice past due', '<p>Dear %CONTACT%,</p><p>Invoice %INVOICE_REF% is past due. A late fee applies after %LATE_DATE%.</p>');
 insert into lv_config (config_id, config_name, is_active, company_name, company_address, company_phone_no, company_email, mail_from_address, mail_server_outgoing, mail_server_outgoing_port, mail_support_address, mail_billing_address, mail_invoice_recipients, account_past_due_fee_rate, account_past_due_fee_amount, account_late_fee_rate, account_late_fee_amount, invoice_due_day, invoice_late_day, invoice_paypal_surcharge_rate, mail_server_incoming, mail_server_incoming_port, email_dequeue_account_name, email_dequeue_account_password, email_attachment_folder, update_cvs_checkout_folder, update_cvs_repository_folder, email_sender_interval_sec, email_sender_max_email_retry_count, is_mailer_enabled, mailer_alarm_email, mailer_alarm_size_threshold, weekly_threshold) values (1, 'Production', 1, 'NORMEMEX', E'1 Main Street\nSpringfield', '555-0100', 'info@example.com', 'noreply@example.com', '127.0.0.1', 2525, 'support@example.com', 'billing@example.com', 'invoices@example.com', 10, 15, 5, 10, 1, 15, 3, '127.0.0.1', 110, 'dequeue', 'dequeue', '/tmp/normemex-attachments', '/tmp/normemex-cvs', '/tmp/normemex-cvsroot', 60, 3, 1, 'support@example.com', 1000, 10000);
-insert into lv_system_email_server (system_email_server_id, ordering, description, smtp_address, smtp_port, is_authentication_required, hourly_current, daily_current, hourly_max, daily_max, is_active) values (1, 1, 'Local SMTP server', '127.0.0.1', 2525, 0, 0, 0, 1000, 10000, 1);
 
 alter sequence lv_ref_booking_account_type_seq restart with 3;
 alter sequence lv_ref_booking_amenity_seq restart with 53;
@@ -2048,7 +2049,7 @@ alter sequence lv_ref_search_engine_seq restart with 4;
 alter sequence lv_ref_software_version_seq restart with 9;
 alter sequence lv_ref_sync_type_seq restart with 3;
 alter sequence lv_ref_task_interval_seq restart with 5;
-alter sequence lv_ref_task_status_seq restart with 6;
+alter sequence lv_ref_task_status_seq restart with 8;
 alter sequence lv_ref_traffic_browser_type_seq restart with 7;
 alter sequence lv_ref_traffic_hit_type_seq restart with 8;
 alter sequence lv_ref_traffic_platform_type_seq restart with 4;
@@ -2056,4 +2057,3 @@ alter sequence lv_ref_transaction_type_seq restart with 7;
 alter sequence lv_ref_workflow_request_type_seq restart with 3;
 alter sequence lv_ref_email_seq restart with 6;
 alter sequence lv_config_seq restart with 2;
-alter sequence lv_system_email_server_seq restart with 2;

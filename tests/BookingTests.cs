@@ -41,8 +41,8 @@ namespace NORMEMEX.Common.Tests
             TestEnvironment.UseSqlite();
             BookingRegionVO oRegion = BookingRegionBLL.Insert(new BookingRegionVO { BookingRegionName = "New York", DestCode = "NYC", IsActive = true, DateAdded = DateTime.Now });
             BookingSupplierVO oSupplier = BookingSupplierBLL.Insert(new BookingSupplierVO { BookingSupplierName = "Hudson", SupplierCode = "HUD", BookingAccountID = CST_ACCOUNT, BookingRegionID = oRegion.BookingRegionID, IsActive = true, RefCurrencyID = RefCurrencyVO.CST_EUR, DateAdded = DateTime.Now });
-            _iHotelID = AddService(oSupplier, "HUD-DBL", RefBookingServiceVO.CST_HTL___HOTEL, 80, 15, 5, 10, 5, 0, true, true, true, true, true, true, true);
-            _iTourID = AddService(oSupplier, "HUD-TOUR", RefBookingServiceVO.CST_DTR___DAY_TOUR, 50, 0, 0, 0, 0, 20, true, false, true, false, true, false, false);
+            _iHotelID = AddService(oSupplier, "HUD-DBL", "beach,city,spa", RefBookingServiceVO.CST_HTL___HOTEL, 80, 15, 5, 10, 5, 0, true, true, true, true, true, true, true);
+            _iTourID = AddService(oSupplier, "HUD-TOUR", "walk", RefBookingServiceVO.CST_DTR___DAY_TOUR, 50, 0, 0, 0, 0, 20, true, false, true, false, true, false, false);
 
             BookingPackageVO oPackage = BookingPackageBLL.Insert(new BookingPackageVO { BookingPackageName = "NYC stay", PackageCode = "NYC-STAY", BookingAccountID = CST_ACCOUNT, IsActive = true, DateAdded = DateTime.Now, DateStart = new DateTime(2030, 6, 1), DateEnd = new DateTime(2030, 6, 30) });
             BookingPackageItemBLL.Insert(new BookingPackageItemVO { BookingPackageID = oPackage.BookingPackageID, BookingAccountID = CST_ACCOUNT, BookingSupplierServiceID = _iHotelID, ServiceCode = "HUD-DBL", IsActive = true, DateAdded = DateTime.Now, DayNoStart = 1, Duration = 2 });
@@ -51,10 +51,10 @@ namespace NORMEMEX.Common.Tests
             BookingAccountMarkupBLL.Insert(new BookingAccountMarkupVO { BookingAccountID = CST_ACCOUNT, IsActive = true, MarkupPricingPercent = 10, DateAdded = DateTime.Now });
         }
 
-        private static long AddService(BookingSupplierVO i_oSupplier, string i_sCode, long i_iType, decimal i_iRate, decimal i_iMisc, decimal i_iRollAway,
+        private static long AddService(BookingSupplierVO i_oSupplier, string i_sCode, string i_sCategories, long i_iType, decimal i_iRate, decimal i_iMisc, decimal i_iRollAway,
             decimal i_iLodging, decimal i_iSales, decimal i_iVAT, bool i_bMon, bool i_bTue, bool i_bWed, bool i_bThu, bool i_bFri, bool i_bSat, bool i_bSun)
         {
-            BookingSupplierServiceVO oService = BookingSupplierServiceBLL.Insert(new BookingSupplierServiceVO { BookingSupplierServiceName = i_sCode, ServiceCode = i_sCode, BookingSupplierID = i_oSupplier.BookingSupplierID, BookingAccountID = CST_ACCOUNT, IsActive = true, RefBookingServiceID = i_iType, DateAdded = DateTime.Now, MaxOccupancy = 4 });
+            BookingSupplierServiceVO oService = BookingSupplierServiceBLL.Insert(new BookingSupplierServiceVO { BookingSupplierServiceName = i_sCode, ServiceCode = i_sCode, CategoriesCSV = i_sCategories, BookingSupplierID = i_oSupplier.BookingSupplierID, BookingAccountID = CST_ACCOUNT, IsActive = true, RefBookingServiceID = i_iType, DateAdded = DateTime.Now, MaxOccupancy = 4 });
             BookingSupplierPricingBLL.Insert(new BookingSupplierPricingVO
             {
                 BookingAccountID = CST_ACCOUNT, BookingSupplierID = i_oSupplier.BookingSupplierID, BookingSupplierServiceID = oService.BookingSupplierServiceID, IsActive = true, DateAdded = DateTime.Now,
@@ -97,8 +97,8 @@ namespace NORMEMEX.Common.Tests
 
             BookingPackagePricingInfo oPackage = Assert.Single(oResult).Value;
             // only a Monday start has the tour on day 1 and both hotel nights inside the range
-            BookingPackagePricingRate oRate = Assert.Single(oPackage.PricingByDateStart, p => true).Value;
             Assert.Equal(__oMonday, oPackage.PricingByDateStart.Keys.Single());
+            BookingPackagePricingRate oRate = oPackage.PricingByDateStart[__oMonday];
             // two hotel nights (100 + 15 tax) and the tour (50 + 10 VAT), plus the 10% account markup
             Assert.Equal(250M, oRate.PricingPerPassenger.BasePrice);
             Assert.Equal(40M, oRate.PricingPerPassenger.Tax);
@@ -118,6 +118,80 @@ namespace NORMEMEX.Common.Tests
             Assert.Equal(56.25M, oPerPassenger.Tax);
             Assert.Equal(37.5M, oPerPassenger.Commission);
             Assert.Equal(468.75M, oPerPassenger.FinalPrice);
+            // a hotel is priced per room, not per passenger
+            Assert.Equal(468.75M, oTotal.FinalPrice);
+        }
+
+        [Theory]
+        [InlineData("city", 1)]
+        [InlineData("beach", 1)]
+        [InlineData("spa", 1)]
+        [InlineData("cit", 0)]
+        [InlineData("walk", 1)]
+        public void ComputeServiceAvailability_MatchesWholeCategoriesOnly(string i_sCategory, int i_iCount)
+        {
+            Assert.Equal(i_iCount, BookingServiceBOL.ComputeServiceAvailability(null, null, null, L(i_sCategory), null, __oMonday, __oMonday, 2, CST_ACCOUNT).Count);
+        }
+
+        [Fact]
+        public void ComputeServiceAvailability_FiltersByTypeAndOccupancy()
+        {
+            Assert.Equal(new[] { _iTourID }, BookingServiceBOL.ComputeServiceAvailability(L("NYC"), null, null, null, "dtr", __oMonday, __oMonday, 2, CST_ACCOUNT).Keys.ToArray());
+            // both services take at most four
+            Assert.Empty(BookingServiceBOL.ComputeServiceAvailability(L("NYC"), null, null, null, null, __oMonday, __oMonday, 5, CST_ACCOUNT));
+        }
+
+        [Theory]
+        [InlineData(true, 20, 0, 40)]     // the service's own percentage replaces the account markup
+        [InlineData(true, 0, 15, 15)]     // else its fixed value
+        [InlineData(false, 20, 15, 20)]   // else the account markups, a percentage of the base
+        public void ComputePricingCommission_ServiceMarkupOverridesAccountMarkup(bool i_bOverride, decimal i_iPercent, decimal i_iValue, decimal i_iCommission)
+        {
+            BookingPricingInfo oPricing = BookingBOL.ComputePricingCommission(new BookingPricingInfo(200, 30), CST_ACCOUNT, i_bOverride, i_iPercent, i_iValue);
+            Assert.Equal(i_iCommission, oPricing.Commission);
+            Assert.Equal(230 + i_iCommission, oPricing.FinalPrice);
+            Assert.Equal(0M, BookingBOL.ComputePricingCommission(new BookingPricingInfo(200, 30), CST_ACCOUNT + 1).Commission);
+        }
+
+        [Theory]
+        [InlineData(false, false, 0, 2, 380)]   // hotel per room 2 * 125, tour per passenger 2 * 65
+        [InlineData(false, true, 0, 2, 389)]    // 9 rule
+        [InlineData(true, false, 500, 2, 500)]  // fixed rate for the party
+        [InlineData(false, false, 1, 2, null)]  // package for one at most
+        public void ComputePackageAvailability_AppliesPackageRules(bool i_bFixedRate, bool i_b9Rule, int i_iFixedRateOrMaxOccupancy, int i_iPassengers, int? i_iTotal)
+        {
+            BookingPackageVO oPackage = BookingPackageBLL.SelectAll().Single();
+            oPackage.IsPricingFixedRate = i_bFixedRate;
+            oPackage.IsPricingSubjectTo9Rule = i_b9Rule;
+            if (i_bFixedRate)
+                oPackage.PricingFixedRate = i_iFixedRateOrMaxOccupancy;
+            else
+                oPackage.MaxOccupancy = i_iFixedRateOrMaxOccupancy;
+            BookingPackageBLL.Update(oPackage);
+
+            Dictionary<long, BookingPackagePricingInfo> oResult = BookingPackageBOL.ComputePackageAvailability(L("NYC-STAY"), __oMonday, __oWednesday, i_iPassengers, CST_ACCOUNT, true);
+
+            Assert.Equal(i_iTotal, oResult.Values.Select(p => (int?)p.PricingByDateStart[__oMonday].PricingTotal.FinalPrice).SingleOrDefault());
+        }
+
+        [Theory]
+        [InlineData(1, 2, 100, 80)]
+        [InlineData(4, 1, 1250, 10)]
+        [InlineData(2, 2, 100, 100)]
+        [InlineData(1, 99, 100, 100)]     // unknown currency: unchanged
+        public void CurrencyConvert_ByCurrencyID(long i_iFrom, long i_iTo, decimal i_iAmount, decimal i_iExpected)
+        {
+            Assert.Equal(i_iExpected, CurrencyBOL.Convert(i_iAmount, i_iFrom, i_iTo));
+        }
+
+        [Fact]
+        public void ConvertFromSupplier_UsesTheSupplierCurrency()
+        {
+            long iSupplierID = BookingSupplierBLL.SelectAll().Single().BookingSupplierID;
+            Assert.Equal(125M, CurrencyBOL.ConvertFromSupplier(100, iSupplierID, RefCurrencyVO.CST_USD));
+            Assert.Equal(100M, CurrencyBOL.ConvertFromSupplier(100, iSupplierID + 1, RefCurrencyVO.CST_USD));
+            // a currency the feed does not know leaves the amount as it is
+            Assert.Equal(100M, CurrencyBOL.Convert(100, "EUR", "XAU"));
         }
 
         [Theory]
@@ -170,6 +244,21 @@ namespace NORMEMEX.Common.Tests
         }
 
         [Fact]
+        public void ExtractServices_PricesPackagesAndTakesCarQuotesAsGiven()
+        {
+            BookingReservationServiceVO[] aServices = BookingReservationBOL.ExtractServices("<services>" +
+                "<item><ServiceCode>NYC-STAY</ServiceCode><ServiceType>PKG</ServiceType><DateStart>2030-06-03</DateStart><DateEnd>2030-06-04</DateEnd></item>" +
+                "<item><ServiceCode>ICAR</ServiceCode><ServiceType>CAR</ServiceType><DateStart>2030-06-03</DateStart><DateEnd>2030-06-05</DateEnd>" +
+                "<QuotedPrice>210.00</QuotedPrice><QuotedPriceTax>21.50</QuotedPriceTax><QuotedPriceCOM>10</QuotedPriceCOM></item></services>", 2, CST_ACCOUNT);
+
+            Assert.True(aServices[0].IsPackage);
+            Assert.Equal(380M, aServices[0].AmountCharged);
+            Assert.Equal(30M, aServices[0].AmountCommission);
+            Assert.Equal("CAR: ICAR", aServices[1].PackageCode);
+            Assert.Equal(new[] { 210M, 21.50M, 10M }, new[] { aServices[1].AmountCharged, aServices[1].AmountTax, aServices[1].AmountCommission });
+        }
+
+        [Fact]
         public void J25_RentACar_ListsBooksAndCancels()
         {
             using (CarRentalStandIn oHertz = new CarRentalStandIn())
@@ -193,6 +282,20 @@ namespace NORMEMEX.Common.Tests
                 Assert.True(ConnectorHertzBOL.CancelCar(sConfID, oDriver.LastName));
                 // a booking that is already cancelled, or unknown, is refused
                 Assert.Equal("Invalid Request", Assert.Throws<Exception>(() => ConnectorHertzBOL.CancelCar(sConfID, oDriver.LastName)).Message);
+            }
+        }
+
+        [Fact]
+        public void GetAvailableCarList_DecodesSIPPCodes()
+        {
+            using (CarRentalStandIn oHertz = new CarRentalStandIn())
+            {
+                ConnectorHertzBOL.ServiceUrl = oHertz.Url;
+                List<RentalCarInfo> oCars = ConnectorHertzBOL.GetAvailableCarList(new DateTime(2030, 6, 3, 9, 0, 0), new DateTime(2030, 6, 4, 9, 0, 0), "BOS", "BOS");
+
+                Assert.Equal(new[] { "ECAR: Economy, 2/4-Door, Automatic, A/C", "ICAR: Intermediate, 2/4-Door, Automatic, A/C",
+                        "CDMD: Compact, 4-5 Door, Manual, Diesel, A/C", "FFAR: Full-Size, SUV, Automatic, A/C" },
+                    oCars.Select(c => c.SIPP + ": " + c.CarSize + ", " + c.CarDoors + ", " + c.CarDrive + ", " + c.CarFuel).ToArray());
             }
         }
     }

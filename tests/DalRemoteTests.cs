@@ -45,6 +45,7 @@ namespace NORMEMEX.Common.Tests
                 Assert.IsType<DALLayerRemote>(DAL.DAL.Layer);
 
                 DalTests.StoreAndQuery("system_user_name");
+                Assert.Empty(SystemUserBLL.SelectByIDList(new System.Collections.Generic.List<string> { "0" }));
                 long lID = SystemUserBLL.Insert(new SystemUserVO { SystemUserName = "remote", IsActive = true }).SystemUserID;
                 SystemUserBLL.Update(new SystemUserVO { IsActive = false }, new SystemUserVO { SystemUserName = "remote" });
 

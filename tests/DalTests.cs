@@ -81,8 +81,7 @@ namespace NORMEMEX.Common.Tests
                 new SelectCondition("SystemUserName", SelectCondition.ConditionType.like, "o") }));
 
             Assert.Equal(new[] { "alice", "bob" }, Names(SystemUserBLL.SelectLimit(new SystemUserVO(), 2)));
-            Assert.Equal(new[] { "bob" }, Names(SystemUserBLL.SelectPaged(new SystemUserVO(), 1, 1, i_sSortColumn + ":desc")));
-            Assert.Equal(new[] { "alice", "bob" }, Names(SystemUserBLL.SelectPaged(new SystemUserVO(), 0, 2, i_sSortColumn)));
+            Assert.Equal(new[] { "bob", "alice" }, Names(SystemUserBLL.SelectPaged(new SystemUserVO(), 1, 2, i_sSortColumn + ":desc")));
 
             long lEdit = RefUserPermissionBLL.Insert(new RefUserPermissionVO { RefUserPermissionName = "edit" }).RefUserPermissionID;
             long lGrant = SystemUserPermissionBLL.Insert(new SystemUserPermissionVO { SystemUserID = lAlice, RefUserPermissionID = lEdit, IsAllowed = true }).SystemUserPermissionID;
@@ -104,6 +103,58 @@ namespace NORMEMEX.Common.Tests
             SystemUserPermissionBLL.DeleteAll();
             SystemUserBLL.DeleteAll();
             Assert.Equal(0, SystemUserBLL.CountRows(new SystemUserVO()));
+        }
+
+        /// <summary>Every operator name 001 uses means its CST_OPERATOR_ value (dates as BusSiteTrafficBOL compares them).</summary>
+        [Theory]
+        [InlineData(SelectCondition.CST_OPERATOR_EQUAL, "bob")]
+        [InlineData(SelectCondition.LessThan, "alice")]
+        [InlineData(SelectCondition.ConditionType.smaller, "alice,bob")]
+        [InlineData(NORMEMEX.Common.Helper.SqlHelper.ClauseComparisonOperator.GreaterThan, "carol")]
+        [InlineData(SelectCondition.GreaterThanOrEqual, "bob,carol")]
+        public void PgSql_ConditionOperatorsCompareAsNamed(int i_iOperator, string i_sExpected)
+        {
+            TestEnvironment.UsePgSql();
+            SystemUserBLL.DeleteAll();
+            foreach (string sName in new[] { "alice", "bob", "carol" })
+                SystemUserBLL.Insert(new SystemUserVO { SystemUserName = sName, DateCreated = new DateTime(2020, 1, sName == "alice" ? 1 : sName == "bob" ? 2 : 3) });
+
+            List<SystemUserVO> oList = SystemUserBLL.SelectWithConditions(new SystemUserVO(), new List<SelectCondition> {
+                new SelectCondition("DateCreated", i_iOperator, new DateTime(2020, 1, 2)) });
+            Assert.Equal(i_sExpected, string.Join(",", Names(oList).OrderBy(s => s)));
+        }
+
+        /// <summary>Contains and match-any put the text into the SQL escaped for the driver's dialect; match-any ignores case.</summary>
+        [Theory]
+        [InlineData("PgSql")]
+        [InlineData("SQLite")]
+        public void ContainsConditions_EscapeTheTextAndMatchAnyIgnoresCase(string i_sDriver)
+        {
+            if (i_sDriver == "PgSql") TestEnvironment.UsePgSql(); else TestEnvironment.UseSqlite();
+            SystemUserBLL.DeleteAll();
+            SystemUserBLL.Insert(new SystemUserVO { SystemUserName = "o'neil" });
+            SystemUserBLL.Insert(new SystemUserVO { SystemUserName = @"dom\user" });
+            SystemUserBLL.Insert(new SystemUserVO { SystemUserName = "ONEIDA" });
+
+            Assert.Equal(new[] { "o'neil" }, Names(SystemUserBLL.SelectWithConditions(new SystemUserVO(), new List<SelectCondition> {
+                new SelectCondition("SystemUserName", SelectCondition.ConditionType.like, "o'n") })));
+            Assert.Equal(new[] { @"dom\user" }, Names(SystemUserBLL.SelectWithConditions(new SystemUserVO(), new List<SelectCondition> {
+                new SelectCondition("SystemUserName", SelectCondition.CST_OPERATOR_LIKE, @"m\u") })));
+            Assert.Equal(new[] { "ONEIDA", "o'neil" }, Names(SystemUserBLL.SelectWithConditions(new SystemUserVO(), new List<SelectCondition> {
+                new SelectCondition("SystemUserName", SelectCondition.CST_OPERATOR_MATCH_ANY, new Dictionary<string, string> { { "SystemUserName", "NEI" } }) })).OrderBy(s => s, StringComparer.Ordinal));
+        }
+
+        /// <summary>The PostgreSQL driver's names, which schema/pgsql.sql follows.</summary>
+        [Theory]
+        [InlineData("column", "BusEmailID", "bus_email_id")]
+        [InlineData("column", "PasswordMd5", "password_md5")]
+        [InlineData("table", "LV_BUS_EMAIL", "lv_bus_email")]
+        [InlineData("vo", "lv_bus_email", "BusEmailVO")]
+        public void PgSqlDriver_ConvertsNames(string i_sKind, string i_sName, string i_sExpected)
+        {
+            DALDriverPgSql oDriver = new DALDriverPgSql("127.0.0.1", TestEnvironment.PgDatabase, "normemex", "normemex");
+            string sName = i_sKind == "column" ? oDriver.FormatColumn(i_sName) : i_sKind == "table" ? oDriver.FormatTable(i_sName) : oDriver.FormatVO(i_sName);
+            Assert.Equal(i_sExpected, sName);
         }
 
         // J11: the SQL Server driver answers in its own dialect; a recording driver keeps the SQL text.

@@ -45,6 +45,7 @@ namespace NORMEMEX.Common.Tests
                     foreach (string sColumn in oRow.ColumnNames)
                         if (!oRow.GetValue(sColumn).Equals(oRead.GetValue(sColumn)))
                             oFailures.Add(oVOType.Name + "." + sColumn + ": " + oRow.GetValue(sColumn) + " <> " + oRead.GetValue(sColumn));
+                    TableBLL.DeleteObject(oRow.BLLType, oRow);
                 }
                 catch (Exception e)
                 {

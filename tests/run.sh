@@ -10,9 +10,9 @@ su postgres -c "psql -qtc \"select 1 from pg_roles where rolname='normemex'\"" |
   su postgres -c "psql -qc \"create role normemex login superuser password 'normemex'\""
 su postgres -c "dropdb --if-exists $NORMEMEX_PGDB && createdb -O normemex $NORMEMEX_PGDB"
 PGPASSWORD=normemex psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U normemex -d "$NORMEMEX_PGDB" -f schema/pgsql.sql
-mkdir -p "$NORMEMEX_MAILDIR"
 if ! (exec 3<>/dev/tcp/127.0.0.1/$NORMEMEX_SMTP_PORT) 2>/dev/null; then
-  /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:$NORMEMEX_SMTP_PORT -c aiosmtpd.handlers.Mailbox "$NORMEMEX_MAILDIR" &
+  rm -rf "$NORMEMEX_MAILDIR"   # the Mailbox handler makes the Maildir with its tmp/new/cur folders
+  /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:$NORMEMEX_SMTP_PORT -c aiosmtpd.handlers.Mailbox "$NORMEMEX_MAILDIR" >/dev/null 2>&1 &
   sleep 2
 fi
 dotnet test tests/NORMEMEX.Common.Tests.csproj "$@"

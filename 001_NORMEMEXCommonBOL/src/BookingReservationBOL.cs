@@ -71,7 +71,7 @@ namespace NORMEMEX.Common.BOL
             }
             catch (Exception oEx)
             {
-                LogHelper.Error("BookingReservationBOL.ExtractCreditCards() could not deserialize credit cards. Reason: " + oEx.Message + ". XML: \r\n" + i_sShippingXml);
+                LogHelper.Error("BookingReservationBOL.ExtractShipping() could not deserialize shipping info. Reason: " + oEx.Message + ". XML: \r\n" + i_sShippingXml);
                 throw new Exception("XML Error Deserializing Shipping Info. Reason: " + oEx.Message);
             }
         }

@@ -11,7 +11,7 @@ namespace NORMEMEX.Common.BOL
     /// case.
     /// </summary>
     public class BusSiteEmailAddressBOL 
-        : RefreshableBOL
+        : RefreshableBOL<BusSiteEmailAddressBOL>
     {
         #region [- Memory Index -]
 

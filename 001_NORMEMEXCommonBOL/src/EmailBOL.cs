@@ -17,7 +17,7 @@ namespace NORMEMEX.Common.BOL
     /// Queues or sends mail, picking among active SMTP servers by their ordering and hourly and
     /// daily limits and falling back to the configured default server.
     /// </summary>
-    public class EmailBOL : RefreshableBOL
+    public class EmailBOL : RefreshableBOL<EmailBOL>
     {
         static EmailBOL() { }
         public EmailBOL() { }
@@ -116,9 +116,9 @@ namespace NORMEMEX.Common.BOL
             SystemEmailServerVO oSelectedMailHostVO = null;
             foreach (SystemEmailServerVO oUpdateMailHost in oMailHostList)
             {
-                // Only the hour of the day is compared, so a server last used at 10:00 yesterday
-                // is not reset at 10:00 today; its hourly count carries over.
-                if ((DateTime.Now.Hour != oUpdateMailHost.DateLastSent.Hour))
+                // The hourly count starts again once the last send was in another hour, of this or
+                // any other day.
+                if ((DateTime.Now.Date != oUpdateMailHost.DateLastSent.Date || DateTime.Now.Hour != oUpdateMailHost.DateLastSent.Hour))
                 {
                     SystemEmailServerVO oUpdate = new SystemEmailServerVO();
                     oUpdate.SystemEmailServerID = oUpdateMailHost.SystemEmailServerID;
@@ -126,9 +126,8 @@ namespace NORMEMEX.Common.BOL
                     SystemEmailServerBLL.Update(oUpdate);
                     oUpdateMailHost.HourlyCurrent = 0;
                 }
-                // The same holds for the day of the month, so sending on the 5th of two months in
-                // a row does not reset the daily count.
-                if (DateTime.Now.Day != oUpdateMailHost.DateLastSent.Day)
+                // The daily count starts again once the last send was on another day.
+                if (DateTime.Now.Date != oUpdateMailHost.DateLastSent.Date)
                 {
                     SystemEmailServerVO oUpdate = new SystemEmailServerVO();
                     oUpdate.SystemEmailServerID = oUpdateMailHost.SystemEmailServerID;

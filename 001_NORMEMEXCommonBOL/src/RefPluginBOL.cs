@@ -4,7 +4,7 @@ using NORMEMEX.Common.DAL;
 
 namespace NORMEMEX.Common.BOL
 {
-    public class RefPluginBOL : RefreshableBOL
+    public class RefPluginBOL : RefreshableBOL<RefPluginBOL>
     {
         /// <summary>
         /// use plugin name as key
@@ -19,8 +19,6 @@ namespace NORMEMEX.Common.BOL
         {
             if (!_bInitialized)
             {
-                // Sets the shared base-class interval to 300 seconds, which also changes it for
-                // any other RefreshableBOL user.
                 RefreshIntervalSec = 300;   // 5 minutes
                 _bInitialized = true;
             }

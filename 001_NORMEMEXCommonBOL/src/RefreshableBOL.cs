@@ -7,11 +7,11 @@ namespace NORMEMEX.Common.BOL
     /// <summary>
     /// This BOL will read all data from database and store it in memory temporarily
     /// </summary>
-    public class RefreshableBOL
+    /// <typeparam name="T">the class that holds the cache: each one has its own interval and refresh time</typeparam>
+    public class RefreshableBOL<T>
     {
         /// <summary>
-        /// Defaults to 600 seconds on first read; static, so every subclass shares one interval and
-        /// one last-refresh time.
+        /// Defaults to 600 seconds on first read.
         /// </summary>
         private static int? __iRefreshIntervalSec = null;
         public static int RefreshIntervalSec

@@ -227,12 +227,6 @@ namespace NORMEMEX.Common.DAL
 			get{ return _oValue; }
 		}
 	}
-	/// <summary>Comparison operators of a <see cref="SelectCondition"/> by name.</summary>
-	public static class LogicalOperator
-	{
-		public const int Greater = SelectCondition.CST_OPERATOR_GREATER_THAN;
-		public const int Less = SelectCondition.CST_OPERATOR_LESS_THAN;
-	}
 	/// <summary>Used to maintain rollback information of cascading deletes and updates.</summary>
 	public class DALRollBack
 	{

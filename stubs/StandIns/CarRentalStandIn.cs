@@ -44,7 +44,6 @@ namespace NORMEMEX.StandIns
             public FleetCar Car;
             public DateTime PickUp;
             public DateTime Return;
-            public string PickUpLocation;
             public decimal Total;
         }
 
@@ -180,7 +179,7 @@ namespace NORMEMEX.StandIns
             XElement oAvails = new XElement(__oOta + "VehAvails");
             foreach (FleetCar oCar in __aFleet.Take(iMax))
             {
-                Quote oQuote = new Quote { Car = oCar, PickUp = oPickUp, Return = oReturn, PickUpLocation = sPickUp, Total = oCar.DailyRate * iDays };
+                Quote oQuote = new Quote { Car = oCar, PickUp = oPickUp, Return = oReturn, Total = oCar.DailyRate * iDays };
                 string sReference = NewNumber("R", 10);
                 _oQuotes.Add(sReference, oQuote);
                 oAvails.Add(new XElement(__oOta + "VehAvail",

@@ -33,9 +33,6 @@ namespace NORMEMEX.StandIns
         /// <summary>Base address of the feed, to set as CurrencyBOL.RateServiceUrl.</summary>
         public string Url { get; private set; }
 
-        /// <summary>Number of rate requests answered.</summary>
-        public int RequestCount;
-
         public CurrencyRateFeedStandIn()
         {
             TcpListener oProbe = new TcpListener(IPAddress.Loopback, 0);
@@ -53,7 +50,7 @@ namespace NORMEMEX.StandIns
         }
 
         /// <summary>Rate of one unit of i_sFrom in i_sTo, or null when either currency is unknown.</summary>
-        public static decimal? GetRate(string i_sFrom, string i_sTo)
+        private static decimal? GetRate(string i_sFrom, string i_sTo)
         {
             if (i_sFrom == null || i_sTo == null || !__oUnitsPerDollar.ContainsKey(i_sFrom) || !__oUnitsPerDollar.ContainsKey(i_sTo))
             {
@@ -78,7 +75,6 @@ namespace NORMEMEX.StandIns
                 try
                 {
                     string sAnswer = Answer(oContext.Request.QueryString["q"]);
-                    Interlocked.Increment(ref RequestCount);
                     byte[] aBody = Encoding.UTF8.GetBytes(sAnswer);
                     oContext.Response.ContentType = "text/html; charset=UTF-8";
                     oContext.Response.ContentLength64 = aBody.Length;

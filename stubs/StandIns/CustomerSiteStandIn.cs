@@ -1,7 +1,7 @@
 // STAND-IN: a customer web site's index.php and toolkit.php, the far end of BusSiteBOL's Web* calls
 // (WebLoginWithPin, WebLoginWithPassword, WebGetFileList, WebToolkitGetFileList, WebPostData, WebPostFiles).
 // Not the real site software: a small HttpListener on 127.0.0.1 that keeps its users in memory and its
-// files in a folder of its own. It logs users in by pin or password (MD5 of the secret, P4 = 1 for a pin),
+// files in a folder of its own. It logs users in by pin or password (P3 is the MD5 of either secret),
 // lists that folder, stores posted data as <plugin>/<referenceID>.xml and uploaded files under
 // <plugin>/<referenceID>/, and answers <response><success>...</success>...</response> as BusSiteBOL parses it.
 
@@ -141,7 +141,7 @@ namespace NORMEMEX.StandIns
         {
             string sCommand = i_oFields["P1"];
             if (sCommand == "Login")
-                return Login(i_oFields["P2"], i_oFields["P3"], i_oFields["P4"] == "1");
+                return Login(i_oFields["P2"], i_oFields["P3"]);
 
             string sUserName;
             lock (_oConnections)
@@ -168,7 +168,7 @@ namespace NORMEMEX.StandIns
             }
         }
 
-        private XElement Login(string i_sUserName, string i_sSecretMD5, bool i_bIsPin)
+        private XElement Login(string i_sUserName, string i_sSecretMD5)
         {
             SiteUser oUser;
             lock (_oUsers)
@@ -176,9 +176,10 @@ namespace NORMEMEX.StandIns
                 if (i_sUserName == null || !_oUsers.TryGetValue(i_sUserName, out oUser))
                     return Failure("unknown user");
             }
-            string sSecret = i_bIsPin ? oUser.Pin : oUser.Password;
-            if (sSecret == null || !String.Equals(MD5(sSecret), i_sSecretMD5, StringComparison.OrdinalIgnoreCase))
-                return Failure(i_bIsPin ? "wrong pin" : "wrong password");
+            bool bPin = oUser.Pin != null && String.Equals(MD5(oUser.Pin), i_sSecretMD5, StringComparison.OrdinalIgnoreCase);
+            bool bPassword = oUser.Password != null && String.Equals(MD5(oUser.Password), i_sSecretMD5, StringComparison.OrdinalIgnoreCase);
+            if (!bPin && !bPassword)
+                return Failure("wrong pin or password");
 
             string sConnectionID = Guid.NewGuid().ToString("N");
             lock (_oConnections)

@@ -1097,7 +1097,10 @@ namespace NORMEMEX.Common.DAL.Layers
             sbBigString.Append(") values (");
             sbBigString.Append(sbParam.ToString());
             sbBigString.Append(");");
-            sbBigString.Append( DAL.Driver.GetLastIDSql(DAL.Driver.FormatTable(i_sTableName)) );
+            if (i_oSelect.HasIdentity) // only then the database makes the key
+            {
+                sbBigString.Append( DAL.Driver.GetLastIDSql(DAL.Driver.FormatTable(i_sTableName)) );
+            }
 
             List<string[]> oResultList = DAL.Driver.Select(sbBigString.ToString(), oParamList);
             T_ObjectVO oReturnObject = new T_ObjectVO();
@@ -1381,7 +1384,7 @@ namespace NORMEMEX.Common.DAL.Layers
         {
             try
             { 
-                i_oBLLType.InvokeMember("Delete", (BindingFlags.InvokeMethod | BindingFlags.Public | BindingFlags.FlattenHierarchy | BindingFlags.Static), null, null, new object[] { i_oObjectVO});
+                i_oBLLType.InvokeMember("Delete", (BindingFlags.InvokeMethod | BindingFlags.Public | BindingFlags.FlattenHierarchy | BindingFlags.Static), null, null, new object[] { i_oObjectVO, null });
             }
             catch (Exception e)
             {

@@ -205,7 +205,7 @@ namespace NORMEMEX.Common.DAL.Layers
 			string sData = XmlHelper.ExtractNodeValue(sResult, "Data", false);
 			sData = XmlHelper.AddDocument(sData);
 			ObjectVO[] oObjectVOList = DAL.ModelBase.ObjectVOArrayFromXml(sData);
-			for (int nIndex = 0; nIndex < oObjectVOList.Length; nIndex++)
+			for (int nIndex = 0; oObjectVOList != null && nIndex < oObjectVOList.Length; nIndex++)
 				tObjectVO.Add((T_ObjectVO) oObjectVOList[nIndex]);
 
 			return tObjectVO;
@@ -235,7 +235,7 @@ namespace NORMEMEX.Common.DAL.Layers
 			string sData = XmlHelper.ExtractNodeValue(sResult, "Data", false);
 			sData = XmlHelper.AddDocument(sData);
 			ObjectVO[] oObjectVOList = DAL.ModelBase.ObjectVOArrayFromXml(sData);
-			for (int nIndex = 0; nIndex < oObjectVOList.Length; nIndex++)
+			for (int nIndex = 0; oObjectVOList != null && nIndex < oObjectVOList.Length; nIndex++)
 				oObjectVO.Add(oObjectVOList[nIndex]);
 
 			return oObjectVO;
@@ -405,9 +405,9 @@ namespace NORMEMEX.Common.DAL.Layers
 			ObjectVO oObjectVO;
 			try
 			{
-				// This calls the BLL's public static two-argument "Update" (new data, selector) by
-				// reflection. A mismatched signature throws MissingMethodException.
-				oObjectVO = (ObjectVO) i_oBLLType.InvokeMember("Update", System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Static|System.Reflection.BindingFlags.InvokeMethod, null, null, new object[]{i_oUpdateVO, i_oSelect});
+				// This calls the BLL's public static "Update" (new data, selector, no condition list)
+				// by reflection. A mismatched signature throws MissingMethodException.
+				oObjectVO = (ObjectVO) i_oBLLType.InvokeMember("Update", System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Static|System.Reflection.BindingFlags.InvokeMethod, null, null, new object[]{i_oUpdateVO, i_oSelect, null});
 			}
 			catch(Exception oe)
 			{
@@ -422,9 +422,8 @@ namespace NORMEMEX.Common.DAL.Layers
 			ObjectVO oObjectVO;
 			try
 			{
-				// This calls the one-argument "Update". DALRollBack.Rollback also relies on this
-				// overload.
-				oObjectVO = (ObjectVO) i_oBLLType.InvokeMember("Update", System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Static|System.Reflection.BindingFlags.InvokeMethod, null, null, new object[]{i_oObjectVO});
+				// This calls "Update" with the VO and no condition list, as DALRollBack.Rollback does.
+				oObjectVO = (ObjectVO) i_oBLLType.InvokeMember("Update", System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Static|System.Reflection.BindingFlags.InvokeMethod, null, null, new object[]{i_oObjectVO, null});
 			}
 			catch(Exception oe)
 			{
@@ -484,7 +483,7 @@ namespace NORMEMEX.Common.DAL.Layers
 			try
 			{
 				// This passes the whole VO to the BLL's static "Delete".
-				i_oBLLType.InvokeMember("Delete", System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Static|System.Reflection.BindingFlags.InvokeMethod, null, null, new object[]{i_oObjectVO});
+				i_oBLLType.InvokeMember("Delete", System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Static|System.Reflection.BindingFlags.InvokeMethod, null, null, new object[]{i_oObjectVO, null});
 			}
 			catch(Exception oe)
 			{
