@@ -11,18 +11,15 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using System.Web;
 using System.Xml.Linq;
 
 namespace NORMEMEX.StandIns
 {
-    public class CarRentalStandIn : IDisposable
+    public class CarRentalStandIn : HttpStandIn
     {
         private static readonly XNamespace __oOta = "http://www.opentravel.org/OTA/2003/05";
 
@@ -67,67 +64,15 @@ namespace NORMEMEX.StandIns
         private readonly Random _oRandom = new Random();
         private readonly object _oLock = new object();
 
-        private HttpListener _oListener;
-        private Thread _oThread;
-
         /// <summary>Address of the service, to set as ConnectorHertzBOL.ServiceUrl.</summary>
-        public string Url { get; private set; }
+        public string Url { get { return "http://127.0.0.1:" + _iPort + "/DirectLinkWEB/handlers/DirectLinkHandler?id=ota2007a"; } }
 
-        public CarRentalStandIn()
+        protected override void Answer(HttpListenerContext i_oContext)
         {
-            TcpListener oProbe = new TcpListener(IPAddress.Loopback, 0);
-            oProbe.Start();
-            int iPort = ((IPEndPoint)oProbe.LocalEndpoint).Port;
-            oProbe.Stop();
-
-            _oListener = new HttpListener();
-            _oListener.Prefixes.Add("http://127.0.0.1:" + iPort + "/");
-            _oListener.Start();
-            Url = "http://127.0.0.1:" + iPort + "/DirectLinkWEB/handlers/DirectLinkHandler?id=ota2007a";
-            _oThread = new Thread(Serve);
-            _oThread.IsBackground = true;
-            _oThread.Start();
-        }
-
-        private void Serve()
-        {
-            while (_oListener.IsListening)
+            string sXml = HttpUtility.ParseQueryString(ReadBody(i_oContext.Request))["xmldata"];
+            lock (_oLock)
             {
-                HttpListenerContext oContext;
-                try
-                {
-                    oContext = _oListener.GetContext();
-                }
-                catch (Exception)
-                {
-                    return;
-                }
-                try
-                {
-                    string sBody;
-                    using (StreamReader oReader = new StreamReader(oContext.Request.InputStream, Encoding.UTF8))
-                    {
-                        sBody = oReader.ReadToEnd();
-                    }
-                    string sXml = HttpUtility.ParseQueryString(sBody)["xmldata"];
-                    string sAnswer;
-                    lock (_oLock)
-                    {
-                        sAnswer = Answer(sXml);
-                    }
-                    byte[] aBody = Encoding.UTF8.GetBytes(sAnswer);
-                    oContext.Response.ContentType = "text/xml; charset=UTF-8";
-                    oContext.Response.ContentLength64 = aBody.Length;
-                    oContext.Response.OutputStream.Write(aBody, 0, aBody.Length);
-                }
-                catch (Exception)
-                {
-                    oContext.Response.StatusCode = 500;
-                }
-                finally
-                {
-                    oContext.Response.Close();
-                }
+                Reply(i_oContext, "text/xml; charset=UTF-8", Answer(sXml));
             }
         }
 
@@ -331,18 +276,6 @@ namespace NORMEMEX.StandIns
             }
             while (_oQuotes.ContainsKey(sNumber) || _oBookings.ContainsKey(sNumber));
             return sNumber;
-        }
-
-        public void Dispose()
-        {
-            try
-            {
-                _oListener.Stop();
-                _oListener.Close();
-            }
-            catch (Exception)
-            {
-            }
         }
     }
 }

@@ -8,13 +8,10 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading;
 
 namespace NORMEMEX.StandIns
 {
-    public class CurrencyRateFeedStandIn : IDisposable
+    public class CurrencyRateFeedStandIn : HttpStandIn
     {
         /// <summary>Units of each currency for one US dollar (the base currency).</summary>
         private static readonly Dictionary<string, decimal> __oUnitsPerDollar = new Dictionary<string, decimal>()
@@ -27,27 +24,8 @@ namespace NORMEMEX.StandIns
             {"YEN", 125.00M}
         };
 
-        private HttpListener _oListener;
-        private Thread _oThread;
-
         /// <summary>Base address of the feed, to set as CurrencyBOL.RateServiceUrl.</summary>
-        public string Url { get; private set; }
-
-        public CurrencyRateFeedStandIn()
-        {
-            TcpListener oProbe = new TcpListener(IPAddress.Loopback, 0);
-            oProbe.Start();
-            int iPort = ((IPEndPoint)oProbe.LocalEndpoint).Port;
-            oProbe.Stop();
-
-            _oListener = new HttpListener();
-            _oListener.Prefixes.Add("http://127.0.0.1:" + iPort + "/");
-            _oListener.Start();
-            Url = "http://127.0.0.1:" + iPort + "/ig/calculator";
-            _oThread = new Thread(Serve);
-            _oThread.IsBackground = true;
-            _oThread.Start();
-        }
+        public string Url { get { return "http://127.0.0.1:" + _iPort + "/ig/calculator"; } }
 
         /// <summary>Rate of one unit of i_sFrom in i_sTo, or null when either currency is unknown.</summary>
         private static decimal? GetRate(string i_sFrom, string i_sTo)
@@ -59,36 +37,9 @@ namespace NORMEMEX.StandIns
             return Math.Round(__oUnitsPerDollar[i_sTo] / __oUnitsPerDollar[i_sFrom], 6);
         }
 
-        private void Serve()
+        protected override void Answer(HttpListenerContext i_oContext)
         {
-            while (_oListener.IsListening)
-            {
-                HttpListenerContext oContext;
-                try
-                {
-                    oContext = _oListener.GetContext();
-                }
-                catch (Exception)
-                {
-                    return;
-                }
-                try
-                {
-                    string sAnswer = Answer(oContext.Request.QueryString["q"]);
-                    byte[] aBody = Encoding.UTF8.GetBytes(sAnswer);
-                    oContext.Response.ContentType = "text/html; charset=UTF-8";
-                    oContext.Response.ContentLength64 = aBody.Length;
-                    oContext.Response.OutputStream.Write(aBody, 0, aBody.Length);
-                }
-                catch (Exception)
-                {
-                    oContext.Response.StatusCode = 500;
-                }
-                finally
-                {
-                    oContext.Response.Close();
-                }
-            }
+            Reply(i_oContext, "text/html; charset=UTF-8", Answer(i_oContext.Request.QueryString["q"]));
         }
 
         /// <summary>Answers a query of the form "1USD=?EUR" (amount, from currency, "=?", to currency).</summary>
@@ -120,18 +71,6 @@ namespace NORMEMEX.StandIns
                 }
             }
             return "{lhs: \"\",rhs: \"\",error: \"4\",icc: false}";
-        }
-
-        public void Dispose()
-        {
-            try
-            {
-                _oListener.Stop();
-                _oListener.Close();
-            }
-            catch (Exception)
-            {
-            }
         }
     }
 }

@@ -11,10 +11,8 @@ using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
-using System.Threading;
 using System.Web;
 using System.Xml.Linq;
 
@@ -23,7 +21,7 @@ namespace NORMEMEX.StandIns
     /// <summary>
     /// Customer site stand-in: answers http://127.0.0.1:{port}/index.php (ws=1, P1..P7) and /toolkit.php.
     /// </summary>
-    public class CustomerSiteStandIn : IDisposable
+    public class CustomerSiteStandIn : HttpStandIn
     {
         private class SiteUser
         {
@@ -31,13 +29,10 @@ namespace NORMEMEX.StandIns
             public string Pin;
         }
 
-        private readonly HttpListener _oListener = new HttpListener();
-        private readonly Thread _oThread;
         private readonly Dictionary<string, SiteUser> _oUsers = new Dictionary<string, SiteUser>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, string> _oConnections = new Dictionary<string, string>();
         private readonly string _sRootDir;
         private readonly string _sMagicKey;
-        private int _iPort;
 
         /// <summary>
         /// Starts the site on a free port; its files live in i_sRootDir, toolkit.php answers to i_sMagicKey.
@@ -47,16 +42,6 @@ namespace NORMEMEX.StandIns
             _sRootDir = Path.GetFullPath(i_sRootDir);
             _sMagicKey = i_sMagicKey;
             Directory.CreateDirectory(_sRootDir);
-
-            TcpListener oProbe = new TcpListener(IPAddress.Loopback, 0);
-            oProbe.Start();
-            _iPort = ((IPEndPoint)oProbe.LocalEndpoint).Port;
-            oProbe.Stop();
-
-            _oListener.Prefixes.Add("http://127.0.0.1:" + _iPort + "/");
-            _oListener.Start();
-            _oThread = new Thread(Serve) { IsBackground = true };
-            _oThread.Start();
         }
 
         /// <summary>Site address as BusSiteBOL takes it: host and port, no scheme.</summary>
@@ -74,24 +59,13 @@ namespace NORMEMEX.StandIns
             }
         }
 
-        public void Dispose()
+        protected override void Answer(HttpListenerContext i_oContext)
         {
-            try { _oListener.Stop(); _oListener.Close(); } catch (Exception) { }
+            try { Route(i_oContext); }
+            catch (Exception e) { Reply(i_oContext, Failure("site error: " + e.Message)); }
         }
 
-        private void Serve()
-        {
-            while (_oListener.IsListening)
-            {
-                HttpListenerContext oContext;
-                try { oContext = _oListener.GetContext(); }
-                catch (Exception) { return; }
-                try { Answer(oContext); }
-                catch (Exception e) { Reply(oContext, Failure("site error: " + e.Message)); }
-            }
-        }
-
-        private void Answer(HttpListenerContext i_oContext)
+        private void Route(HttpListenerContext i_oContext)
         {
             HttpListenerRequest oRequest = i_oContext.Request;
             byte[] aBody;
@@ -271,11 +245,7 @@ namespace NORMEMEX.StandIns
 
         private static void Reply(HttpListenerContext i_oContext, XElement i_oResponse)
         {
-            byte[] aReply = Encoding.UTF8.GetBytes(i_oResponse.ToString(SaveOptions.DisableFormatting));
-            i_oContext.Response.ContentType = "text/xml; charset=utf-8";
-            i_oContext.Response.ContentLength64 = aReply.Length;
-            i_oContext.Response.OutputStream.Write(aReply, 0, aReply.Length);
-            i_oContext.Response.OutputStream.Close();
+            Reply(i_oContext, "text/xml; charset=utf-8", i_oResponse.ToString(SaveOptions.DisableFormatting));
         }
 
         /// <summary>

@@ -9,16 +9,14 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Xml;
 
 namespace NORMEMEX.StandIns
 {
-    public class FirstDataGatewayStandIn : IDisposable
+    public class FirstDataGatewayStandIn : HttpStandIn
     {
         private const string CST_NS_FDGG = "http://secure.linkpt.net/fdggwsapi/schemas_us/fdggwsapi";
         private const string CST_NS_V1 = "http://secure.linkpt.net/fdggwsapi/schemas_us/v1";
@@ -35,8 +33,6 @@ namespace NORMEMEX.StandIns
             public string Result;
         }
 
-        private HttpListener _oListener;
-        private Thread _oThread;
         private long _iNextTransactionID = 1000;
 
         /// <summary>Set by a test to have sales approved; false (the default) declines them.</summary>
@@ -47,72 +43,27 @@ namespace NORMEMEX.StandIns
         public string Password;
 
         /// <summary>Order service address, to set as FirstDataGateway.GatewayUrl.</summary>
-        public string Url { get; private set; }
+        public string Url { get { return "http://127.0.0.1:" + _iPort + "/fdggwsapi/services/order.wsdl"; } }
 
         /// <summary>Sales read, in order.</summary>
         public readonly List<Sale> Sales = new List<Sale>();
 
-        public FirstDataGatewayStandIn()
+        public FirstDataGatewayStandIn() : base("fdggwsapi")
         {
-            TcpListener oProbe = new TcpListener(IPAddress.Loopback, 0);
-            oProbe.Start();
-            int iPort = ((IPEndPoint)oProbe.LocalEndpoint).Port;
-            oProbe.Stop();
-
-            _oListener = new HttpListener();
-            _oListener.AuthenticationSchemes = AuthenticationSchemes.Basic;
-            _oListener.Realm = "fdggwsapi";
-            _oListener.Prefixes.Add("http://127.0.0.1:" + iPort + "/");
-            _oListener.Start();
-            Url = "http://127.0.0.1:" + iPort + "/fdggwsapi/services/order.wsdl";
-            _oThread = new Thread(Serve);
-            _oThread.IsBackground = true;
-            _oThread.Start();
         }
 
-        private void Serve()
+        protected override void Answer(HttpListenerContext i_oContext)
         {
-            while (_oListener.IsListening)
+            HttpListenerBasicIdentity oIdentity = i_oContext.User == null ? null : i_oContext.User.Identity as HttpListenerBasicIdentity;
+            if (oIdentity == null || (UserName != null && (oIdentity.Name != UserName || oIdentity.Password != Password)))
             {
-                HttpListenerContext oContext;
-                try
-                {
-                    oContext = _oListener.GetContext();
-                }
-                catch (Exception)
-                {
-                    return;
-                }
-                try
-                {
-                    HttpListenerBasicIdentity oIdentity = oContext.User == null ? null : oContext.User.Identity as HttpListenerBasicIdentity;
-                    if (oIdentity == null || (UserName != null && (oIdentity.Name != UserName || oIdentity.Password != Password)))
-                    {
-                        oContext.Response.StatusCode = 401;
-                        oContext.Response.AddHeader("WWW-Authenticate", "Basic realm=\"fdggwsapi\"");
-                        continue;
-                    }
-                    string sRequest;
-                    using (StreamReader oReader = new StreamReader(oContext.Request.InputStream, Encoding.UTF8))
-                    {
-                        sRequest = oReader.ReadToEnd();
-                    }
-                    string sAnswer = Answer(sRequest, oIdentity.Name, out int iStatus);
-                    byte[] aBody = Encoding.UTF8.GetBytes(sAnswer);
-                    oContext.Response.StatusCode = iStatus;
-                    oContext.Response.ContentType = "text/xml; charset=UTF-8";
-                    oContext.Response.ContentLength64 = aBody.Length;
-                    oContext.Response.OutputStream.Write(aBody, 0, aBody.Length);
-                }
-                catch (Exception)
-                {
-                    oContext.Response.StatusCode = 500;
-                }
-                finally
-                {
-                    oContext.Response.Close();
-                }
+                i_oContext.Response.StatusCode = 401;
+                i_oContext.Response.AddHeader("WWW-Authenticate", "Basic realm=\"fdggwsapi\"");
+                return;
             }
+            string sAnswer = Answer(ReadBody(i_oContext.Request), oIdentity.Name, out int iStatus);
+            i_oContext.Response.StatusCode = iStatus;
+            Reply(i_oContext, "text/xml; charset=UTF-8", sAnswer);
         }
 
         /// <summary>Reads a sale request and builds the order response (or a SOAP fault).</summary>
@@ -178,18 +129,6 @@ namespace NORMEMEX.StandIns
         {
             XmlNode oNode = i_oDoc.SelectSingleNode(i_sXPath, i_oNs);
             return oNode == null ? "" : oNode.InnerText.Trim();
-        }
-
-        public void Dispose()
-        {
-            try
-            {
-                _oListener.Stop();
-                _oListener.Close();
-            }
-            catch (Exception)
-            {
-            }
         }
     }
 }
