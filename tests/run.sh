@@ -13,6 +13,7 @@ PGPASSWORD=normemex psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U normemex -d "$NOR
 if ! (exec 3<>/dev/tcp/127.0.0.1/$NORMEMEX_SMTP_PORT) 2>/dev/null; then
   rm -rf "$NORMEMEX_MAILDIR"   # the Mailbox handler makes the Maildir with its tmp/new/cur folders
   /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:$NORMEMEX_SMTP_PORT -c aiosmtpd.handlers.Mailbox "$NORMEMEX_MAILDIR" >/dev/null 2>&1 &
+  trap "kill $!" EXIT
   sleep 2
 fi
 dotnet test tests/NORMEMEX.Common.Tests.csproj "$@"
