@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Text;
+using System.Web;
 
 namespace NORMEMEX.Common.Helper
 {
@@ -55,9 +56,9 @@ namespace NORMEMEX.Common.Helper
             {
                 if (sbBody.Length > 0)
                     sbBody.Append('&');
-                sbBody.Append(Uri.EscapeDataString(oField.Key));
+                sbBody.Append(HttpUtility.UrlEncode(oField.Key));
                 sbBody.Append('=');
-                sbBody.Append(EscapeFormValue(oField.Value ?? ""));
+                sbBody.Append(HttpUtility.UrlEncode(oField.Value ?? ""));
             }
             return SendPostRequest(i_sUrl, sbBody.ToString());
         }
@@ -131,22 +132,6 @@ namespace NORMEMEX.Common.Helper
                 LogHelper.Error("HttpHelper.UploadFiles() got exception for '" + i_sUrl + "': " + e.Message);
                 return "";
             }
-        }
-
-        private static string EscapeFormValue(string i_sValue)
-        {
-            // EscapeDataString is limited in length on older frameworks, so long values go in parts.
-            StringBuilder sbOut = new StringBuilder(i_sValue.Length);
-            for (int i = 0; i < i_sValue.Length; i += 30000)
-            {
-                int iLen = Math.Min(30000, i_sValue.Length - i);
-                if ((iLen == 30000) && Char.IsHighSurrogate(i_sValue[i + iLen - 1]))
-                    iLen--;
-                sbOut.Append(Uri.EscapeDataString(i_sValue.Substring(i, iLen)));
-                if (iLen < 30000)
-                    i -= 30000 - iLen;
-            }
-            return sbOut.ToString();
         }
 
         private static void WriteText(Stream i_oStream, string i_sText)

@@ -66,22 +66,17 @@ namespace NORMEMEX.Common.Helper
                 oItem.Level = i_eLevel;
                 oItem.ThreadID = Thread.CurrentThread.ManagedThreadId;
                 oItem.LogFile = i_sLogFile;
-                Write(oItem);
+                string sLine = oItem.Date.ToString("yyyy-MM-dd HH:mm:ss.fff") + " [" + oItem.Level + "] [" + oItem.ThreadID + "] " + oItem.Message + Environment.NewLine;
+                lock (__oLock)
+                {
+                    string sDir = LogDir;
+                    Directory.CreateDirectory(sDir);
+                    File.AppendAllText(Path.Combine(sDir, oItem.LogFile ?? CST_LOG_FILE), sLine);
+                }
             }
             catch (Exception)
             {
                 // logging must never break the caller
-            }
-        }
-
-        private static void Write(LogHelperItem i_oItem)
-        {
-            string sLine = i_oItem.Date.ToString("yyyy-MM-dd HH:mm:ss.fff") + " [" + i_oItem.Level + "] [" + i_oItem.ThreadID + "] " + i_oItem.Message + Environment.NewLine;
-            lock (__oLock)
-            {
-                string sDir = LogDir;
-                Directory.CreateDirectory(sDir);
-                File.AppendAllText(Path.Combine(sDir, i_oItem.LogFile ?? CST_LOG_FILE), sLine);
             }
         }
     }
