@@ -10,7 +10,7 @@ create table lv_account (
     is_active integer default 0,
     date_created timestamp,
     address1 varchar(256),
-    address2 varchar(256),
+    address2 varchar(256) default '',
     city varchar(64),
     zip varchar(64),
     state varchar(64),
@@ -111,7 +111,7 @@ create table lv_account_product (
     date_start timestamp,
     has_end_date integer default 0,
     date_end timestamp,
-    comment text,
+    comment text default '',
     bus_site_id bigint,
     transaction_fee_fixed numeric default 0,
     transaction_fee_percent numeric default 0

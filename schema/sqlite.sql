@@ -8,7 +8,7 @@ CREATE TABLE LV_ACCOUNT (
     IsActive INTEGER default 0,
     DateCreated DATETIME,
     Address1 VARCHAR(256),
-    Address2 VARCHAR(256),
+    Address2 VARCHAR(256) default '',
     City VARCHAR(64),
     ZIP VARCHAR(64),
     State VARCHAR(64),
@@ -103,7 +103,7 @@ CREATE TABLE LV_ACCOUNT_PRODUCT (
     DateStart DATETIME,
     HasEndDate INTEGER default 0,
     DateEnd DATETIME,
-    Comment TEXT,
+    Comment TEXT default '',
     BusSiteID INTEGER,
     TransactionFeeFixed NUMERIC default 0,
     TransactionFeePercent NUMERIC default 0

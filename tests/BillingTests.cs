@@ -106,6 +106,51 @@ namespace NORMEMEX.Common.Tests
         }
 
         [Fact]
+        public void CreateAccountInvoices_BillsWhatTheBillShowsOnARunDatedAwayFromNow()
+        {
+            // a run a month back, then one a month ahead; e-commerce fees are dated when recorded
+            DateTime dtFirst = DateTime.Now.AddMonths(-1), dtSecond = DateTime.Now.AddMonths(1);
+            AccountVO oLima = NewAccount("Lima", dtFirst.AddDays(-1));
+            Subscribe(oLima, _oHosting, 100, dtFirst.AddMonths(-2));
+            AccountProductVO oHours = Subscribe(oLima, _oHours, 60, dtFirst.AddMonths(-2));
+            Subscribe(oLima, _oEcommerce, 0, dtFirst.AddMonths(-2), 0.30M, 2.5M);
+            Assert.True(AccountInvoiceBOL.RecordAccountEcommerceCharge(oLima.AccountID, _iSiteID, 400, "ORD-9", DateTime.Now, "order ORD-9", out string sError));
+            foreach (DateTime dtCharge in new[] { dtFirst.AddDays(-3), DateTime.Now.AddDays(-10), DateTime.Now.AddDays(5) })
+                Assert.True(AccountInvoiceBOL.RecordAccountProductCharge(oLima.AccountID, oHours.AccountProductID, 1.5M, dtCharge, out sError));
+
+            foreach ((DateTime dtRun, decimal iTotal) in new[] { (dtFirst, 190M), (dtSecond, 290.30M) })
+            {
+                List<AccountVO> oAccounts = Reload(oLima);
+                decimal iBill = -AccountInvoiceBOL.GetCurrentBill(oAccounts, dtRun, out StringBuilder sbPreview)[oLima.AccountID].Sum(o => o.Amount);
+                Assert.Equal(1, AccountInvoiceBOL.CreateAccountInvoices(oAccounts, dtRun, out StringBuilder sbReport));
+                AccountInvoiceVO oInvoice = AccountInvoiceBLL.SelectLastInvoiceByAccount(oLima);
+                Assert.Equal(iBill, oInvoice.Amount);
+                Assert.Equal(iTotal, oInvoice.Amount);
+                // paid on time, so the next run adds no fees
+                AccountInvoiceBOL.RecordPayment(oLima, oInvoice.Amount, dtRun.AddDays(1), dtRun.AddDays(1), out sError);
+            }
+        }
+
+        [Fact]
+        public void CreateAccountInvoices_InvoicesAnAccountWithoutSecondAddressLineOrProductComment()
+        {
+            DateTime dtNow = DateTime.Now.AddMinutes(1);
+            AccountVO oMike = NewAccount("Mike", dtNow.AddDays(-1), i_sAddress2: null);
+            Subscribe(oMike, _oHosting, 70, dtNow.AddMonths(-2), i_sComment: null);
+
+            Assert.Equal(1, AccountInvoiceBOL.CreateAccountInvoices(Reload(oMike), dtNow, out StringBuilder sbReport));
+
+            AccountInvoiceVO oInvoice = AccountInvoiceBLL.SelectLastInvoiceByAccount(oMike);
+            Assert.Equal(70M, oInvoice.Amount);
+            string sFile = Path.Combine(Path.GetTempPath(), "normemex-" + Guid.NewGuid().ToString("N") + ".pdf");
+            AccountInvoiceBOL.CreateInvoicePDF(oMike.AccountID, oInvoice.AccountInvoiceID, sFile, ConfigBOL.Config);
+            string sText = PdfText(sFile);
+            Assert.Contains("Invoice #: " + oInvoice.Reference, sText);
+            Assert.Contains("Mike, 1 Main St", sText);
+            Assert.Contains(_oHosting.BusProductName, sText);
+        }
+
+        [Fact]
         public void CreateAccountInvoices_ChargesLateAndPastDueFeesOnAnUnpaidInvoice()
         {
             DateTime dtNow = DateTime.Now.AddMinutes(1);
@@ -327,18 +372,18 @@ namespace NORMEMEX.Common.Tests
             return oProduct;
         }
 
-        private static AccountVO NewAccount(string i_sName, DateTime i_oNextInvoice, int i_iInvoiceDay = 1)
+        private static AccountVO NewAccount(string i_sName, DateTime i_oNextInvoice, int i_iInvoiceDay = 1, string i_sAddress2 = "")
         {
             AccountVO oAccount = AccountBLL.Insert(new AccountVO { AccountName = i_sName, AccountReference = "", IsActive = true, DateCreated = DateTime.Now,
-                Address1 = "1 Main St", Address2 = "", City = "Springfield", State = "IL", ZIP = "62701", Country = "US", RefCurrencyID = 1,
+                Address1 = "1 Main St", Address2 = i_sAddress2, City = "Springfield", State = "IL", ZIP = "62701", Country = "US", RefCurrencyID = 1,
                 InvoiceDay = i_iInvoiceDay, InvoiceNextInstance = i_oNextInvoice, IsPayByCreditCardAccount = true });
             return AccountBLL.SelectByID(oAccount.AccountID + "");
         }
 
-        private AccountProductVO Subscribe(AccountVO i_oAccount, BusProductVO i_oProduct, decimal i_iPrice, DateTime i_oStart, decimal i_iFeeFixed = 0, decimal i_iFeePercent = 0)
+        private AccountProductVO Subscribe(AccountVO i_oAccount, BusProductVO i_oProduct, decimal i_iPrice, DateTime i_oStart, decimal i_iFeeFixed = 0, decimal i_iFeePercent = 0, string i_sComment = "")
         {
             AccountProductVO oProduct = AccountProductBLL.Insert(new AccountProductVO { AccountID = i_oAccount.AccountID, BusProductID = i_oProduct.BusProductID, BusSiteID = _iSiteID,
-                IsActive = true, Price = i_iPrice, DateStart = i_oStart, HasEndDate = false, Comment = "", TransactionFeeFixed = i_iFeeFixed, TransactionFeePercent = i_iFeePercent });
+                IsActive = true, Price = i_iPrice, DateStart = i_oStart, HasEndDate = false, Comment = i_sComment, TransactionFeeFixed = i_iFeeFixed, TransactionFeePercent = i_iFeePercent });
             return AccountProductBLL.SelectByID(oProduct.AccountProductID + "");
         }
 

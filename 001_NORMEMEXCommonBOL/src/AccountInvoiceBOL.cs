@@ -1092,7 +1092,7 @@ namespace NORMEMEX.Common.BOL
                         oNewStatement.PreviousStatementID = oLastStatement.AccountStatementID;
                     // The new statement must exist before fees and charges are posted, because
                     // they all carry its id.
-                    oNewStatement = AccountStatementBLL.Insert(oNewStatement);
+                    oNewStatement.AccountStatementID = AccountStatementBLL.Insert(oNewStatement).AccountStatementID;
                     oRollBackSupport.AddIDToDelete(typeof(AccountStatementBLL), oNewStatement.AccountStatementID);
 
                     List<AccountTransactionVO> oNewCharges = new List<AccountTransactionVO>();
