@@ -88,6 +88,10 @@ namespace NORMEMEX.Common.Tests
 
             // when every day must be priced, the tour is not offered
             Assert.Equal(new[] { _iHotelID }, BookingServiceBOL.ComputeServiceAvailability(null, L("HUD"), null, null, null, __oMonday, __oWednesday, 2, CST_ACCOUNT).Keys.ToArray());
+
+            // two categories find the services of either, with or without another filter
+            Assert.Equal(new[] { _iHotelID, _iTourID }, BookingServiceBOL.ComputeServiceAvailability(null, null, null, L("spa", "walk"), null, __oMonday, __oMonday, 2, CST_ACCOUNT).Keys.OrderBy(k => k).ToArray());
+            Assert.Equal(new[] { _iTourID }, BookingServiceBOL.ComputeServiceAvailability(L("NYC"), null, null, L("budget", "walk"), null, __oMonday, __oMonday, 2, CST_ACCOUNT).Keys.ToArray());
         }
 
         [Fact]

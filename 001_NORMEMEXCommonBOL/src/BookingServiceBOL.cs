@@ -78,7 +78,7 @@ namespace NORMEMEX.Common.BOL
                         oCategoryParamList.Add(sCategoryParam + "_only", sNextCategoryCode);
                         iCategoryIndex++;
 
-                        oServiceFilterSql.Append("   svc.CategoriesCSV like " + sCategoryParam + "_mid ");
+                        oServiceFilterSql.Append((iCategoryIndex > 1 ? "OR" : "") + "   svc.CategoriesCSV like " + sCategoryParam + "_mid ");
                         oServiceFilterSql.Append("OR svc.CategoriesCSV like " + sCategoryParam + "_first ");
                         oServiceFilterSql.Append("OR svc.CategoriesCSV like " + sCategoryParam + "_last ");
                         oServiceFilterSql.Append("OR svc.CategoriesCSV like " + sCategoryParam + "_only ");
@@ -444,7 +444,7 @@ namespace NORMEMEX.Common.BOL
                         string sCategoryParam = "@cat_" + iCatIndex;
                         iCatIndex++;
 
-                        oCatFilterSql.Append("   svc.CategoriesCSV like " + sCategoryParam + "_mid ");
+                        oCatFilterSql.Append((iCatIndex > 1 ? "OR" : "") + "   svc.CategoriesCSV like " + sCategoryParam + "_mid ");
                         oCatFilterSql.Append("OR svc.CategoriesCSV like " + sCategoryParam + "_first ");
                         oCatFilterSql.Append("OR svc.CategoriesCSV like " + sCategoryParam + "_last ");
                         oCatFilterSql.Append("OR svc.CategoriesCSV like " + sCategoryParam + "_only ");
