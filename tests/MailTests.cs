@@ -127,19 +127,21 @@ namespace NORMEMEX.Common.Tests
         }
 
         /// <summary>
-        /// The Amazon SES path cannot deliver from here: SendEmailViaAmazonSES reports failure and logs it.
+        /// The Amazon SES path delivers through the SMTP server of the test config's mailSettings (the sink).
         /// </summary>
         [Fact]
-        public void SendEmailViaAmazonSES_ReportsFailureAndLogsIt()
+        public void SendEmailViaAmazonSES_DeliversToEveryAddressWithReplyTo()
         {
             TestEnvironment.UsePgSql();
             string sSubject = "SES " + Guid.NewGuid().ToString("N");
 
-            Assert.False(EmailBOL.SendEmailViaAmazonSES("news@shop.example", "reply@shop.example", "a@x.example; b@x.example", sSubject, "body", false, null));
+            Assert.True(EmailBOL.SendEmailViaAmazonSES("news@shop.example", "reply@shop.example", "a@x.example; b@x.example", sSubject, "Hello by SES", false, null));
 
-            SystemLogVO oLog = SystemLogBLL.Select(new SystemLogVO { LogLevel = "Error" }).Last();
-            Assert.StartsWith("SendEmailViaAmazonSES:SendEmailToAmazonSES() failed:", oLog.LogMessage);
-            Assert.Equal("EmailBOL.SendEmailViaAmazonSES", oLog.LogMethod);
+            string sMail = Delivered(sSubject);
+            Assert.Contains("From: news@shop.example", sMail);
+            Assert.Contains("To: a@x.example, b@x.example", sMail);
+            Assert.Contains("Reply-To: reply@shop.example", sMail);
+            Assert.Contains("Hello by SES", sMail);
         }
     }
 }

@@ -1,10 +1,11 @@
 // Stand-in for the old Amazon SES SDK (Amazon, Amazon.SimpleEmail, Amazon.SimpleEmail.Model), which no
 // package registry serves any more. It holds only the types and members that EmailBOL and EmailSenderBOL call.
-// Amazon cannot be reached from here: the client's SendEmail sends nothing and throws, as the SDK does when
-// the service is out of reach, so a caller never takes a message as delivered.
+// Amazon cannot be reached from here: the client's SendEmail delivers the request's message itself with
+// System.Net.Mail.SmtpClient, to the mail server of the calling program's <system.net><mailSettings>
+// configuration, and throws when it cannot deliver.
 using System;
 using System.Collections.Generic;
-using System.Net;
+using System.Net.Mail;
 
 using Amazon.SimpleEmail;
 using Amazon.SimpleEmail.Model;
@@ -34,21 +35,26 @@ namespace Amazon.SimpleEmail
     }
 
     /// <summary>
-    /// A client that has no way to the service: SendEmail delivers nothing and throws.
+    /// A client that delivers in place of the service: SendEmail sends the request's message through SMTP.
     /// </summary>
     public class AmazonSimpleEmailServiceClient : AmazonSimpleEmailService
     {
-        private string _sAwsAccessKey;
-
         public AmazonSimpleEmailServiceClient(string i_sAwsAccessKey, string i_sAwsSecretAccessKey)
         {
-            _sAwsAccessKey = i_sAwsAccessKey;
         }
 
         public SendEmailResponse SendEmail(SendEmailRequest i_oRequest)
         {
-            throw new WebException("Amazon SES cannot be reached from this machine (access key '" + _sAwsAccessKey + "'): the message from '"
-                + i_oRequest.Source + "' was not sent.", WebExceptionStatus.NameResolutionFailure);
+            Body oBody = i_oRequest.Message.Body;
+            using (MailMessage oMail = new MailMessage { From = new MailAddress(i_oRequest.Source), Subject = i_oRequest.Message.Subject.Data,
+                Body = (oBody.Html ?? oBody.Text).Data, IsBodyHtml = oBody.Html != null })
+            using (SmtpClient oSmtp = new SmtpClient())
+            {
+                i_oRequest.Destination.ToAddresses.ForEach(oMail.To.Add);
+                i_oRequest.ReplyToAddresses?.ForEach(oMail.ReplyToList.Add);
+                oSmtp.Send(oMail);
+            }
+            return new SendEmailResponse { SendEmailResult = new SendEmailResult() };
         }
     }
 }
