@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using NORMEMEX.Common.BOL;
 using NORMEMEX.Common.Config;
 using NORMEMEX.Common.DAL;
 using NORMEMEX.Common.DAL.Drivers;
@@ -144,6 +145,42 @@ namespace NORMEMEX.Common.Tests
                 new SelectCondition("SystemUserName", SelectCondition.CST_OPERATOR_MATCH_ANY, new Dictionary<string, string> { { "SystemUserName", "NEI" } }) })).OrderBy(s => s, StringComparer.Ordinal));
         }
 
+        /// <summary>Match-no-case finds the row whose whole text equals the value regardless of case.</summary>
+        [Theory]
+        [InlineData("PgSql")]
+        [InlineData("SQLite")]
+        public void MatchNoCaseCondition_FindsTheRowWhateverTheCase(string i_sDriver)
+        {
+            if (i_sDriver == "PgSql") TestEnvironment.UsePgSql(); else TestEnvironment.UseSqlite();
+            SystemUserBLL.DeleteAll();
+            SystemUserBLL.Insert(new SystemUserVO { SystemUserName = "Alice" });
+            SystemUserBLL.Insert(new SystemUserVO { SystemUserName = "Alicia" });
+
+            Assert.Equal(new[] { "Alice" }, Names(SystemUserBLL.SelectWithConditions(new SystemUserVO(), new List<SelectCondition> {
+                new SelectCondition("SystemUserName", SelectCondition.CST_OPERATOR_MATCH_NO_CASE, "aLICE") })));
+        }
+
+        /// <summary>J27 on PostgreSQL: the worker threads of two sites each store their site's hits.</summary>
+        [Fact]
+        public void PgSql_TrafficOfTwoSitesProcessedTogetherStoresBoth()
+        {
+            TestEnvironment.UsePgSql();
+            string sDay = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd");
+            List<BusSiteVO> aoSites = new List<BusSiteVO>();
+            foreach (int iHits in new[] { 9, 2 })
+            {
+                string sName = "dal-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                long lAccountID = AccountBLL.Insert(new AccountVO { AccountName = sName, IsActive = true, DateCreated = DateTime.Now }).AccountID;
+                aoSites.Add(BusSiteBLL.Insert(new BusSiteVO { AccountID = lAccountID, BusSiteName = sName, FtpAddress = sName, IsActive = true, DateAdded = DateTime.Now }));
+                Assert.True(BusSiteTrafficBOL.QueueWorkflowTraffic(lAccountID, aoSites.Last().BusSiteID, "pagetype,pagename,dateadded,ipaddress,sessionid\n" +
+                    string.Concat(Enumerable.Range(0, iHits).Select(i => "page,/p" + i + ".php," + sDay + " 10:00:0" + i + ",10.0.0." + i + ",s" + i + "\n"))));
+            }
+            BusSiteTrafficBOL.ProcessTrafficCSV();
+
+            Assert.Equal(new[] { 9, 2 }, aoSites.Select(o => BusSiteTrafficHitTempBLL.Select(new BusSiteTrafficHitTempVO { BusSiteID = o.BusSiteID }).Count));
+            Assert.Empty(aoSites.SelectMany(o => WorkflowTrafficBLL.Select(new WorkflowTrafficVO { BusSiteID = o.BusSiteID })));
+        }
+
         /// <summary>The PostgreSQL driver's names, which schema/pgsql.sql follows.</summary>
         [Theory]
         [InlineData("column", "BusEmailID", "bus_email_id")]
@@ -188,6 +225,22 @@ namespace NORMEMEX.Common.Tests
 
             Assert.Equal(7, SystemUserBLL.Insert(new SystemUserVO { SystemUserName = "o'neil" }).SystemUserID);
             Assert.Equal("insert into LV_SYSTEM_USER (SystemUserName) values (@SystemUserName);select scope_identity();", oDriver.SqlList[2]);
+        }
+
+        /// <summary>J11: a limited query gets "top N" after its first select only, not inside a value that holds "select".</summary>
+        [Fact]
+        public void MsSql_LimitTopsOnlyTheFirstSelect()
+        {
+            MasterConfig.InitFromObject(new MasterConfig { DALDriver = "MsSql", DALLayer = "Local" });
+            RecordingMsSqlDriver oDriver = new RecordingMsSqlDriver();
+            DAL.DAL.Initialize(new ModelBase(), oDriver, new DALLayerLocal());
+
+            SystemUserBLL.SelectAnonymousWithConditionsAndOptions(new SystemUserVO(), new List<SelectCondition> {
+                new SelectCondition("SystemUserName", SelectCondition.CST_OPERATOR_LIKE, "preselected"),
+                new SelectCondition("SystemUserName", SelectCondition.CST_OPERATOR_IN, new[] { "selection", "bob" }) },
+                new List<SelectOption> { new SelectOption(SelectOption.CST_OPTION_LIMIT, "3") });
+            Assert.StartsWith("select top 3 LV_SYSTEM_USER.SystemUserID as LV_SYSTEM_USER_SystemUserID, ", oDriver.SqlList[0]);
+            Assert.EndsWith(" from LV_SYSTEM_USER  where LV_SYSTEM_USER.SystemUserName like '%preselected%'  and LV_SYSTEM_USER.SystemUserName in ('selection','bob')   ORDER BY SystemUserID ASC", oDriver.SqlList[0]);
         }
 
         // J13

@@ -29,7 +29,7 @@ namespace NORMEMEX.Common.DAL.Drivers
 
         public override string AddQueryLimit(string i_sQuery, string i_sLimit)
         {
-            return i_sQuery.Replace("select", "select top " + i_sLimit);
+            return new System.Text.RegularExpressions.Regex("select").Replace(i_sQuery, "select top " + i_sLimit, 1);
         }
 
         public override string AddQueryLimit(string i_sQuery, int i_iEndIndex, int i_iStartIndex)

@@ -17,6 +17,7 @@ namespace NORMEMEX.Common.DAL.Drivers
     /// </summary>
     public class DALDriverPgSql:DALDriver
     {
+        private readonly System.Threading.ThreadLocal<NpgsqlConnection> _oThreadConnection = new System.Threading.ThreadLocal<NpgsqlConnection>();
         
 ////////////////////////////////////////// constructors /////////////////////////////////////////////////
         public DALDriverPgSql(string i_sServer, string i_sDatabase, string i_sUsername, string i_sPassword)
@@ -73,6 +74,11 @@ namespace NORMEMEX.Common.DAL.Drivers
             get { return true; }
         }
 
+        public override DbConnection Connection
+        {
+            get { return this._oThreadConnection.Value; }
+        }
+
         public override string FormatColumn(string i_sColumnName)
         {
             string sRet = i_sColumnName;
@@ -118,22 +124,22 @@ namespace NORMEMEX.Common.DAL.Drivers
             try
             {
                 
-                // The connection is created once and kept on the driver. Later commands reuse it
-                // and only reopen it when its state is Closed.
-                if (this._oDbConnection == null)
+                // Each thread's connection is created once and kept on the driver for that thread.
+                // Later commands of the thread reuse it and only reopen it when its state is Closed.
+                if (this._oThreadConnection.Value == null)
                 {
-                    this._oDbConnection = new NpgsqlConnection(this._sConnectionString);
+                    this._oThreadConnection.Value = new NpgsqlConnection(this._sConnectionString);
                 }
                 
-                if (this._oDbConnection.State == ConnectionState.Closed)
+                if (this._oThreadConnection.Value.State == ConnectionState.Closed)
                 {
-                    this._oDbConnection.Open();
+                    this._oThreadConnection.Value.Open();
                 }
 
-                oCommand = this._oDbConnection.CreateCommand();
+                oCommand = this._oThreadConnection.Value.CreateCommand();
                 oCommand.CommandText = i_sSQL;
                 oCommand.CommandType = CommandType.Text;
-                oCommand.Connection = _oDbConnection;
+                oCommand.Connection = _oThreadConnection.Value;
                 oCommand.CommandTimeout = 30;
 
                 // Each dictionary key becomes a parameter name as given, so keys must match the

@@ -422,7 +422,7 @@ namespace NORMEMEX.Common.DAL.Layers
 							{
 								if (bForeignKeyIDCheck)
 								{
-									sbCustom.Append(DAL.Driver.GetToLowerCase());
+									sbCustom.Append(DAL.Driver.GetToLowerCase("CAST("));
 								}
                                 sbCustom.Append(sFormattedTableName);
                                 sbCustom.Append(".");
@@ -450,10 +450,6 @@ namespace NORMEMEX.Common.DAL.Layers
 										sbCustom.Append(" @");
 										sbCustom.Append(sParamName);
 										oParamList.Add(sParamName, oSelectCondition.Value);
-									}
-									if (bForeignKeyIDCheck)
-									{
-										sbCustom.Append(") ");
 									}
 								}
 							}
