@@ -126,20 +126,21 @@ namespace NORMEMEX.Common.DAL.Drivers
                 
                 // Each thread's connection is created once and kept on the driver for that thread.
                 // Later commands of the thread reuse it and only reopen it when its state is Closed.
-                if (this._oThreadConnection.Value == null)
+                NpgsqlConnection oConnection = this._oThreadConnection.Value;
+                if (oConnection == null)
                 {
-                    this._oThreadConnection.Value = new NpgsqlConnection(this._sConnectionString);
+                    oConnection = this._oThreadConnection.Value = new NpgsqlConnection(this._sConnectionString);
                 }
                 
-                if (this._oThreadConnection.Value.State == ConnectionState.Closed)
+                if (oConnection.State == ConnectionState.Closed)
                 {
-                    this._oThreadConnection.Value.Open();
+                    oConnection.Open();
                 }
 
-                oCommand = this._oThreadConnection.Value.CreateCommand();
+                oCommand = oConnection.CreateCommand();
                 oCommand.CommandText = i_sSQL;
                 oCommand.CommandType = CommandType.Text;
-                oCommand.Connection = _oThreadConnection.Value;
+                oCommand.Connection = oConnection;
                 oCommand.CommandTimeout = 30;
 
                 // Each dictionary key becomes a parameter name as given, so keys must match the
