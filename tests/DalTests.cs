@@ -169,10 +169,8 @@ namespace NORMEMEX.Common.Tests
             List<BusSiteVO> aoSites = new List<BusSiteVO>();
             foreach (int iHits in new[] { 9, 2 })
             {
-                string sName = "dal-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-                long lAccountID = AccountBLL.Insert(new AccountVO { AccountName = sName, IsActive = true, DateCreated = DateTime.Now }).AccountID;
-                aoSites.Add(BusSiteBLL.Insert(new BusSiteVO { AccountID = lAccountID, BusSiteName = sName, FtpAddress = sName, IsActive = true, DateAdded = DateTime.Now }));
-                Assert.True(BusSiteTrafficBOL.QueueWorkflowTraffic(lAccountID, aoSites.Last().BusSiteID, "pagetype,pagename,dateadded,ipaddress,sessionid\n" +
+                aoSites.Add(SitesTests.NewSite());
+                Assert.True(BusSiteTrafficBOL.QueueWorkflowTraffic(aoSites.Last().AccountID, aoSites.Last().BusSiteID, "pagetype,pagename,dateadded,ipaddress,sessionid\n" +
                     string.Concat(Enumerable.Range(0, iHits).Select(i => "page,/p" + i + ".php," + sDay + " 10:00:0" + i + ",10.0.0." + i + ",s" + i + "\n"))));
             }
             BusSiteTrafficBOL.ProcessTrafficCSV();
