@@ -179,6 +179,29 @@ namespace NORMEMEX.Common.Tests
             Assert.Empty(aoSites.SelectMany(o => WorkflowTrafficBLL.Select(new WorkflowTrafficVO { BusSiteID = o.BusSiteID })));
         }
 
+        /// <summary>J27 on PostgreSQL run again: the connections of the ended workers are given back and reused.</summary>
+        [Fact]
+        public void PgSql_TrafficRunAgainUsesNoMoreSessions()
+        {
+            TestEnvironment.UsePgSql();
+            List<BusSiteVO> aoSites = new List<BusSiteVO>();
+            List<int> aiSessions = new List<int>();
+            for (int iRun = 0; iRun < 2; iRun++)
+            {
+                for (int i = 0; i < 3; i++)
+                {
+                    aoSites.Add(SitesTests.NewSite());
+                    Assert.True(BusSiteTrafficBOL.QueueWorkflowTraffic(aoSites.Last().AccountID, aoSites.Last().BusSiteID,
+                        "pagetype,pagename,dateadded,ipaddress,sessionid\npage,/index.php," + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") + " 10:00:00,10.0.0.1,s1\n"));
+                }
+                BusSiteTrafficBOL.ProcessTrafficCSV();
+                aiSessions.Add(int.Parse(DAL.DAL.Driver.Select("select count(*) from pg_stat_activity where datname = current_database()", new Dictionary<string, object>())[0][0]));
+            }
+
+            Assert.All(aoSites, o => Assert.Single(BusSiteTrafficHitTempBLL.Select(new BusSiteTrafficHitTempVO { BusSiteID = o.BusSiteID })));
+            Assert.True(aiSessions[1] <= aiSessions[0], "sessions after each run: " + string.Join(", ", aiSessions));
+        }
+
         /// <summary>The PostgreSQL driver's names, which schema/pgsql.sql follows.</summary>
         [Theory]
         [InlineData("column", "BusEmailID", "bus_email_id")]

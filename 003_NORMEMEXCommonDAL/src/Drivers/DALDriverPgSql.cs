@@ -17,7 +17,7 @@ namespace NORMEMEX.Common.DAL.Drivers
     /// </summary>
     public class DALDriverPgSql:DALDriver
     {
-        private readonly System.Threading.ThreadLocal<NpgsqlConnection> _oThreadConnection = new System.Threading.ThreadLocal<NpgsqlConnection>();
+        private readonly Dictionary<System.Threading.Thread, NpgsqlConnection> _oThreadConnections = new Dictionary<System.Threading.Thread, NpgsqlConnection>();
         
 ////////////////////////////////////////// constructors /////////////////////////////////////////////////
         public DALDriverPgSql(string i_sServer, string i_sDatabase, string i_sUsername, string i_sPassword)
@@ -76,7 +76,7 @@ namespace NORMEMEX.Common.DAL.Drivers
 
         public override DbConnection Connection
         {
-            get { return this._oThreadConnection.Value; }
+            get { lock (this._oThreadConnections) { NpgsqlConnection oConnection; this._oThreadConnections.TryGetValue(System.Threading.Thread.CurrentThread, out oConnection); return oConnection; } }
         }
 
         public override string FormatColumn(string i_sColumnName)
@@ -126,10 +126,23 @@ namespace NORMEMEX.Common.DAL.Drivers
                 
                 // Each thread's connection is created once and kept on the driver for that thread.
                 // Later commands of the thread reuse it and only reopen it when its state is Closed.
-                NpgsqlConnection oConnection = this._oThreadConnection.Value;
-                if (oConnection == null)
+                // Before a new thread gets one, the connections of ended threads are closed, so the
+                // pool hands them on.
+                NpgsqlConnection oConnection;
+                lock (this._oThreadConnections)
                 {
-                    oConnection = this._oThreadConnection.Value = new NpgsqlConnection(this._sConnectionString);
+                    if (!this._oThreadConnections.TryGetValue(System.Threading.Thread.CurrentThread, out oConnection))
+                    {
+                        foreach (System.Threading.Thread oThread in new List<System.Threading.Thread>(this._oThreadConnections.Keys))
+                        {
+                            if (!oThread.IsAlive)
+                            {
+                                this._oThreadConnections[oThread].Close();
+                                this._oThreadConnections.Remove(oThread);
+                            }
+                        }
+                        oConnection = this._oThreadConnections[System.Threading.Thread.CurrentThread] = new NpgsqlConnection(this._sConnectionString);
+                    }
                 }
                 
                 if (oConnection.State == ConnectionState.Closed)
