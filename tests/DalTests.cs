@@ -165,18 +165,21 @@ namespace NORMEMEX.Common.Tests
         public void PgSql_TrafficOfTwoSitesProcessedTogetherStoresBoth()
         {
             TestEnvironment.UsePgSql();
-            string sDay = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd");
-            List<BusSiteVO> aoSites = new List<BusSiteVO>();
-            foreach (int iHits in new[] { 9, 2 })
-            {
-                aoSites.Add(SitesTests.NewSite());
-                Assert.True(BusSiteTrafficBOL.QueueWorkflowTraffic(aoSites.Last().AccountID, aoSites.Last().BusSiteID, "pagetype,pagename,dateadded,ipaddress,sessionid\n" +
-                    string.Concat(Enumerable.Range(0, iHits).Select(i => "page,/p" + i + ".php," + sDay + " 10:00:0" + i + ",10.0.0." + i + ",s" + i + "\n"))));
-            }
+            List<BusSiteVO> aoSites = new[] { 9, 2 }.Select(QueueSiteTraffic).ToList();
             BusSiteTrafficBOL.ProcessTrafficCSV();
 
             Assert.Equal(new[] { 9, 2 }, aoSites.Select(o => BusSiteTrafficHitTempBLL.Select(new BusSiteTrafficHitTempVO { BusSiteID = o.BusSiteID }).Count));
             Assert.Empty(aoSites.SelectMany(o => WorkflowTrafficBLL.Select(new WorkflowTrafficVO { BusSiteID = o.BusSiteID })));
+        }
+
+        /// <summary>A new site with i_iHits hits of yesterday queued for the traffic task.</summary>
+        private static BusSiteVO QueueSiteTraffic(int i_iHits)
+        {
+            BusSiteVO oSite = SitesTests.NewSite();
+            string sDay = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd");
+            Assert.True(BusSiteTrafficBOL.QueueWorkflowTraffic(oSite.AccountID, oSite.BusSiteID, "pagetype,pagename,dateadded,ipaddress,sessionid\n" +
+                string.Concat(Enumerable.Range(0, i_iHits).Select(i => "page,/p" + i + ".php," + sDay + " 10:00:0" + i + ",10.0.0." + i + ",s" + i + "\n"))));
+            return oSite;
         }
 
         /// <summary>J27 on PostgreSQL run again: the connections of the ended workers are given back and reused.</summary>
@@ -188,12 +191,7 @@ namespace NORMEMEX.Common.Tests
             List<int> aiSessions = new List<int>();
             for (int iRun = 0; iRun < 2; iRun++)
             {
-                for (int i = 0; i < 3; i++)
-                {
-                    aoSites.Add(SitesTests.NewSite());
-                    Assert.True(BusSiteTrafficBOL.QueueWorkflowTraffic(aoSites.Last().AccountID, aoSites.Last().BusSiteID,
-                        "pagetype,pagename,dateadded,ipaddress,sessionid\npage,/index.php," + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") + " 10:00:00,10.0.0.1,s1\n"));
-                }
+                aoSites.AddRange(new[] { 1, 1, 1 }.Select(QueueSiteTraffic).ToList());
                 BusSiteTrafficBOL.ProcessTrafficCSV();
                 aiSessions.Add(int.Parse(DAL.DAL.Driver.Select("select count(*) from pg_stat_activity where datname = current_database()", new Dictionary<string, object>())[0][0]));
             }
