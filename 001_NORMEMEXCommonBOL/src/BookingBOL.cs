@@ -21,6 +21,9 @@ public class BookingPricingInfo
         this.BasePrice = i_oPricing.BasePrice;
         this.Tax = i_oPricing.Tax;
         this.Commission = i_oPricing.Commission;
+        this.IsPricingFixedRate = i_oPricing.IsPricingFixedRate;
+        this.FinalPriceFixed = i_oPricing.FinalPriceFixed;
+        this.IsPricingSubjectTo9Rule = i_oPricing.IsPricingSubjectTo9Rule;
     }
     public decimal BasePrice;
     public decimal Tax;
@@ -277,9 +280,9 @@ public class BookingBOL
     public static BookingPricingInfo ComputePricingCommission(BookingPricingInfo i_oPricing, long i_iBookingAccountID, bool i_bOverrideMarkup = false, decimal i_iOverridePercent=0, decimal i_iOverrideValue=0)
     {
         Refresh();
-        // Works on a copy so the caller's pricing object is never changed; the copy keeps only the
-        // amounts, not the flags.
-        BookingPricingInfo oNewPricing = new BookingPricingInfo(0, 0, 0);
+        // Works on a copy so the caller's pricing object is never changed; the copy keeps the
+        // amounts, the flags and the fixed price.
+        BookingPricingInfo oNewPricing = new BookingPricingInfo(0, 0, 0) { IsPricingFixedRate = i_oPricing.IsPricingFixedRate, FinalPriceFixed = i_oPricing.FinalPriceFixed, IsPricingSubjectTo9Rule = i_oPricing.IsPricingSubjectTo9Rule };
         oNewPricing.Add(i_oPricing);
 
         // hotel package override
