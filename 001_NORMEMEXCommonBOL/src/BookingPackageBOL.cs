@@ -253,6 +253,11 @@ namespace NORMEMEX.Common.BOL
                     _sPackageCodesInClause = _sPackageCodesInClause + "@param_" + _iParamIndex;
                 }
                 _sPackageCodesInClause = _sPackageCodesInClause == null ? "" : _sPackageCodesInClause;
+                // Only blank codes were given, so no package can match them.
+                if (_sPackageCodesInClause.Length == 0)
+                {
+                    return oResult;
+                }
             }
 
             // The first query counts the active items of each package. That count is compared
