@@ -369,6 +369,11 @@ namespace NORMEMEX.Common.BOL {
             if (i_sSubmitterEmailAddress != null) dicParams["P7"] = i_sSubmitterEmailAddress;
             if (i_sXml != null) dicParams["XML"] = HttpUtility.UrlEncode(i_sXml);
             string sContent = HttpHelper.SendPostRequest(sIndexUrlAddress, dicParams);
+            if (sContent == null) {
+
+                LogHelper.Error("WebPostData() cannot post sync data: SendPostRequest FAILED for '" + i_sWebAddress + "'");
+                return null;
+            }
             int iStart;
             int iEnd;
             if (sContent.IndexOf("<success>true</success>") < 0) {
