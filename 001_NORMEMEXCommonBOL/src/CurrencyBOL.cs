@@ -268,7 +268,10 @@ namespace NORMEMEX.Common.BOL
                             iValue = 1;
                         }
                     }
-                    oInfo.LastUpdateTS = DateTime.Now;
+                    if (iValue != 1 || oInfo.LastUpdateTS != DateTime.MinValue)
+                    {
+                        oInfo.LastUpdateTS = DateTime.Now;
+                    }
                 }
                 // Example: 100 with a cached multiplier of 0.75 gives 75.
                 decimal iConverted = i_iAmountFrom * oInfo.Multiplier;
