@@ -47,6 +47,7 @@ namespace NORMEMEX.Common.BOL
                 new_oWorkflowVO.IsHTML = i_bIsHtml;
                 new_oWorkflowVO.IsProduction = i_bIsProduction;
                 new_oWorkflowVO.EmailBody = i_sBody;
+                new_oWorkflowVO.EmailAttachmentXML = string.IsNullOrEmpty(i_sAttachmentPath) ? null : new EmailAttachmentBOL { AttachmentNameArray = new[] { System.IO.Path.GetFileName(i_sAttachmentPath) }, FileNameArray = new[] { i_sAttachmentPath } }.ToXML();
                 new_oWorkflowVO.EmailSuccessCSV = "";
                 new_oWorkflowVO.EmailFailedCSV = "";
                 new_oWorkflowVO.EmailConfirmedCSV = "";
