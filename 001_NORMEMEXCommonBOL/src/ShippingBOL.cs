@@ -290,9 +290,9 @@ namespace NORMEMEX.Common.BOL
         /// <summary>
         /// First fills as many largest-size boxes as possible for every shipment, leaving only
         /// remainders. Non-combinable remainders each get their own boxes. Each combinable
-        /// remainder is topped up with the next shipment in the size-sorted list and shrunk to the
-        /// smallest fitting size. A last pass then pulls same-volume items out of mixed boxes into
-        /// single-volume boxes that still have room.
+        /// remainder is topped up with the next shipment in the size-sorted list, if that one is
+        /// combinable too, and shrunk to the smallest fitting size. A last pass then pulls
+        /// same-volume items out of mixed boxes into single-volume boxes that still have room.
         /// </summary>
         public static List<ShippingBox> CalculateOptimizedShippingArrangement(long i_iCarrierID, long i_iMethodID, List<Shipment> i_oShipmentList)
         {
@@ -389,7 +389,7 @@ namespace NORMEMEX.Common.BOL
 						// the quantity which can be appended to this box
                         int i_iTotalQuantMoveUp = iLargestSize - oShipmentList[i].Quantity;
                         oNewBox.BoxContents.Add(new Shipment(oShipmentList[i].VolumeVO, oShipmentList[i].Quantity));
-                        if(i < oShipmentList.Count-1)
+                        if(i < oShipmentList.Count-1 && oShipmentList[i+1].VolumeVO.CanCombine)
                         {
 							// while the rest on the right is more than how many can be packed in this box (overflow)
                             if(oShipmentList[i+1].Quantity > i_iTotalQuantMoveUp)
