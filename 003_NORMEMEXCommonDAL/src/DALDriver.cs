@@ -136,6 +136,16 @@ namespace NORMEMEX.Common.DAL
                                 asRow[i] = _oReader.GetDateTime(i).ToString();
                                 continue;
                             }
+                            if (oType.Equals(typeof(bool)))
+                            {
+                                asRow[i] = _oReader.GetBoolean(i) ? "1" : "0";
+                                continue;
+                            }
+                            if (oType.Equals(typeof(short)) || oType.Equals(typeof(byte)) || oType.Equals(typeof(float)) || oType.Equals(typeof(Guid)))
+                            {
+                                asRow[i] = _oReader.GetValue(i).ToString();
+                                continue;
+                            }
 
                             LogHelper.Error("Unsupported SQL type: " + _oReader.GetDataTypeName(i));
                         }
