@@ -161,6 +161,8 @@ namespace NORMEMEX.Common.DAL
 					return SelectCondition.CST_OPERATOR_MATCH_ANY;
 				case "CST_OPERATOR_MATCH_ALL" :
 					return SelectCondition.CST_OPERATOR_MATCH_ALL;
+				case "CST_OPERATOR_MATCH_NO_CASE" :
+					return SelectCondition.CST_OPERATOR_MATCH_NO_CASE;
 				// An unknown name throws instead of defaulting to EQUAL.
 				default :
 					throw new Exception("Operator not found");
@@ -201,6 +203,8 @@ namespace NORMEMEX.Common.DAL
 					return "CST_OPERATOR_MATCH_ANY";
 				case SelectCondition.CST_OPERATOR_MATCH_ALL :
 					return "CST_OPERATOR_MATCH_ALL";
+				case SelectCondition.CST_OPERATOR_MATCH_NO_CASE :
+					return "CST_OPERATOR_MATCH_NO_CASE";
 				// An unknown constant throws, so Select fails before sending when a condition's
 				// operator is not listed here.
 				default :
