@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Remoting.Contexts;
 using System.Xml.Linq;
@@ -253,24 +254,27 @@ namespace NORMEMEX.Common.DAL
                         oTableNames.Add(sTableName);
                     }
 
-                    // The sorted order means a shorter name is processed before names it prefixes,
-                    // so a parent is linked before its own children are.
+                    // The reversed sorted order means a longer name is processed before names that
+                    // prefix it, so a child is linked while its immediate parent is still a key.
                     oTableNames.Sort();
+                    oTableNames.Reverse();
 
                     // loop all tables, look for its parent
                     // if the table has a parent, remove it from the list
                     foreach (string sTableName in oTableNames)
                     {
                         TableInfo oTableInfo = oTableInfoIndex[sTableName];
-                        // Searches only keys still in the index, so a table already placed under a
-                        // parent cannot become a parent here.
-                        foreach (string sTableNameInner in oTableInfoIndex.Keys)
+                        // Searches the keys still in the index from the longest name down, so a
+                        // table is placed under its nearest parent.
+                        foreach (string sTableNameInner in oTableInfoIndex.Keys.Reverse())
                         {
                             if (DAL.ModelBase.IsChildOf(sTableNameInner, sTableName))
                             {
                                 TableInfo oParent = oTableInfoIndex[sTableNameInner];
                                 oTableInfo.ParentTable = oParent;
-                                oParent.ChildTables.Add(oTableInfo);
+                                // Tables come in reverse name order; inserting at the front keeps
+                                // the child list in name order.
+                                oParent.ChildTables.Insert(0, oTableInfo);
                                 // Removing it leaves only root tables as keys; children stay
                                 // reachable through ChildTables.
                                 oTableInfoIndex.Remove(sTableName);
