@@ -632,23 +632,24 @@ namespace NORMEMEX.Common.DAL
 
             int iColCount = 0;
 
-            // Row cells are consumed in PropertyList insertion order, so the row must be ordered
-            // as ColumnNames first and then the foreign-reference local columns; a different order
-            // puts values into the wrong properties.
+            // Without result column names, row cells are consumed in PropertyList insertion order,
+            // so the row must be ordered as ColumnNames first and then the foreign-reference local
+            // columns; with result column names, each cell is matched by its position in that list.
             foreach (PropertyInfo oPropInfo in PropertyList.Values)
             {
                 // if we have an ordered array of column names for this result, get only the specified columns
                 // otherwise, get all the columns
                 if ((i_oResultColNames == null) || (i_oResultColNames.Count <= 0) || i_oResultColNames.Contains(oPropInfo.Name))
                 {
-                    // A row shorter than the selected properties stops loading early and leaves
-                    // the remaining properties unchanged.
-                    if (iColCount >= i_oRow.Length)
+                    // A property whose cell lies past the end of a short row is left unchanged.
+                    int iCellIndex = ((i_oResultColNames == null) || (i_oResultColNames.Count <= 0)) ? iColCount : i_oResultColNames.IndexOf(oPropInfo.Name);
+                    if (iCellIndex >= i_oRow.Length)
                     {
-                        break;
+                        continue;
                     }
 
-                    string sCol = i_oRow[iColCount++];
+                    string sCol = i_oRow[iCellIndex];
+                    iColCount++;
                     // A null cell leaves the property at its current value instead of clearing it.
                     if (sCol != null)
                     {
