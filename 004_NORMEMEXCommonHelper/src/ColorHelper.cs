@@ -21,8 +21,10 @@ namespace NORMEMEX.Common.Helper
         /// <returns>array or dominant colors</returns>
         public static Dictionary<Color, long> GetDominantColorsFromFile(string i_sFilePath, int i_iMaxResultCount = 7)
         {
-            Bitmap oBitmap = (Bitmap)Image.FromFile(i_sFilePath);
-            return GetDominantColorsFromBitmap(oBitmap, i_iMaxResultCount);
+            using (Bitmap oBitmap = (Bitmap)Image.FromFile(i_sFilePath))
+            {
+                return GetDominantColorsFromBitmap(oBitmap, i_iMaxResultCount);
+            }
         }
 
         // ################################################################################
