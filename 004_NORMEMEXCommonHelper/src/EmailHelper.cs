@@ -92,11 +92,13 @@ namespace NORMEMEX.Common.Helper
 
         public static bool SendEmail(string i_sFromAddress, string i_sUsername, string i_sPassword, string i_sToAddress, string i_sSubject, string i_sBody, string i_sSmtpServer, int i_iSmtpPort, bool i_bIsHtml, string i_sAttachmentPath, bool i_bSmtpEnableSSL = false)
         {
+            MailMessage msg = null;
+            SmtpClient oSmtp = null;
             try
             {
                 LogHelper.Info(string.Format("EmailHelper:SendEmail(): Sending: {0}, from: {1}, to: {2}, with SMTP server: {3}:{4} and SMTP user: {5}", i_sSubject, i_sFromAddress, i_sToAddress, i_sSmtpServer, i_iSmtpPort, i_sUsername));
 
-                MailMessage msg = new MailMessage();
+                msg = new MailMessage();
                 msg.From = new MailAddress(i_sFromAddress);
                 string[] asReceivers = i_sToAddress.Split(new char[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string sTo in asReceivers)
@@ -117,7 +119,7 @@ namespace NORMEMEX.Common.Helper
                     msg.Attachments.Add(new Attachment(i_sAttachmentPath));
                 }
 
-                SmtpClient oSmtp = new SmtpClient(i_sSmtpServer, i_iSmtpPort);
+                oSmtp = new SmtpClient(i_sSmtpServer, i_iSmtpPort);
                 try { oSmtp.UseDefaultCredentials = true; }
                 catch (NotImplementedException) { }                                     // Mono has no default (Windows) credentials: it sends without
                 if (i_sPassword != null && i_sPassword.Trim() != "")                    // this is true if SMTP requires username-password
@@ -144,6 +146,11 @@ namespace NORMEMEX.Common.Helper
                 }
 
                 return false;
+            }
+            finally
+            {
+                if (msg != null) { msg.Attachments.Dispose(); msg.Dispose(); }    // Mono's MailMessage.Dispose leaves the attachments open
+                if (oSmtp != null) oSmtp.Dispose();
             }
         }
 
@@ -179,6 +186,25 @@ namespace NORMEMEX.Common.Helper
             return i_sEmailBody.Replace("___link_start_close___", ">");
         }
 
+        private static string GetSafeLinkHref(string i_sLinkAttributes)
+        {
+            string sValue = i_sLinkAttributes.Trim();
+            if (!sValue.StartsWith("="))
+            {
+                return "=\"\"";
+            }
+            sValue = sValue.Substring(1).Trim();
+            // the href value ends at its closing quote or, unquoted, at the first blank; what follows are other attributes
+            int iEnd = (sValue.StartsWith("\"") || sValue.StartsWith("'")) ? sValue.IndexOf(sValue[0], 1) + 1 : sValue.IndexOfAny(new char[] { ' ', '\t' });
+            string sHref = iEnd > 0 ? sValue.Substring(0, iEnd) : sValue;
+            string sCompact = new string(System.Net.WebUtility.HtmlDecode(sHref.Trim('"', '\'')).Where(c => !char.IsWhiteSpace(c) && !char.IsControl(c)).ToArray()).ToLowerInvariant();
+            if (iEnd == 0 || sCompact.StartsWith("javascript:") || sCompact.StartsWith("vbscript:") || sCompact.StartsWith("data:"))
+            {
+                return "=\"\"";
+            }
+            return (iEnd > 0 && iEnd < sValue.Length) ? "=" + sHref : i_sLinkAttributes;
+        }
+
         private static string MapReplaceHyperLinks(string i_sEmailBody)
         {
             StringBuilder oBuilder = new StringBuilder();
@@ -196,7 +222,7 @@ namespace NORMEMEX.Common.Helper
                 int iLinkEnd = i_sEmailBody.IndexOf(">", iLinkStart);
                 if (iLinkEnd >= 0)
                 {
-                    oBuilder.Append(i_sEmailBody.Substring(iLinkStart, iLinkEnd - iLinkStart));
+                    oBuilder.Append(GetSafeLinkHref(i_sEmailBody.Substring(iLinkStart, iLinkEnd - iLinkStart)));
                     oBuilder.Append("___link_start_close___");
                     iLinkStart = iLinkEnd + 1;
                 }
@@ -302,7 +328,7 @@ namespace NORMEMEX.Common.Helper
                 {
                     oBuilder.Append(" ");
                 }
-                oBuilder.Append(asLines[i]);
+                oBuilder.Append(asLines[i].Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;"));
                 iParaLines++;
 
                 if (asLines[i].Length < iLineMaxChars)
