@@ -112,7 +112,16 @@ namespace NORMEMEX.Common.DAL
             // Only active products of product type 4 are copied; if there are none, the account is
             // created with no products.
             oSelectUpFront.RefProductTypeID = 4;
-            List<BusProductVO> oUpFrontList = BusProductBLL.Select(oSelectUpFront);
+            List<BusProductVO> oUpFrontList;
+            try
+            {
+                oUpFrontList = BusProductBLL.Select(oSelectUpFront);
+            }
+            catch (Exception oError)
+            {
+                oRollBack.Rollback();
+                throw oError;
+            }
 
             // Create account products
             AccountProductVO o2;
