@@ -65,9 +65,9 @@ namespace NORMEMEX.Common.DAL
                 else
                     p.ClickCount = Int64.Parse(oResult[i][0]);
 
-                if (i < oResult.Count - 1)
+                while (i < oResult.Count - 1)
                 {
-                    // If the next row has the same member, its count is merged in and that row is
+                    // While the next row has the same member, its count is merged in and that row is
                     // skipped. For example, rows (5, A, 1, 7) and (2, A, 2, 7) become one entry
                     // for member 7 with 5 views and 2 clicks.
                     if (oResult[i][1] == oResult[i + 1][1] && oResult[i][3] == oResult[i + 1][3])
@@ -75,10 +75,12 @@ namespace NORMEMEX.Common.DAL
                         if (Int64.Parse(oResult[i + 1][2]) == 1)
                             p.ViewCount = Int64.Parse(oResult[i + 1][0]);
                         else
-                            p.ClickCount = Int64.Parse(oResult[i + 1][0]);
+                            p.ClickCount += Int64.Parse(oResult[i + 1][0]);
 
                         i++;
                     }
+                    else
+                        break;
                 }
 
                 oReturn.Add(p);
