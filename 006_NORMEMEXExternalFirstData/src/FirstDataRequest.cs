@@ -65,9 +65,9 @@ namespace NORMEMEX.External.FirstData
 			oRequest.Append("    <v1:ExpYear>" + SecurityElement.Escape(CreditCardExpYear) + "</v1:ExpYear>");
 			oRequest.Append("  </v1:CreditCardData>");
 			oRequest.Append("  <v1:Payment>");
-			// Amount is not escaped and is formatted with the current culture, so under a culture
-			// using a comma decimal separator 12.50 is written as "12,50".
-			oRequest.Append("    <v1:ChargeTotal>" + Amount + "</v1:ChargeTotal>");
+			// Amount is not escaped and is formatted with the invariant culture, so 12.50 is
+			// always written as "12.50" whatever the current culture.
+			oRequest.Append("    <v1:ChargeTotal>" + Amount.ToString(System.Globalization.CultureInfo.InvariantCulture) + "</v1:ChargeTotal>");
 			oRequest.Append("  </v1:Payment>");
 			oRequest.Append("  <v1:Billing>");
 			oRequest.Append("    <v1:Name>" + SecurityElement.Escape(BillingName) + "</v1:Name>");
