@@ -127,6 +127,19 @@ namespace NORMEMEX.Common.Tests
         }
 
         [Theory]
+        [InlineData(true, false, 500)]    // a fixed price of 400, converted at 1.25
+        [InlineData(false, true, 469)]    // the 9 rule on 468.75
+        public void ComputeFinalPricing_KeepsFixedRateAnd9Rule(bool i_bFixedRate, bool i_b9Rule, decimal i_iFinalPrice)
+        {
+            BookingSupplierServiceVO oService = BookingSupplierServiceBLL.SelectByID(_iHotelID.ToString());
+            BookingPricingInfo oTotal, oPerPassenger;
+            BookingBOL.ComputeFinalPricing(out oTotal, out oPerPassenger, new BookingPricingInfo(300, 45) { IsPricingFixedRate = i_bFixedRate, FinalPriceFixed = 400, IsPricingSubjectTo9Rule = i_b9Rule }, 2, CST_ACCOUNT, oService);
+
+            Assert.Equal(i_iFinalPrice, oPerPassenger.FinalPrice);
+            Assert.Equal(i_iFinalPrice, oTotal.FinalPrice);
+        }
+
+        [Theory]
         [InlineData("city", 1)]
         [InlineData("beach", 1)]
         [InlineData("spa", 1)]
