@@ -130,6 +130,16 @@ namespace NORMEMEX.Common.Tests
             Assert.Equal(new[] { 78.5M, 78.5M, 72M, 21M }, oOptimized.Select(b => b.Cost).ToArray());
         }
 
+        [Fact]
+        public void CalculateOptimizedShippingArrangement_GivesNonCombinableItemsTheirOwnBoxes()
+        {
+            // the last 3 bottles may not join the magnums
+            _oBottle.CanCombine = false;
+            List<ShippingBOL.ShippingBox> oOptimized = ShippingBOL.CalculateOptimizedShippingArrangement(_oCarrier.ShippingCarrierID, _oMethod.ShippingCarrierMethodID, Order());
+
+            Assert.Equal(new[] { "12:12x750", "12:12x750", "6:4x1500", "6:3x750" }, Describe(oOptimized));
+        }
+
         [Theory]
         [InlineData("CA", "K1A 0B1", 45 + 2)]   // country-wide zone 5
         [InlineData("FR", "75001", 90 + 2)]     // default zone 6
