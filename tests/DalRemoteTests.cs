@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -47,6 +48,8 @@ namespace NORMEMEX.Common.Tests
                 DalTests.StoreAndQuery("system_user_name");
                 Assert.Empty(SystemUserBLL.SelectByIDList(new System.Collections.Generic.List<string> { "0" }));
                 long lID = SystemUserBLL.Insert(new SystemUserVO { SystemUserName = "remote", IsActive = true }).SystemUserID;
+                Assert.Equal(new[] { lID }, SystemUserBLL.SelectWithConditions(new SystemUserVO(), new System.Collections.Generic.List<SelectCondition> {
+                    new SelectCondition("SystemUserName", SelectCondition.CST_OPERATOR_MATCH_NO_CASE, "REMOTE") }).Select(o => o.SystemUserID));
                 SystemUserBLL.Update(new SystemUserVO { IsActive = false }, new SystemUserVO { SystemUserName = "remote" });
 
                 TestEnvironment.UsePgSql();

@@ -200,6 +200,15 @@ namespace NORMEMEX.Common.Tests
             Assert.True(aiSessions[1] <= aiSessions[0], "sessions after each run: " + string.Join(", ", aiSessions));
         }
 
+        /// <summary>J9: the driver gives flags, small numbers, floats and GUIDs as text, flags as 1 or 0 as value objects read them.</summary>
+        [Fact]
+        public void PgSql_DriverGivesEveryColumnTypeAsText()
+        {
+            TestEnvironment.UsePgSql();
+            Assert.Equal(new[] { "1", "0", "2", "1.5", "0f8fad5b-d9cb-469f-a165-70867728950e" }, DAL.DAL.Driver.Select(
+                "select true, false, cast(2 as smallint), cast(1.5 as real), cast('0f8fad5b-d9cb-469f-a165-70867728950e' as uuid)", new Dictionary<string, object>())[0]);
+        }
+
         /// <summary>The PostgreSQL driver's names, which schema/pgsql.sql follows.</summary>
         [Theory]
         [InlineData("column", "BusEmailID", "bus_email_id")]
@@ -302,6 +311,26 @@ namespace NORMEMEX.Common.Tests
             Assert.True(((SystemUserPermissionVO)aoBack[1]).IsAllowed);
             Assert.False(aoBack[1].IsAssigned("SystemUserID"));
             Assert.Equal(typeof(SystemUserPermissionBLL), DAL.DAL.ModelBase.GetObjectBLLType("SystemUserPermissionBLL"));
+        }
+
+        /// <summary>J14: with result column names, each cell goes to the property its name gives.</summary>
+        [Fact]
+        public void ObjectVO_LoadsRowCellsByTheirResultColumnNames()
+        {
+            SystemUserVO oUser = new SystemUserVO();
+            oUser.LoadFromRow(new[] { "1", "dora", "4" }, new List<string> { "IsActive", "SystemUserName", "SystemUserID" });
+            Assert.Equal(new object[] { 4L, "dora", true }, new object[] { oUser.SystemUserID, oUser.SystemUserName, oUser.IsActive });
+        }
+
+        /// <summary>J14: a table is nested under the nearest table whose name it extends and whose key it holds, children in name order.</summary>
+        [Fact]
+        public void ModelBase_NestsEachTableUnderItsNearestParent()
+        {
+            TestEnvironment.UsePgSql();
+            TableInfo oAccount = DAL.DAL.ModelBase.GetTableInfo("Account");
+            Assert.Equal(new[] { "AccountContact", "AccountInvoice", "AccountNote", "AccountPaymentCard", "AccountProduct", "AccountStatement", "AccountTransaction" },
+                oAccount.ChildTables.Select(o => o.TableName));
+            Assert.Equal(new[] { "AccountProductCharge" }, oAccount.ChildTables.Single(o => o.TableName == "AccountProduct").ChildTables.Select(o => o.TableName));
         }
 
         private static IEnumerable<string> Names(IEnumerable<SystemUserVO> i_oList)
