@@ -358,6 +358,21 @@ namespace NORMEMEX.Common.Tests
             Assert.Equal("12", oSale.ExpMonth);
         }
 
+        [Fact]
+        public void FirstDataRequestSale_WritesTheChargeTotalWithAPointUnderACommaCulture()
+        {
+            System.Globalization.CultureInfo oCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.Contains("<v1:ChargeTotal>25.50</v1:ChargeTotal>", new FirstDataRequestSale("4111111111111111", "12/30", 25.50M, "John Doe", "1 Main St", "Springfield", "IL", "62701", "US").ToXML());
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = oCulture;
+            }
+        }
+
         // ---------------------------------------------------------------- data
 
         private static BusProductVO Product(string i_sName, Action<BusProductVO> i_fKind)

@@ -90,6 +90,19 @@ namespace NORMEMEX.Common.Tests
             Assert.Equal(oSecond.AccountTempID, AccountTempBLL.SelectAll().Single().AccountTempID);
         }
 
+        [Fact]
+        public void InsertSpread_TakesBackTheAccountAndContactWhenTheProductLookUpFails()
+        {
+            TestEnvironment.UseSqlite();
+            DAL.DAL.Driver.ExecuteNonQuery("drop table LV_BUS_PRODUCT", new Dictionary<string, object>());
+            AccountTempVO oSignUp = NewSignUp("Acme");
+
+            Assert.ThrowsAny<Exception>(() => AccountBLL.InsertSpread(oSignUp));
+            Assert.Empty(AccountBLL.SelectAll());
+            Assert.Empty(AccountContactBLL.SelectAll());
+            Assert.Equal(oSignUp.AccountTempID, AccountTempBLL.SelectAll().Single().AccountTempID);
+        }
+
         private static AccountTempVO NewSignUp(string i_sName)
         {
             AccountTempVO oSignUp = new AccountTempVO
@@ -214,6 +227,23 @@ namespace NORMEMEX.Common.Tests
             List<ModelStatic.PageHit> oHits = ModelStatic.GetPageHit(3, 4, new DateTime(2029, 12, 31), new DateTime(2031, 1, 1));
 
             Assert.Equal(new[] { "Ann:7:2:1", "Bob:8:1:0" }, oHits.Select(o => o.MemberName + ":" + o.MemberID + ":" + o.ViewCount + ":" + o.ClickCount));
+        }
+
+        [Fact]
+        public void GetPageHit_AddsUpEveryClickTypeOfAMember()
+        {
+            TestEnvironment.UseSqlite();
+            long lDownload = RefPageHitTypeBLL.Insert(new RefPageHitTypeVO { RefPageHitTypeName = "Download" }).RefPageHitTypeID;
+            PageHit(4, 7, "Ann", RefPageHitTypeVO.CST_VIEW, new DateTime(2030, 3, 1));
+            PageHit(4, 7, "Ann", RefPageHitTypeVO.CST_REDIRECT, new DateTime(2030, 3, 1));
+            PageHit(4, 7, "Ann", lDownload, new DateTime(2030, 3, 1));
+            PageHit(4, 8, "Bob", RefPageHitTypeVO.CST_REDIRECT, new DateTime(2030, 5, 1));
+            PageHit(4, 8, "Bob", lDownload, new DateTime(2030, 5, 1));
+            PageHit(4, 8, "Bob", lDownload, new DateTime(2030, 5, 2));
+
+            List<ModelStatic.PageHit> oHits = ModelStatic.GetPageHit(3, 4, new DateTime(2029, 12, 31), new DateTime(2031, 1, 1));
+
+            Assert.Equal(new[] { "Ann:7:1:2", "Bob:8:0:3" }, oHits.Select(o => o.MemberName + ":" + o.MemberID + ":" + o.ViewCount + ":" + o.ClickCount));
         }
 
         private static void PageHit(long i_lBusSiteID, long i_lMemberID, string i_sMember, long i_lType, DateTime i_oDate)
