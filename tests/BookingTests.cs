@@ -220,6 +220,21 @@ namespace NORMEMEX.Common.Tests
             Assert.Equal(i_iExpected, CurrencyBOL.Convert(i_iAmount, i_sFrom, i_sTo));
         }
 
+        [Fact]
+        public void CurrencyConvert_FetchesTheRateAgainAfterAFailedFirstFetch()
+        {
+            CurrencyBOL.RateServiceUrl = "http://127.0.0.1:1/ig/calculator";
+            try
+            {
+                Assert.Equal(100M, CurrencyBOL.Convert(100, "CAD", "JPY"));
+            }
+            finally
+            {
+                CurrencyBOL.RateServiceUrl = __oRateFeed.Url;
+            }
+            Assert.Equal(10000M, CurrencyBOL.Convert(100, "CAD", "JPY"));
+        }
+
         private const string CST_SERVICES_XML =
             "<services>" +
             "<item><ServiceCode>HUD-DBL</ServiceCode><ServiceType>{0}</ServiceType><DateStart>2030-06-03</DateStart><DateEnd>2030-06-05</DateEnd></item>" +
