@@ -134,6 +134,7 @@ namespace NORMEMEX.Common.Tests
             {
                 Assert.True(EmailHelper.SendEmail("billing@test.example", "billing@test.example", "", "a@test.example; b@test.example",
                     sSubject, "Hello from J3", "127.0.0.1", TestEnvironment.SmtpPort, sAttachment));
+                File.WriteAllText(sAttachment, "rewritten");    // the sent attachment is no longer held open
             }
             finally
             {
@@ -171,6 +172,9 @@ namespace NORMEMEX.Common.Tests
             string sText = "This is a long first line of a plain text mail that wraps around\nonto a second line.\n\nsecond paragraph";
             Assert.Equal("<p>This is a long first line of a plain text mail that wraps around onto a second line.</p><p>second paragraph</p>",
                 EmailHelper.PreProcessBodyText(sText));
+
+            Assert.Equal("<p>See <a href=\"http://x.example\">this</a></p>", EmailHelper.PreProcessBodyHtml("See <a href=\"http://x.example\" target=\"_blank\">this</a>"));
+            Assert.Equal("<p>Tom &amp; Jerry &lt;tom@x.example&gt;</p>", EmailHelper.PreProcessBodyText("Tom & Jerry <tom@x.example>"));
         }
 
         #endregion

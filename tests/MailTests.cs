@@ -126,6 +126,17 @@ namespace NORMEMEX.Common.Tests
             Assert.Equal("News", oArchived.EmailSubject);
         }
 
+        [Fact]
+        public void Campaign_KeepsItsAttachment()
+        {
+            TestEnvironment.UseSqlite();
+            long iID = EmailSenderBOL.QueueCampaign(3, 2, "http://shop.example", "news@shop.example", "a@x.example", "News", "news", true, "owner@shop.example", false, "/tmp/news.pdf");
+
+            EmailAttachmentBOL oAttachment = EmailAttachmentBOL.FromXML(WorkflowEmailProxyBLL.SelectByID(iID.ToString()).EmailAttachmentXML);
+            Assert.Equal(new[] { "news.pdf" }, oAttachment.AttachmentNameArray);
+            Assert.Equal(new[] { "/tmp/news.pdf" }, oAttachment.FileNameArray);
+        }
+
         /// <summary>
         /// The Amazon SES path delivers through the SMTP server of the test config's mailSettings (the sink).
         /// </summary>
