@@ -109,9 +109,9 @@ namespace NORMEMEX.Common.DAL
         public static List<AccountContactVO> SelectAllActive()
         {
             // An empty probe with only IsActive set selects every active row across all accounts.
-            AccountContactVO oObdClub = new AccountContactVO();
-            oObdClub.IsActive = true;
-            return Select(oObdClub);
+            AccountContactVO oContact = new AccountContactVO();
+            oContact.IsActive = true;
+            return Select(oContact);
         }
         /**
          * Select an anonymous collection of ObjectVO

@@ -51,9 +51,9 @@ namespace NORMEMEX.Common.DAL.Layers
             List<T_ObjectVO> oResultList = new List<T_ObjectVO>();
             foreach (string[] sRow in oRowList)
             {
-                T_ObjectVO PVO = new T_ObjectVO();
-                PVO.LoadFromRow(sRow, i_oResultColNames);
-                oResultList.Add(PVO);
+                T_ObjectVO oVO = new T_ObjectVO();
+                oVO.LoadFromRow(sRow, i_oResultColNames);
+                oResultList.Add(oVO);
             }	
 			return oResultList;
 		}
@@ -1102,9 +1102,9 @@ namespace NORMEMEX.Common.DAL.Layers
             T_ObjectVO oReturnObject = new T_ObjectVO();
             if (oResultList.Count > 0) // no pk for ex when inserting multiple fields in tomail table
             {
-                decimal dDummyResult = decimal.Parse(oResultList[0][0]);
-                Int64 lDummyResult = (Int64)dDummyResult;
-                oReturnObject.SetValue(oReturnObject.PrimaryKeyName, lDummyResult);
+                decimal dNewID = decimal.Parse(oResultList[0][0]);
+                Int64 lNewID = (Int64)dNewID;
+                oReturnObject.SetValue(oReturnObject.PrimaryKeyName, lNewID);
             }
             return oReturnObject;			
         }
