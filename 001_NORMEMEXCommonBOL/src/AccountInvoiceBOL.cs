@@ -95,7 +95,7 @@ namespace NORMEMEX.Common.BOL
                     {
                         // A statement id of -1 unlinks the product charge so the next invoicing
                         // run picks it up again.
-                        oProductCharge.AccountStatementID = -1;
+                        oProductCharge.AccountStatementID = ObjectVO.ID_SetToNull;
                         AccountProductChargeBLL.Update(oProductCharge);
                     }
 

@@ -61,7 +61,7 @@ namespace NORMEMEX.Common.BOL
                     oVO.BusSiteID = i_iBusSiteID;
                 }
                 oVO.DateAdded = DateTime.Now;
-                oVO.RefLogTypeID = 1; // webportal
+                oVO.RefLogTypeID = RefLogTypeVO.CST_DEFAULT; // webportal
                 oVO.Body = i_sMessage;
 
                 BusSiteLogBLL.Insert(oVO);
@@ -73,7 +73,7 @@ namespace NORMEMEX.Common.BOL
 
             // The level only reaches SystemLogBOL; the site log record stores no level.
             SystemLogBOL.Log("SiteID: " + i_iBusSiteID + ", " + i_sMessage,
-                i_iLogLevel, "CoreSystem", i_iAccountID, 0, true);
+                i_iLogLevel, SystemLogBOL.CST_CORE_SYSTEM, i_iAccountID, 0, true);
         }
     }
 }

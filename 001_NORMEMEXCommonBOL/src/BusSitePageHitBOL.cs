@@ -237,7 +237,7 @@ namespace NORMEMEX.Common.BOL
                             oBusSitePageHitVO = new BusSitePageHitVO();
                             // Hit type 1 is used when there is no hittype column or its value is
                             // not a known type name.
-                            oBusSitePageHitVO.RefPageHitTypeID = 1;
+                            oBusSitePageHitVO.RefPageHitTypeID = RefPageHitTypeVO.CST_VIEW;
                             oBusSitePageHitVO.AccountID = i_oWorkflowPageHitVO.AccountID;
                             oBusSitePageHitVO.BusSiteID = i_oWorkflowPageHitVO.BusSiteID;
                             oBusSitePageHitVO.DateAdded = DateTime.Now;

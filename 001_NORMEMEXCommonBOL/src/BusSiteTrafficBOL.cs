@@ -453,9 +453,9 @@ namespace NORMEMEX.Common.BOL
 
                     // These defaults stay in place for any column that is missing or fails to
                     // parse.
-                    oInsertVO.RefTrafficHitTypeID = 1; // default to page hit
+                    oInsertVO.RefTrafficHitTypeID = ConstantHelper.REF_TRAFFIC_HIT_TYPE_PAGE_HIT; // default to page hit
                     oInsertVO.DateAdded = DateTime.Now; // set a default before overriding with a valid value
-                    oInsertVO.BrowserName = "other"; // default
+                    oInsertVO.BrowserName = BusSiteTrafficCST.CST_BROWSER_OTHER; // default
                     for (int j = 0; j < aValues2.Length && j < aHeaders.Length; j++)
                     {
                         // decouple field from value, for free text fields

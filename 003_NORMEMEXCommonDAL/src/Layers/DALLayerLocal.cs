@@ -1140,7 +1140,7 @@ namespace NORMEMEX.Common.DAL.Layers
                     oValue = i_oUpdate.GetValue(sColumnName);
 
 					Boolean bUsedNullValue = false;
-					if( sColumnName.EndsWith("ID") && oValue != null && (Int64)oValue == -1 )
+					if( sColumnName.EndsWith("ID") && oValue != null && (Int64)oValue == ObjectVO.ID_SetToNull )
 					{
 						sbUpd.Append(sFormattedColumnName);
 						sbUpd.Append("= null");
