@@ -171,7 +171,7 @@ namespace NORMEMEX.Common.DAL
         /// </summary>
         public new static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, SelectFlags i_iSelectFlags, string i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
         {
-            return TableBLL.SelectAsVO<AccountContactVO>(i_sTableName, (ObjectVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
+            return TableBLL.SelectAsVO<AccountContactVO>(i_sTableName, i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
 
         }
 

@@ -94,7 +94,7 @@ namespace NORMEMEX.Common.DAL
             // passing any other ObjectVO subtype throws InvalidCastException here instead of
             // reaching the query; the table name comes from the caller, unlike the other methods
             // here, which always use LV_ACCOUNT_PAYMENT_CARD.
-            return SelectAsVO<AccountPaymentCardVO>(i_sTableName, (ObjectVO)(AccountPaymentCardVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
+            return SelectAsVO<AccountPaymentCardVO>(i_sTableName, (AccountPaymentCardVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
         }
 
         /// <summary>

@@ -89,8 +89,8 @@ namespace NORMEMEX.Common.DAL
         public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, SelectFlags i_iSelectFlags, string i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
 		{
 			// The cast throws InvalidCastException if i_oSelect is a different ObjectVO subtype. A
-			// null passes through both casts.
-			return SelectAsVO<BookingSupplierVO>(i_sTableName, (ObjectVO)(BookingSupplierVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
+			// null passes through the cast.
+			return SelectAsVO<BookingSupplierVO>(i_sTableName, (BookingSupplierVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
         }
 		
 		/// <summary>

@@ -55,7 +55,7 @@ namespace NORMEMEX.Common.DAL
             // The incoming ObjectVO is cast to BookingSupplierServiceVO before being passed on as
             // ObjectVO, so any other ObjectVO subtype fails here with an InvalidCastException. The
             // table name comes from the caller and is not fixed to this table.
-            return BookingSupplierServiceBLL.SelectAsVO<BookingSupplierServiceVO>(i_sTableName, (ObjectVO)(BookingSupplierServiceVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
+            return BookingSupplierServiceBLL.SelectAsVO<BookingSupplierServiceVO>(i_sTableName, (BookingSupplierServiceVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
         }         
         /// <summary>
         /// Returns at most i_iLimit rows matching the example object, with no offset.

@@ -77,9 +77,8 @@ namespace NORMEMEX.Common.DAL
         public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, SelectFlags i_iSelectFlags, string i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
         {
             // This overload takes the table name from the caller. The example must be a BusSiteVO
-            // or null, otherwise the cast throws InvalidCastException. The result must be a
-            // List<ObjectVO> at run time, or the outer cast throws.
-            return (List<ObjectVO>)SelectAsVO<BusSiteVO>(i_sTableName, (BusSiteVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
+            // or null, otherwise the cast throws InvalidCastException.
+            return SelectAsVO<BusSiteVO>(i_sTableName, (BusSiteVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
         }
 
         ///<summary>
@@ -99,7 +98,7 @@ namespace NORMEMEX.Common.DAL
         {
             // The condition list is optional and null by default. The result is long, so large
             // tables do not overflow an int.
-            return (long)CountRows<BusSiteVO>("LV_BUS_SITE", i_oSelect, i_oSelectConditionList);
+            return CountRows<BusSiteVO>("LV_BUS_SITE", i_oSelect, i_oSelectConditionList);
         }
 
         public static List<BusSiteVO> SelectPaged(BusSiteVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy)

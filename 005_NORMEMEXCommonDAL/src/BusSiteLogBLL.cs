@@ -80,8 +80,8 @@ namespace NORMEMEX.Common.DAL
         public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, SelectFlags i_iSelectFlags, string i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
 		{
 			// The cast to BusSiteLogVO throws InvalidCastException when i_oSelect is some other
-			// ObjectVO subtype. A null i_oSelect passes both casts unchanged.
-			return SelectAsVO<BusSiteLogVO>(i_sTableName, (ObjectVO)(BusSiteLogVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
+			// ObjectVO subtype. A null i_oSelect passes the cast unchanged.
+			return SelectAsVO<BusSiteLogVO>(i_sTableName, (BusSiteLogVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
         }
 		
 		/// <summary>

@@ -72,9 +72,8 @@ namespace NORMEMEX.Common.DAL
         {
             // Unlike the other methods, this overload takes the table name from the caller instead
             // of fixing it. The example must be a BusSitePaymentMethodVO or null, otherwise the
-            // cast throws InvalidCastException. The returned object must really be a
-            // List<ObjectVO> at run time, or the outer cast throws as well.
-            return (List<ObjectVO>)SelectAsVO<BusSitePaymentMethodVO>(i_sTableName, (BusSitePaymentMethodVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
+            // cast throws InvalidCastException.
+            return SelectAsVO<BusSitePaymentMethodVO>(i_sTableName, (BusSitePaymentMethodVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
         }
 
         ///<summary>
@@ -94,7 +93,7 @@ namespace NORMEMEX.Common.DAL
         {
             // The optional condition list defaults to null, so callers can count by the example
             // object alone. The count comes back as long, so large tables do not overflow an int.
-            return (long)CountRows<BusSitePaymentMethodVO>("LV_BUS_SITE_PAYMENT_METHOD", i_oSelect, i_oSelectConditionList);
+            return CountRows<BusSitePaymentMethodVO>("LV_BUS_SITE_PAYMENT_METHOD", i_oSelect, i_oSelectConditionList);
         }
 
         public static List<BusSitePaymentMethodVO> SelectPaged(BusSitePaymentMethodVO i_oSelect, int i_iOffset, int i_iLimit, string i_sSortBy)

@@ -48,7 +48,7 @@ public class BusSiteRankResultBLL : TableBLL
 	/// </summary>
 	public static List<BusSiteRankResultVO> Select(BusSiteRankResultVO i_oSelect)
 	{
-		return Select<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", (BusSiteRankResultVO)i_oSelect);
+		return Select<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", i_oSelect);
 	}
 
 	//--------------------------------------------------------------------------------
@@ -60,7 +60,7 @@ public class BusSiteRankResultBLL : TableBLL
 	/// </summary>
 	public static List<ObjectVO> SelectObject(BusSiteRankResultVO i_oSelect)
 	{
-		List<BusSiteRankResultVO> lstSelect = Select<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", (BusSiteRankResultVO)i_oSelect);
+		List<BusSiteRankResultVO> lstSelect = Select<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", i_oSelect);
 		List<ObjectVO> oResult = new List<ObjectVO>();
 		// Copies the typed rows into an ObjectVO list in the same order. An empty result gives an
 		// empty list, not null. Count() is the LINQ extension; on a List it reads the Count
@@ -82,9 +82,9 @@ public class BusSiteRankResultBLL : TableBLL
 	{
 		// Unlike the other methods, the table name here comes from the caller, so this can run
 		// against a table other than LV_BUS_SITE_RANK_RESULT while still mapping rows as
-		// BusSiteRankResultVO. The inner cast throws InvalidCastException if a non-null i_oSelect
-		// is some other ObjectVO type; a null passes both casts unchanged.
-		return SelectAsVO<BusSiteRankResultVO>(i_sTableName, (ObjectVO)(BusSiteRankResultVO)i_oSelect, 
+		// BusSiteRankResultVO. The cast throws InvalidCastException if a non-null i_oSelect
+		// is some other ObjectVO type; a null passes the cast unchanged.
+		return SelectAsVO<BusSiteRankResultVO>(i_sTableName, (BusSiteRankResultVO)i_oSelect, 
 				i_iSelectFlags, i_sPrimaryKeyValue,
 				i_oSelectConditionList, i_oSelectOptionList);
 	}
@@ -101,7 +101,7 @@ public class BusSiteRankResultBLL : TableBLL
 	{
 		// i_iLimit caps the number of rows returned; the matching rule is the same as in Select.
 		return SelectLimit<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", 
-				(BusSiteRankResultVO)i_oSelect, i_iLimit);
+				i_oSelect, i_iLimit);
 	}
 
 	//--------------------------------------------------------------------------------
@@ -116,7 +116,7 @@ public class BusSiteRankResultBLL : TableBLL
 		// The condition list is optional; a null list counts on i_oSelect's non-default values
 		// alone.
 		return CountRows<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", 
-				(BusSiteRankResultVO)i_oSelect, i_oSelectConditionList);
+				i_oSelect, i_oSelectConditionList);
 	}
 	
 	//--------------------------------------------------------------------------------
@@ -134,7 +134,7 @@ public class BusSiteRankResultBLL : TableBLL
 		// The null is cast to ICollection<SelectCondition> so that it binds to the overload taking
 		// a condition collection; a bare null could match more than one overload. With no extra
 		// conditions, this call behaves like SelectPagedWithConditions given a null list.
-		return SelectPaged<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", (BusSiteRankResultVO)i_oSelect,
+		return SelectPaged<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", i_oSelect,
 			i_iOffset, i_iLimit, i_sSortBy, (ICollection<SelectCondition>)null);
 	}
 
@@ -147,8 +147,8 @@ public class BusSiteRankResultBLL : TableBLL
 	public static List<BusSiteRankResultVO> SelectPagedWithConditions(BusSiteRankResultVO i_oSelect,
 		int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<SelectCondition> i_oSelectConditionList) 
 	{
-		return SelectPaged<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", (BusSiteRankResultVO)i_oSelect, 
-			i_iOffset, i_iLimit, i_sSortBy, (ICollection<SelectCondition>)i_oSelectConditionList);	
+		return SelectPaged<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", i_oSelect, 
+			i_iOffset, i_iLimit, i_sSortBy, i_oSelectConditionList);	
 	}
 	
 	
@@ -158,8 +158,8 @@ public class BusSiteRankResultBLL : TableBLL
 	public static List<BusSiteRankResultVO> SelectPagedWithConditionsAndReferences(BusSiteRankResultVO i_oSelect,
 		int i_iOffset, int i_iLimit, string i_sSortBy, ICollection<SelectCondition> i_oSelectConditionList) 
 	{
-		return SelectPagedWithReferences<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", (BusSiteRankResultVO)i_oSelect, 
-			i_iOffset, i_iLimit, i_sSortBy, (ICollection<SelectCondition>)i_oSelectConditionList);	
+		return SelectPagedWithReferences<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", i_oSelect, 
+			i_iOffset, i_iLimit, i_sSortBy, i_oSelectConditionList);	
 	}
 	
 	
@@ -255,7 +255,7 @@ public class BusSiteRankResultBLL : TableBLL
 	{
 		// Uses the same non-default-value filter as Select, but passes it to the generic
 		// SelectLike.
-		return SelectLike<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", (BusSiteRankResultVO)i_oSelect);
+		return SelectLike<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", i_oSelect);
 	}
 	
 	//--------------------------------------------------------------------------------
@@ -329,7 +329,7 @@ public class BusSiteRankResultBLL : TableBLL
 	/// </summary>
 	public static List<BusSiteRankResultVO> SelectWithReferences(BusSiteRankResultVO i_oSelect)
 	{
-		return SelectWithReferences<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", (BusSiteRankResultVO)i_oSelect);
+		return SelectWithReferences<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", i_oSelect);
 	}
 	
 	//------------------------------
@@ -423,7 +423,7 @@ public class BusSiteRankResultBLL : TableBLL
 	/// </summary>
 	public static List<BusSiteRankResultVO> SelectLikeWithReferences(BusSiteRankResultVO i_oSelect)
 	{
-		return SelectLikeWithReferences<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", (BusSiteRankResultVO)i_oSelect);
+		return SelectLikeWithReferences<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", i_oSelect);
 	}
 		
 	//--------------------------------------------------------------------------------
@@ -533,7 +533,7 @@ public class BusSiteRankResultBLL : TableBLL
 	{
 		// Deletes every row that matches i_oSelect plus the optional conditions. An i_oSelect left
 		// at all default values sets no filter of its own.
-		TableBLL.Delete<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", (BusSiteRankResultVO)i_oSelect,
+		TableBLL.Delete<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", i_oSelect,
 				i_oSelectConditionList);
 	}
 	
@@ -544,7 +544,7 @@ public class BusSiteRankResultBLL : TableBLL
 	{
 		// Deletes the row whose primary key equals i_sID; the ID is passed as a string, whatever
 		// the column's type.
-		TableBLL.DeleteByID<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", (string)i_sID);
+		TableBLL.DeleteByID<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", i_sID);
 	}
 
 	/// <summary>
@@ -568,7 +568,7 @@ public class BusSiteRankResultBLL : TableBLL
 	{
 		// Returns the VO given back by the generic Insert, so callers should use the returned
 		// object rather than the one they passed in.
-		return Insert<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", (BusSiteRankResultVO)i_oSelect);
+		return Insert<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", i_oSelect);
 	}
 	
 	//--------------------------------------------------------------------------------
@@ -601,7 +601,7 @@ public class BusSiteRankResultBLL : TableBLL
 		// i_oUpdate supplies the values to set and i_oSelect supplies the match criteria. Both are
 		// needed, and mixing them up changes which rows are written.
 		return Update<BusSiteRankResultVO>("LV_BUS_SITE_RANK_RESULT", (BusSiteRankResultVO)i_oUpdate,
-			(BusSiteRankResultVO)i_oSelect, i_oSelectConditionList);
+			i_oSelect, i_oSelectConditionList);
 	}
 	
 

@@ -70,7 +70,7 @@ namespace NORMEMEX.Common.DAL
             // LV_BUS_SITE_SHIPPING_STATE_DISCOUNT, yet the rows are still built as
             // BusSiteShippingStateDiscountVO. A table whose columns do not fit this VO will not
             // map onto it.
-            return SelectAsVO<BusSiteShippingStateDiscountVO>(i_sTableName, (ObjectVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
+            return SelectAsVO<BusSiteShippingStateDiscountVO>(i_sTableName, i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
         }
         /// <summary>
         /// Returns a filtered (limited count) list of BusSiteShippingStateDiscountVO objects with data populated from the LV_BUS_SITE_SHIPPING_STATE_DISCOUNT table using the BusSiteShippingStateDiscountVO search object for selection criteria. 

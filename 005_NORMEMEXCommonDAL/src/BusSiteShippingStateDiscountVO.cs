@@ -74,7 +74,7 @@ namespace NORMEMEX.Common.DAL {
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
                     // ShippingStateName allows at most 4 characters, matching AttributeMaxSize(4)
                     // on the property.
-                    __oMaxTextSizeIndex.Add("ShippingStateName", ((long)4));
+                    __oMaxTextSizeIndex.Add("ShippingStateName", 4);
                                                                                                                                                                 
                 }
             } finally {

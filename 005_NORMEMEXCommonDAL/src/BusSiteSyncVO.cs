@@ -89,7 +89,7 @@ namespace NORMEMEX.Common.DAL {
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
                     // Only SyncParam1 has a length limit, 50, matching its AttributeMaxSize;
                     // SyncParam2 has no entry and so no limit here.
-                    __oMaxTextSizeIndex.Add("SyncParam1", ((long)50));
+                    __oMaxTextSizeIndex.Add("SyncParam1", 50);
                     
                 }
             } finally {

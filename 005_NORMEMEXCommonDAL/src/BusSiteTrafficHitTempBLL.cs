@@ -56,7 +56,7 @@ namespace NORMEMEX.Common.DAL
     /// </summary>
     public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, SelectFlags i_iSelectFlags, string i_sPrimaryKeyValue, ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
     {
-      return TableBLL.SelectAsVO<BusSiteTrafficHitTempVO>(i_sTableName, (ObjectVO) i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
+      return TableBLL.SelectAsVO<BusSiteTrafficHitTempVO>(i_sTableName, i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
     }
     
     public static List<BusSiteTrafficHitTempVO> SelectLimit(BusSiteTrafficHitTempVO i_oSelect, int i_iLimit)

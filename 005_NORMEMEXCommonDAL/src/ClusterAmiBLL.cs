@@ -84,7 +84,7 @@ namespace NORMEMEX.Common.DAL
         /// </summary>
         public static long CountRows(ClusterAmiVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList = null)
         {
-            return (long)CountRows<ClusterAmiVO>("LV_CLUSTER_AMI", i_oSelect, i_oSelectConditionList);
+            return CountRows<ClusterAmiVO>("LV_CLUSTER_AMI", i_oSelect, i_oSelectConditionList);
         }
         /// <summary>
         /// Offset, limit and sort text pass through unchecked; validation, if any, is the base's.

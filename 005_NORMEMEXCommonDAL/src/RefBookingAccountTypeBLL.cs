@@ -61,10 +61,10 @@ namespace NORMEMEX.Common.DAL
         public static List<ObjectVO> SelectObject(string i_sTableName, ObjectVO i_oSelect, SelectFlags i_iSelectFlags, string i_sPrimaryKeyValue,
             ICollection<SelectCondition> i_oSelectConditionList, ICollection<SelectOption> i_oSelectOptionList)
         {
-            // The inner cast throws InvalidCastException when a non-null i_oSelect is any other
+            // The cast throws InvalidCastException when a non-null i_oSelect is any other
             // ObjectVO subtype, so only booking account type VOs get through. A null reference
-            // passes both casts unchanged.
-            return SelectAsVO<RefBookingAccountTypeVO>(i_sTableName, (ObjectVO)(RefBookingAccountTypeVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
+            // passes the cast unchanged.
+            return SelectAsVO<RefBookingAccountTypeVO>(i_sTableName, (RefBookingAccountTypeVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
         }
 
         public static List<RefBookingAccountTypeVO> SelectLimit(RefBookingAccountTypeVO i_oSelect, int i_iLimit)

@@ -49,7 +49,7 @@ namespace NORMEMEX.Common.DAL
 		{
 			// The table name comes from the caller, not LV_REF_BOOKING_AMENITY. A non-amenity
 			// ObjectVO fails the cast with InvalidCastException, and null passes through.
-			return SelectAsVO<RefBookingAmenityVO>(i_sTableName, (ObjectVO)(RefBookingAmenityVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
+			return SelectAsVO<RefBookingAmenityVO>(i_sTableName, (RefBookingAmenityVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
 		}
 
 		public static List<RefBookingAmenityVO> SelectLimit(RefBookingAmenityVO i_oSelect, int i_iLimit)

@@ -51,7 +51,7 @@ namespace NORMEMEX.Common.DAL
 			// Unlike the other members, this overload uses the caller's table name instead of
 			// LV_REF_BOOKING_SERVICE. The cast to RefBookingServiceVO throws InvalidCastException
 			// when i_oSelect is a different ObjectVO subtype, and lets a null through.
-			return SelectAsVO<RefBookingServiceVO>(i_sTableName, (ObjectVO)(RefBookingServiceVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
+			return SelectAsVO<RefBookingServiceVO>(i_sTableName, (RefBookingServiceVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
 		}
 
 		public static List<RefBookingServiceVO> SelectLimit(RefBookingServiceVO i_oSelect, int i_iLimit)

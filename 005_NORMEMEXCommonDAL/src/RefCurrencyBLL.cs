@@ -78,7 +78,7 @@ namespace NORMEMEX.Common.DAL
         /// </summary>
         public static long CountRows(RefCurrencyVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList = null)
         {
-            return (long)CountRows<RefCurrencyVO>("LV_REF_CURRENCY", i_oSelect, i_oSelectConditionList);
+            return CountRows<RefCurrencyVO>("LV_REF_CURRENCY", i_oSelect, i_oSelectConditionList);
         }
         /// <summary>
         /// The offset, limit and sort text are passed on unchecked; their range and format rules

@@ -80,7 +80,7 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
                     // This 50 matches varchar(50) and AttributeMaxSize(50) on
                     // RefTrafficPlatformTypeName.
-                    __oMaxTextSizeIndex.Add("RefTrafficPlatformTypeName", (long)50);
+                    __oMaxTextSizeIndex.Add("RefTrafficPlatformTypeName", 50);
                 }
             }
         }

@@ -44,7 +44,7 @@ namespace NORMEMEX.Common.DAL
 		{
 			// Unlike the other methods, the table name, flags, primary key value and option list
 			// all come from the caller. Only the element type is fixed.
-			return (List<ObjectVO>)SelectAsVO<RefWorkflowRequestTypeVO>(i_sTableName, i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
+			return SelectAsVO<RefWorkflowRequestTypeVO>(i_sTableName, i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
 		}
 		public static List<RefWorkflowRequestTypeVO> SelectLimit(RefWorkflowRequestTypeVO i_oSelect, int i_iLimit)
 		{

@@ -73,7 +73,7 @@ namespace NORMEMEX.Common.DAL
 		/// </summary>
 		public static long CountRows(ShippingStateTaxSaleVO i_oSelect, ICollection<SelectCondition> i_oSelectConditionList = null)
 		{
-			return (long) CountRows<ShippingStateTaxSaleVO>("LV_SHIPPING_STATE_TAX_SALE", i_oSelect, i_oSelectConditionList);
+			return CountRows<ShippingStateTaxSaleVO>("LV_SHIPPING_STATE_TAX_SALE", i_oSelect, i_oSelectConditionList);
 		}
 		
 		/// <summary>

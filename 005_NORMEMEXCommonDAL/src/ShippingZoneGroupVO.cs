@@ -70,7 +70,7 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
                     // This 64 matches the varchar(64) column and the AttributeMaxSize on
                     // ShippingZoneGroupName. Change all three together.
-                    __oMaxTextSizeIndex.Add("ShippingZoneGroupName", (long)64);
+                    __oMaxTextSizeIndex.Add("ShippingZoneGroupName", 64);
                 }
             }
         }

@@ -72,7 +72,7 @@ namespace NORMEMEX.Common.DAL
                 ICollection<SelectCondition> i_oSelectConditionList,
                 ICollection<SelectOption> i_oSelectOptionList)
         {
-            return TableBLL.SelectAsVO<SystemTaskVO>(i_sTableName, (ObjectVO)i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
+            return TableBLL.SelectAsVO<SystemTaskVO>(i_sTableName, i_oSelect, i_iSelectFlags, i_sPrimaryKeyValue, i_oSelectConditionList, i_oSelectOptionList);
         }
         public static List<SystemTaskVO> SelectLimit(SystemTaskVO i_oSelect, int i_iLimit)
         {
