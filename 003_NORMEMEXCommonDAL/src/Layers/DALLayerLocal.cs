@@ -764,7 +764,7 @@ namespace NORMEMEX.Common.DAL.Layers
                     {
                         LogHelper.Info("DALLayerLocal.Select: - all columns");
                     }
-                    LogHelper.Info("DALLayerLocal.Select: " + sFullQuery.ToString());
+                    LogHelper.Info("DALLayerLocal.Select: " + sFullQuery);
                 }
 
 				if (bDistinct)

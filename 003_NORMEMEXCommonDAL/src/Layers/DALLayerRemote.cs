@@ -324,9 +324,7 @@ namespace NORMEMEX.Common.DAL.Layers
 			sData = XmlHelper.AddDocument(sData);
 			// The response is deserialized as exactly T_ObjectVO, not as a generic VO array as in
 			// Select.
-			object oObject = XmlHelper.ObjectFromXML(typeof(T_ObjectVO), sData, null);
-			ObjectVO oObjectVO = (ObjectVO) oObject;
-			return (T_ObjectVO) oObjectVO;
+			return (T_ObjectVO)XmlHelper.ObjectFromXML(typeof(T_ObjectVO), sData, null);
 		}
 		#endregion
 		#region updates
@@ -355,9 +353,7 @@ namespace NORMEMEX.Common.DAL.Layers
  				return null;
 			string sData = XmlHelper.ExtractNodeValue(sResult, "Data", false);
 			sData = XmlHelper.AddDocument(sData);
-			object oObject = XmlHelper.ObjectFromXML(typeof(T_ObjectVO), sData, null);
-			ObjectVO oObjectVO = (ObjectVO) oObject;
-			return (T_ObjectVO) oObjectVO;
+			return (T_ObjectVO)XmlHelper.ObjectFromXML(typeof(T_ObjectVO), sData, null);
 		}
 		/// <summary>
 		/// This method is used to update VO-typed instances from the data-layer of choice, and based on a selector ObjectVO.
@@ -388,9 +384,7 @@ namespace NORMEMEX.Common.DAL.Layers
  				return null;
 			string sData = XmlHelper.ExtractNodeValue(sResult, "Data", false);
 			sData = XmlHelper.AddDocument(sData);
-			object oObject = XmlHelper.ObjectFromXML(typeof(T_ObjectVO), sData, null);
-			ObjectVO oObjectVO = (ObjectVO) oObject;
-			return (T_ObjectVO) oObjectVO;
+			return (T_ObjectVO)XmlHelper.ObjectFromXML(typeof(T_ObjectVO), sData, null);
 		}
 		#endregion
 		
