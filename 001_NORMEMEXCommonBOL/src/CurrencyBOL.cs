@@ -52,7 +52,7 @@ namespace NORMEMEX.Common.BOL
         private static void Refresh()
         {
             //refresh every 5 minutes i.e. 300 seconds
-            if (DateTime.Now.Subtract(__oLastRefreshedTS).TotalSeconds > 300)
+            if (DateTime.Now.Subtract(__oLastRefreshedTS).TotalSeconds > CST_REFRESH_INTERVAL_SEC)
             {
                 // Loaded outside the lock and swapped in whole, so readers never see a half-built
                 // index. Add throws on a duplicate supplier ID, and the timestamp is then left
@@ -94,7 +94,7 @@ namespace NORMEMEX.Common.BOL
         private static void RefreshCurrency()
         {
             //refresh every 5 minutes i.e. 300 seconds
-            if (DateTime.Now.Subtract(__oLastRefreshedCurrencyTS).TotalSeconds > 300)
+            if (DateTime.Now.Subtract(__oLastRefreshedCurrencyTS).TotalSeconds > CST_REFRESH_INTERVAL_SEC)
             {
                 Dictionary<long, RefCurrencyVO> diIndex = new Dictionary<long, RefCurrencyVO>();
                 foreach (RefCurrencyVO oVO in RefCurrencyBLL.SelectAll())
@@ -251,7 +251,7 @@ namespace NORMEMEX.Common.BOL
 
 
                 //300 seconds is 5 minutes
-                if (DateTime.Now.Subtract(oInfo.LastUpdateTS).TotalSeconds >= 300)
+                if (DateTime.Now.Subtract(oInfo.LastUpdateTS).TotalSeconds >= CST_REFRESH_INTERVAL_SEC)
                 {
                     decimal iValue = FetchRate(i_sCurrencyFrom, i_sCurrencyTo);
                     // FetchRate returns 1 on any failure, so a result of 1 is treated as "no rate"

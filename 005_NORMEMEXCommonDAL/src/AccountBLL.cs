@@ -109,9 +109,9 @@ namespace NORMEMEX.Common.DAL
             // Get up-front products
             BusProductVO oSelectUpFront = new BusProductVO();
             oSelectUpFront.IsActive = true;
-            // Only active products of product type 4 are copied; if there are none, the account is
+            // Only active content-edition products are copied; if there are none, the account is
             // created with no products.
-            oSelectUpFront.RefProductTypeID = 4;
+            oSelectUpFront.RefProductTypeID = RefProductTypeVO.CST_CONTENT_EDITION;
             List<BusProductVO> oUpFrontList;
             try
             {
