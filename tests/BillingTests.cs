@@ -14,7 +14,7 @@ using Xunit;
 namespace NORMEMEX.Common.Tests
 {
     /// <summary>
-    /// Billing and payments (J20-J22) and the FirstData client (J34) on PostgreSQL; card charges go
+    /// Billing and payments and the FirstData client on PostgreSQL; card charges go
     /// to the FirstData gateway stand-in.
     /// </summary>
     public class BillingTests : IDisposable

@@ -9,7 +9,7 @@ using Xunit;
 namespace NORMEMEX.Common.Tests
 {
     /// <summary>
-    /// Booking engine (J23), reservation intake (J24) and car rental (J25). The booking SQL is written
+    /// Booking engine, reservation intake and car rental. The booking SQL is written
     /// with the table names as they stand, so these run on SQLite. Every test seeds the same rows in a
     /// fresh file, because BookingBOL and CurrencyBOL keep what they read for five minutes.
     /// </summary>
@@ -71,7 +71,7 @@ namespace NORMEMEX.Common.Tests
         }
 
         [Fact]
-        public void J23_ComputeServiceAvailability_PricesEachRunningDayWithTax()
+        public void ComputeServiceAvailability_PricesEachRunningDayWithTax()
         {
             Dictionary<long, BookingServicePricingInfo> oResult = BookingServiceBOL.ComputeServiceAvailability(L("NYC"), null, null, null, null, __oMonday, __oWednesday, 2, CST_ACCOUNT, false, false);
 
@@ -95,7 +95,7 @@ namespace NORMEMEX.Common.Tests
         }
 
         [Fact]
-        public void J23_ComputePackageAvailability_PricesEachPossibleStartDay()
+        public void ComputePackageAvailability_PricesEachPossibleStartDay()
         {
             Dictionary<long, BookingPackagePricingInfo> oResult = BookingPackageBOL.ComputePackageAvailability(L("NYC-STAY"), __oMonday, __oWednesday, 2, CST_ACCOUNT, true);
 
@@ -111,7 +111,7 @@ namespace NORMEMEX.Common.Tests
         }
 
         [Fact]
-        public void J23_ComputeFinalPricing_AddsAccountMarkupAndConvertsFromSupplierCurrency()
+        public void ComputeFinalPricing_AddsAccountMarkupAndConvertsFromSupplierCurrency()
         {
             BookingSupplierServiceVO oService = BookingSupplierServiceBLL.SelectByID(_iHotelID.ToString());
             BookingPricingInfo oTotal, oPerPassenger;
@@ -215,7 +215,7 @@ namespace NORMEMEX.Common.Tests
         [InlineData("EUR", "USD", 100, 125)]
         [InlineData("USD", "GBP", 100, 62.5)]
         [InlineData("EUR", "GBP", 100, 78.125)]
-        public void J23_CurrencyConvert_UsesTheRateFeed(string i_sFrom, string i_sTo, decimal i_iAmount, decimal i_iExpected)
+        public void CurrencyConvert_UsesTheRateFeed(string i_sFrom, string i_sTo, decimal i_iAmount, decimal i_iExpected)
         {
             Assert.Equal(i_iExpected, CurrencyBOL.Convert(i_iAmount, i_sFrom, i_sTo));
         }
@@ -242,7 +242,7 @@ namespace NORMEMEX.Common.Tests
             "</services>";
 
         [Fact]
-        public void J24_ExtractReservation_ReadsPassengersCardsShippingAndPricesServices()
+        public void ExtractReservation_ReadsPassengersCardsShippingAndPricesServices()
         {
             BookingReservationPassengerVO[] aPassengers = BookingReservationBOL.ExtractPassengers(
                 "<passengers><item><FirstName>Ann</FirstName><LastName>Lee</LastName><DateOfBirth>1980-02-03</DateOfBirth><IsPrimary>1</IsPrimary></item>" +
@@ -291,7 +291,7 @@ namespace NORMEMEX.Common.Tests
         }
 
         [Fact]
-        public void J25_RentACar_ListsBooksAndCancels()
+        public void RentACar_ListsBooksAndCancels()
         {
             using (CarRentalStandIn oHertz = new CarRentalStandIn())
             {

@@ -7,7 +7,7 @@ using Xunit;
 namespace NORMEMEX.Common.Tests
 {
     /// <summary>
-    /// J1: the master configuration (file under ServerBaseDir, XML, object, app settings) and the
+    /// The master configuration (file under ServerBaseDir, XML, object, app settings) and the
     /// DataConfig allow-lists.
     /// </summary>
     public class ConfigTests
@@ -89,13 +89,13 @@ namespace NORMEMEX.Common.Tests
         public void InitFromAppSettingsReadsNormemexKeys()
         {
             // app settings are read at start-up, so a new domain starts with its own config file
-            string sConfigFile = Path.Combine(Path.GetTempPath(), "j1-" + Guid.NewGuid().ToString("N") + ".config");
+            string sConfigFile = Path.Combine(Path.GetTempPath(), "config-" + Guid.NewGuid().ToString("N") + ".config");
             File.WriteAllText(sConfigFile, "<configuration><appSettings>"
                 + "<add key=\"normemex:ServerBaseDir\" value=\"/srv/normemex/\" />"
                 + "<add key=\"normemex:DALDriver\" value=\"PgSql\" /><add key=\"normemex:DbServer\" value=\"127.0.0.1\" />"
                 + "<add key=\"normemex:MailAuthenticate\" value=\"False\" /><add key=\"normemex:MailProfiles_EmailConfig1_Password\" value=\"pw2\" />"
                 + "<add key=\"normemex:ConfigName\" value=\"  \" /></appSettings></configuration>");
-            AppDomain oDomain = AppDomain.CreateDomain("j1", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = sConfigFile });
+            AppDomain oDomain = AppDomain.CreateDomain("config", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = sConfigFile });
             try
             {
                 oDomain.DoCallBack(LoadFromAppSettings);

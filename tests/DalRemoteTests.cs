@@ -13,7 +13,7 @@ using Xunit;
 
 namespace NORMEMEX.Common.Tests
 {
-    /// <summary>J12: DALLayerRemote against the remote DAL service stand-in (stubs/RemoteDal), which works on PostgreSQL.</summary>
+    /// <summary>DALLayerRemote against the remote DAL service stand-in (stubs/RemoteDal), which works on PostgreSQL.</summary>
     public class DalRemoteTests
     {
         [Fact]

@@ -10,10 +10,10 @@ using Xunit;
 
 namespace NORMEMEX.Common.Tests
 {
-    /// <summary>The DAL framework (003) on the tables of 005: jobs J8–J11, J13, J14.</summary>
+    /// <summary>The DAL framework (003) on the tables of 005.</summary>
     public class DalTests
     {
-        // J8
+        // start the DAL from configuration
         [Theory]
         [InlineData("PgSql", "Local", typeof(DALDriverPgSql), typeof(DALLayerLocal))]
         [InlineData("SQLite", "Local", typeof(DALDriverSQLite), typeof(DALLayerLocal))]
@@ -33,7 +33,7 @@ namespace NORMEMEX.Common.Tests
             Assert.Equal(typeof(SystemUserVO), DAL.DAL.ModelBase.GetObjectVOType("SystemUserVO"));
         }
 
-        // J9
+        // rows on PostgreSQL
         [Fact]
         public void PgSql_StoresAndQueriesRows()
         {
@@ -41,7 +41,7 @@ namespace NORMEMEX.Common.Tests
             StoreAndQuery("system_user_name");
         }
 
-        // J10
+        // rows on SQLite
         [Fact]
         public void Sqlite_StoresAndQueriesRows()
         {
@@ -50,7 +50,7 @@ namespace NORMEMEX.Common.Tests
         }
 
         /// <summary>
-        /// The TableBLL calls of J9, J10 and J12 on LV_SYSTEM_USER and on LV_SYSTEM_USER_PERMISSION, whose
+        /// The TableBLL calls of the local and remote layers on LV_SYSTEM_USER and on LV_SYSTEM_USER_PERMISSION, whose
         /// references join LV_SYSTEM_USER and LV_REF_USER_PERMISSION. The sort option takes the database
         /// column name.
         /// </summary>
@@ -160,7 +160,7 @@ namespace NORMEMEX.Common.Tests
                 new SelectCondition("SystemUserName", SelectCondition.CST_OPERATOR_MATCH_NO_CASE, "aLICE") })));
         }
 
-        /// <summary>J27 on PostgreSQL: the worker threads of two sites each store their site's hits.</summary>
+        /// <summary>Site traffic on PostgreSQL: the worker threads of two sites each store their site's hits.</summary>
         [Fact]
         public void PgSql_TrafficOfTwoSitesProcessedTogetherStoresBoth()
         {
@@ -182,7 +182,7 @@ namespace NORMEMEX.Common.Tests
             return oSite;
         }
 
-        /// <summary>J27 on PostgreSQL run again: the connections of the ended workers are given back and reused.</summary>
+        /// <summary>Site traffic on PostgreSQL run again: the connections of the ended workers are given back and reused.</summary>
         [Fact]
         public void PgSql_TrafficRunAgainUsesNoMoreSessions()
         {
@@ -200,7 +200,7 @@ namespace NORMEMEX.Common.Tests
             Assert.True(aiSessions[1] <= aiSessions[0], "sessions after each run: " + string.Join(", ", aiSessions));
         }
 
-        /// <summary>J9: the driver gives flags, small numbers, floats and GUIDs as text, flags as 1 or 0 as value objects read them.</summary>
+        /// <summary>The driver gives flags, small numbers, floats and GUIDs as text, flags as 1 or 0 as value objects read them.</summary>
         [Fact]
         public void PgSql_DriverGivesEveryColumnTypeAsText()
         {
@@ -222,7 +222,7 @@ namespace NORMEMEX.Common.Tests
             Assert.Equal(i_sExpected, sName);
         }
 
-        // J11: the SQL Server driver answers in its own dialect; a recording driver keeps the SQL text.
+        // The SQL Server driver answers in its own dialect; a recording driver keeps the SQL text.
         private class RecordingMsSqlDriver : DALDriverMsSql
         {
             public List<string> SqlList = new List<string>();
@@ -255,7 +255,7 @@ namespace NORMEMEX.Common.Tests
             Assert.Equal("insert into LV_SYSTEM_USER (SystemUserName) values (@SystemUserName);select scope_identity();", oDriver.SqlList[2]);
         }
 
-        /// <summary>J11: a limited query gets "top N" after its first select only, not inside a value that holds "select".</summary>
+        /// <summary>A limited query gets "top N" after its first select only, not inside a value that holds "select".</summary>
         [Fact]
         public void MsSql_LimitTopsOnlyTheFirstSelect()
         {
@@ -271,7 +271,7 @@ namespace NORMEMEX.Common.Tests
             Assert.EndsWith(" from LV_SYSTEM_USER  where LV_SYSTEM_USER.SystemUserName like '%preselected%'  and LV_SYSTEM_USER.SystemUserName in ('selection','bob')   ORDER BY SystemUserID ASC", oDriver.SqlList[0]);
         }
 
-        // J13
+        // rollback
         [Fact]
         public void RollBack_DeletesInsertedRowAndRestoresUpdatedRow()
         {
@@ -292,7 +292,7 @@ namespace NORMEMEX.Common.Tests
             Assert.True(oKept.IsActive);
         }
 
-        // J14
+        // value objects and XML
         [Fact]
         public void ObjectVO_XmlRoundTrips()
         {
@@ -313,7 +313,7 @@ namespace NORMEMEX.Common.Tests
             Assert.Equal(typeof(SystemUserPermissionBLL), DAL.DAL.ModelBase.GetObjectBLLType("SystemUserPermissionBLL"));
         }
 
-        /// <summary>J14: with result column names, each cell goes to the property its name gives.</summary>
+        /// <summary>With result column names, each cell goes to the property its name gives.</summary>
         [Fact]
         public void ObjectVO_LoadsRowCellsByTheirResultColumnNames()
         {
@@ -322,7 +322,7 @@ namespace NORMEMEX.Common.Tests
             Assert.Equal(new object[] { 4L, "dora", true }, new object[] { oUser.SystemUserID, oUser.SystemUserName, oUser.IsActive });
         }
 
-        /// <summary>J14: a table is nested under the nearest table whose name it extends and whose key it holds, children in name order.</summary>
+        /// <summary>A table is nested under the nearest table whose name it extends and whose key it holds, children in name order.</summary>
         [Fact]
         public void ModelBase_NestsEachTableUnderItsNearestParent()
         {

@@ -16,12 +16,12 @@ using Xunit;
 namespace NORMEMEX.Common.Tests
 {
     /// <summary>
-    /// J2..J7: cards, mail, sockets, colours, build version and dates, logging; and the name
+    /// Cards, mail, sockets, colours, build version and dates, logging; and the name
     /// conversions the PostgreSQL driver rests on.
     /// </summary>
     public class HelperTests
     {
-        #region J2 payment cards
+        #region payment cards
 
         [Theory]
         [InlineData("4111 1111 1111 1111", "visa", true)]
@@ -101,7 +101,7 @@ namespace NORMEMEX.Common.Tests
 
         #endregion
 
-        #region J3 mail
+        #region mail
 
         static string FindMail(string i_sSubject)
         {
@@ -127,13 +127,13 @@ namespace NORMEMEX.Common.Tests
         [Fact]
         public void SendEmailDeliversToSmtpServer()
         {
-            string sSubject = "J3 " + Guid.NewGuid().ToString("N");
-            string sAttachment = Path.Combine(Path.GetTempPath(), "j3-" + Guid.NewGuid().ToString("N") + ".txt");
+            string sSubject = "mail " + Guid.NewGuid().ToString("N");
+            string sAttachment = Path.Combine(Path.GetTempPath(), "mail-" + Guid.NewGuid().ToString("N") + ".txt");
             File.WriteAllText(sAttachment, "attached text");
             try
             {
                 Assert.True(EmailHelper.SendEmail("billing@test.example", "billing@test.example", "", "a@test.example; b@test.example",
-                    sSubject, "Hello from J3", "127.0.0.1", TestEnvironment.SmtpPort, sAttachment));
+                    sSubject, "Hello from the mail test", "127.0.0.1", TestEnvironment.SmtpPort, sAttachment));
                 File.WriteAllText(sAttachment, "rewritten");    // the sent attachment is no longer held open
             }
             finally
@@ -146,7 +146,7 @@ namespace NORMEMEX.Common.Tests
             Assert.Contains("From: billing@test.example", sMail);
             Assert.Contains("a@test.example", sMail);
             Assert.Contains("b@test.example", sMail);
-            Assert.Contains("Hello from J3", sMail);
+            Assert.Contains("Hello from the mail test", sMail);
             Assert.Contains(Path.GetFileName(sAttachment), sMail);
         }
 
@@ -179,7 +179,7 @@ namespace NORMEMEX.Common.Tests
 
         #endregion
 
-        #region J4 sockets
+        #region sockets
 
         static void Connect(out Socket o_oClient, out Socket o_oServer)
         {
@@ -245,12 +245,12 @@ namespace NORMEMEX.Common.Tests
 
         #endregion
 
-        #region J5 colours
+        #region colours
 
         [Fact]
         public void DominantColorsOfAnImage()
         {
-            string sFile = Path.Combine(Path.GetTempPath(), "j5-" + Guid.NewGuid().ToString("N") + ".png");
+            string sFile = Path.Combine(Path.GetTempPath(), "colours-" + Guid.NewGuid().ToString("N") + ".png");
             using (Bitmap oBitmap = new Bitmap(20, 10))
             {
                 for (int x = 0; x < 20; x++)
@@ -292,21 +292,21 @@ namespace NORMEMEX.Common.Tests
 
         #endregion
 
-        #region J6 build version and dates
+        #region build version and dates
 
         [Fact]
         public void BuildVersionOfTheRunningProgram()
         {
             // AssemblyHelper reads the entry assembly, so a small program of version 3.4.567.89 is run
-            string sExe = Path.Combine(Path.GetTempPath(), "j6-" + Guid.NewGuid().ToString("N") + ".exe");
+            string sExe = Path.Combine(Path.GetTempPath(), "version-" + Guid.NewGuid().ToString("N") + ".exe");
             CompilerParameters oParameters = new CompilerParameters(new[] { typeof(AssemblyHelper).Assembly.Location }, sExe) { GenerateExecutable = true };
             CompilerResults oResults = new CSharpCodeProvider().CompileAssemblyFromSource(oParameters,
                 "using System; using NORMEMEX.Common.Helper; [assembly: System.Reflection.AssemblyVersion(\"3.4.567.89\")]"
-                + "[assembly: System.Reflection.AssemblyFileVersion(\"3.4.5.6\")] class J6 { static void Main() { AppDomain d = AppDomain.CurrentDomain;"
+                + "[assembly: System.Reflection.AssemblyFileVersion(\"3.4.5.6\")] class VersionProbe { static void Main() { AppDomain d = AppDomain.CurrentDomain;"
                 + " d.SetData(\"v\", AssemblyHelper.GetBuildVersion()); d.SetData(\"vd\", AssemblyHelper.GetBuildVersionDetailed());"
                 + " d.SetData(\"fv\", AssemblyHelper.GetBuildFileVersion(2)); d.SetData(\"date\", AssemblyHelper.GetBuildDate()); } }");
             Assert.Empty(oResults.Errors);
-            AppDomain oDomain = AppDomain.CreateDomain("j6", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
+            AppDomain oDomain = AppDomain.CreateDomain("version", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
             try
             {
                 oDomain.ExecuteAssembly(sExe);
@@ -353,7 +353,7 @@ namespace NORMEMEX.Common.Tests
 
         #endregion
 
-        #region J7 logging
+        #region logging
 
         [Fact]
         public void LogHelperWritesEachLevel()

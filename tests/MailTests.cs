@@ -8,7 +8,7 @@ using Xunit;
 namespace NORMEMEX.Common.Tests
 {
     /// <summary>
-    /// J29 queue and send mail (EmailBOL, EmailAttachmentBOL) and J30 newsletter campaigns (EmailSenderBOL).
+    /// Queue and send mail (EmailBOL, EmailAttachmentBOL) and newsletter campaigns (EmailSenderBOL).
     /// </summary>
     public class MailTests
     {
@@ -26,7 +26,7 @@ namespace NORMEMEX.Common.Tests
                 : null;
         }
 
-        // J29
+        // queue and send mail
         [Fact]
         public void QueueEmail_PutsRowsInTheOutgoingQueue()
         {
@@ -97,7 +97,7 @@ namespace NORMEMEX.Common.Tests
         }
 
         /// <summary>
-        /// J30 on SQLite (WorkflowEmailProxyBLL's given SQL): queue, dequeue once, record a success and an error;
+        /// Campaigns on SQLite (WorkflowEmailProxyBLL's given SQL): queue, dequeue once, record a success and an error;
         /// the last result finishes the campaign into LV_BUS_SITE_MAIL and removes it from the queue.
         /// </summary>
         [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 namespace NORMEMEX.Common.Tests
 {
     /// <summary>
-    /// Shipping arrangements and costs (J26) on PostgreSQL. One ground carrier ships 750 ml bottles
+    /// Shipping arrangements and costs on PostgreSQL. One ground carrier ships 750 ml bottles
     /// (boxes of 2, 6 and 12) and magnums (boxes of 1, 3 and 6) from ZIP 94xxx: ZIP 10001 is listed for
     /// zone 8, ZIPs 90000-96199 are zone 2, ZIPs up to 89999 have no ground zone, Canada has a
     /// country-wide zone 5 and every other country the default zone 6. The carrier serves New York
@@ -111,7 +111,7 @@ namespace NORMEMEX.Common.Tests
         }
 
         [Fact]
-        public void J26_ArrangesAnOrderThreeWaysAndPricesItForTwoZones()
+        public void ArrangesAnOrderThreeWaysAndPricesItForTwoZones()
         {
             List<ShippingBOL.ShippingBox> oNormal = ShippingBOL.CalculateNormalShippingArrangement(_oCarrier.ShippingCarrierID, _oMethod.ShippingCarrierMethodID, Order());
             List<ShippingBOL.ShippingBox> oBetter = ShippingBOL.CalculateBetterNormalShippingArrangement(_oCarrier.ShippingCarrierID, _oMethod.ShippingCarrierMethodID, Order());

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace NORMEMEX.Common.Tests
 {
-    /// <summary>The generated tables of 005: jobs J15–J19.</summary>
+    /// <summary>The generated tables of 005.</summary>
     public class TablesTests
     {
         private static readonly DateTime __oDate = new DateTime(2020, 1, 2, 3, 4, 5);
@@ -20,7 +20,7 @@ namespace NORMEMEX.Common.Tests
                 TestEnvironment.UseSqlite();
         }
 
-        // J15
+        // table gateways
         [Theory]
         [InlineData("PgSql")]
         [InlineData("SQLite")]
@@ -55,7 +55,7 @@ namespace NORMEMEX.Common.Tests
             Assert.Empty(oFailures);
         }
 
-        // J16
+        // sign-up
         [Fact]
         public void InsertSpread_TurnsASignUpIntoAccountContactAndUpFrontProducts()
         {
@@ -114,7 +114,7 @@ namespace NORMEMEX.Common.Tests
             return oSignUp;
         }
 
-        // J17
+        // billing look-ups
         [Fact]
         public void BillingLookUps_PickContactsInvoicesAndStatementsOfTheirAccount()
         {
@@ -172,7 +172,7 @@ namespace NORMEMEX.Common.Tests
                 Amount = 10m }).AccountInvoiceID;
         }
 
-        // J18: the given SQL names the tables as written, so it runs on SQLite. Its CSV appends use the
+        // The given SQL names the tables as written, so it runs on SQLite. Its CSV appends use the
         // SQL Server string "+", which SQLite takes as a sum; they are left out here.
         [Fact]
         public void CampaignUpdates_ChangeOnlyTheirCampaignRow()
@@ -211,7 +211,7 @@ namespace NORMEMEX.Common.Tests
             Assert.False(BusSiteMailBLL.SelectByID(lOtherSite.ToString()).IsNotificationSent);
         }
 
-        // J19: SQLite holds dates as text ("2030-03-02 10:00:00") and the given SQL compares them with
+        // Page hits. SQLite holds dates as text ("2030-03-02 10:00:00") and the given SQL compares them with
         // 'yyyy/MM/dd' text, so only bounds in other years than the hits select as dates would.
         [Fact]
         public void GetPageHit_CountsViewsAndClicksPerMember()

@@ -11,7 +11,7 @@ using Xunit;
 namespace NORMEMEX.Common.Tests
 {
     /// <summary>
-    /// J31 scheduled tasks (SystemTaskBOL) and J33 look-ups, caches and logs.
+    /// Scheduled tasks (SystemTaskBOL) and look-ups, caches and logs.
     /// </summary>
     public class TasksTests
     {
@@ -34,7 +34,7 @@ namespace NORMEMEX.Common.Tests
             Assert.True(Math.Abs((i_dtExpected - i_dtActual).TotalSeconds) < i_dSeconds, i_dtExpected + " <> " + i_dtActual);
         }
 
-        // J31
+        // scheduled tasks
         [Fact]
         public void OnTaskExecute_StartsTheProgramWithItsTaskIDThenSuccessAndErrorByID()
         {
@@ -123,7 +123,7 @@ namespace NORMEMEX.Common.Tests
         }
     }
 
-    /// <summary>J33: configuration, cached look-ups and the logs.</summary>
+    /// <summary>Configuration, cached look-ups and the logs.</summary>
     public class LookupsTests
     {
         [Fact]
