@@ -97,7 +97,7 @@ namespace NORMEMEX.Common.Tests
         }
 
         /// <summary>
-        /// Campaigns on SQLite (WorkflowEmailProxyBLL's given SQL): queue, dequeue once, record a success and an error;
+        /// Campaigns on SQLite (WorkflowEmailProxyBLL's hand-written SQL): queue, dequeue once, record a success and an error;
         /// the last result finishes the campaign into LV_BUS_SITE_MAIL and removes it from the queue.
         /// </summary>
         [Fact]

@@ -172,7 +172,7 @@ namespace NORMEMEX.Common.Tests
                 Amount = 10m }).AccountInvoiceID;
         }
 
-        // The given SQL names the tables as written, so it runs on SQLite. Its CSV appends use the
+        // The hand-written SQL names the tables as written, so it runs on SQLite. Its CSV appends use the
         // SQL Server string "+", which SQLite takes as a sum; they are left out here.
         [Fact]
         public void CampaignUpdates_ChangeOnlyTheirCampaignRow()
@@ -211,7 +211,7 @@ namespace NORMEMEX.Common.Tests
             Assert.False(BusSiteMailBLL.SelectByID(lOtherSite.ToString()).IsNotificationSent);
         }
 
-        // Page hits. SQLite holds dates as text ("2030-03-02 10:00:00") and the given SQL compares them with
+        // Page hits. SQLite holds dates as text ("2030-03-02 10:00:00") and the hand-written SQL compares them with
         // 'yyyy/MM/dd' text, so only bounds in other years than the hits select as dates would.
         [Fact]
         public void GetPageHit_CountsViewsAndClicksPerMember()

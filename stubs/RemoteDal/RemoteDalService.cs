@@ -1,4 +1,4 @@
-// Stand-in for the remote DAL service, the far end of DALLayerRemote (the service is not in the first commit).
+// Stand-in for the remote DAL service, the far end of DALLayerRemote (the service is not part of this library).
 // A small HTTP server on 127.0.0.1:<port> that answers the posts DALLayerRemote sends - /Select, /SelectByIDList,
 // /Insert, /Update, /DeleteByID, /DeleteAll, /Deactivate - by running each through the local layer on the database
 // named by the master configuration it is given (its DALLayer must be "Local"). Every request must carry the
