@@ -1,4 +1,4 @@
--- NORMEMEX Common: PostgreSQL schema, every table of 005_NORMEMEXCommonDAL, with names as DALDriverPgSql forms them
+-- NORMEMEX Common: PostgreSQL schema, every generated table of DAL/, with names as DALDriverPgSql forms them
 -- (table lv_bus_email, column bus_email_id; the key takes its value from sequence <table>_seq, which the driver reads with currval).
 -- Flags are integer 0/1, decimals numeric, dates timestamp. Reference rows follow the tables.
 

@@ -1,4 +1,4 @@
--- NORMEMEX Common: SQLite schema, every table of 005_NORMEMEXCommonDAL, with names as the BLLs write them
+-- NORMEMEX Common: SQLite schema, every generated table of DAL/, with names as the BLLs write them
 -- (table LV_BUS_EMAIL, column BusEmailID). Flags are INTEGER 0/1. Reference rows follow the tables.
 
 CREATE TABLE LV_ACCOUNT (

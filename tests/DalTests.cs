@@ -10,7 +10,7 @@ using Xunit;
 
 namespace NORMEMEX.Common.Tests
 {
-    /// <summary>The DAL framework (003) on the tables of 005.</summary>
+    /// <summary>The DAL framework on the generated tables.</summary>
     public class DalTests
     {
         // start the DAL from configuration
@@ -106,7 +106,7 @@ namespace NORMEMEX.Common.Tests
             Assert.Equal(0, SystemUserBLL.CountRows(new SystemUserVO()));
         }
 
-        /// <summary>Every operator name 001 uses means its CST_OPERATOR_ value (dates as BusSiteTrafficBOL compares them).</summary>
+        /// <summary>Every operator name the business objects use means its CST_OPERATOR_ value (dates as BusSiteTrafficBOL compares them).</summary>
         [Theory]
         [InlineData(SelectCondition.CST_OPERATOR_EQUAL, "bob")]
         [InlineData(SelectCondition.LessThan, "alice")]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace NORMEMEX.Common.Tests
 {
-    /// <summary>The generated tables of 005.</summary>
+    /// <summary>The generated tables.</summary>
     public class TablesTests
     {
         private static readonly DateTime __oDate = new DateTime(2020, 1, 2, 3, 4, 5);
