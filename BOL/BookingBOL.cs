@@ -282,8 +282,7 @@ public class BookingBOL
         Refresh();
         // Works on a copy so the caller's pricing object is never changed; the copy keeps the
         // amounts, the flags and the fixed price.
-        BookingPricingInfo oNewPricing = new BookingPricingInfo(0, 0, 0) { IsPricingFixedRate = i_oPricing.IsPricingFixedRate, FinalPriceFixed = i_oPricing.FinalPriceFixed, IsPricingSubjectTo9Rule = i_oPricing.IsPricingSubjectTo9Rule };
-        oNewPricing.Add(i_oPricing);
+        BookingPricingInfo oNewPricing = new BookingPricingInfo(i_oPricing);
 
         // hotel package override
         if (i_bOverrideMarkup)
