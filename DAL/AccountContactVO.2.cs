@@ -69,10 +69,6 @@ namespace NORMEMEX.Common.DAL
                 // check in the constructor.
                 if (!__bIsInitialized)
                 {
-                    // The flag is set before the tables are filled, so an unlocked reader can see
-                    // it as true while the tables are still empty or null.
-                    __bIsInitialized = true;
-
                     // The list keeps column order and the set gives quick lookups, so every column
                     // must go into both.
                     __oColumnNameArray = new List<String>();
@@ -119,6 +115,9 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex.Add("PhoneNoWork1", 32);
                     __oMaxTextSizeIndex.Add("PhoneNoWork2", 32);
                     __oMaxTextSizeIndex.Add("PhoneNoFax", 32);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -31,10 +31,6 @@ namespace NORMEMEX.Common.DAL
          {
             if (!__bIsInitialized)
             {
-               // The flag is set before the tables exist. The same window applies as in the other
-               // record classes.
-               __bIsInitialized = true;
-
                __oColumnNameArray = new List<String>();
                __oColumnNameIndex = new HashSet<String>();
                __oColumnNameArray.Add("AccountInvoiceChargeID"); __oColumnNameIndex.Add("AccountInvoiceChargeID");
@@ -55,6 +51,9 @@ namespace NORMEMEX.Common.DAL
 
                // Left empty, so no text column here has a size limit, Description included.
                __oMaxTextSizeIndex = new Dictionary<String, Int64>();
+               // Set last, so a thread that reads it as true without the lock finds the tables
+               // filled.
+               __bIsInitialized = true;
             }
          }
       }

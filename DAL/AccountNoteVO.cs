@@ -42,8 +42,6 @@ namespace NORMEMEX.Common.DAL
 				// Checked again under the lock so that the shared lists are filled only once.
 				if(__bIsInitialized == false)
 				{
-					__bIsInitialized = true;
-
 					// Set Column Names
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
@@ -106,6 +104,7 @@ namespace NORMEMEX.Common.DAL
 
         			// Matches AttributeMaxSize(50) on Subject. Body has no limit here.
         			__oMaxTextSizeIndex.Add("Subject", 50);
+					__bIsInitialized = true;
 
 					
 				}

@@ -112,7 +112,6 @@ namespace NORMEMEX.Common.DAL
                 // static lists. Later threads leave them as they are.
                 if (!__bIsInitialized)
                 {
-                    __bIsInitialized = true;
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
                     // Names are added in matching pairs to the list and to the set. A name added
@@ -158,6 +157,7 @@ namespace NORMEMEX.Common.DAL
                     // Created empty but never null, so code reading MaxTextSizeIndex can query it
                     // without a null check.
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -71,10 +71,6 @@ namespace NORMEMEX.Common.DAL
                 // check in the constructor. Only the first to get here fills the tables.
                 if (!__bIsInitialized)
                 {
-                    // The flag is set before the tables are filled. A thread that reads it as true
-                    // outside the lock can see null or half-filled tables until this block ends.
-                    __bIsInitialized = true;
-
                     // Each column goes into both the list and the set. The list keeps the order
                     // and the set makes membership checks quick, so a column added to one must be
                     // added to the other. The set ignores a duplicate name, but the list would
@@ -122,6 +118,9 @@ namespace NORMEMEX.Common.DAL
                     // no AttributeMaxSize, so this class gives it no length limit. The 64 here
                     // must match the attribute on the property.
                     __oMaxTextSizeIndex.Add("DescriptionOrderNo", 64);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -547,8 +547,6 @@ namespace NORMEMEX.Common.DAL {
 			{
 				if (!__bIsInitialized)
 				{
-					__bIsInitialized = true;
-					
 					#region Column Names
 
 					__oColumnNameArray = new List<string>();
@@ -616,6 +614,7 @@ namespace NORMEMEX.Common.DAL {
 
 					
 					#endregion
+					__bIsInitialized = true;
 
 				}
 			}

@@ -57,9 +57,6 @@ namespace NORMEMEX.Common.DAL
                 // specify another check if we get past the lock
                 if (!__bIsInitialized)
                 {
-                    // set initialize flag to true
-                    __bIsInitialized = true;
-
                     // initialize the column name array
                     __oColumnNameArray = new List<string>();
 
@@ -114,6 +111,8 @@ namespace NORMEMEX.Common.DAL
 
                     // Matches the AttributeMaxSize of 50 on AccountStatementName.
                     __oMaxTextSizeIndex.Add("AccountStatementName", 50);
+                    // set initialize flag to true
+                    __bIsInitialized = true;
                 }
             }
             finally

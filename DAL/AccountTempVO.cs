@@ -42,11 +42,6 @@ namespace NORMEMEX.Common.DAL
          {
             if (!__bIsInitialized)
             {
-               // The flag is set before the tables are filled. A thread checking it outside the
-               // lock in that window can see true while the static tables are still null or partly
-               // built.
-               __bIsInitialized = true;
-
                // The list keeps the column order. The set is for fast membership tests. Both must
                // hold the same names, so add each column to both.
                __oColumnNameArray = new List<String>();
@@ -97,6 +92,9 @@ namespace NORMEMEX.Common.DAL
                __oMaxTextSizeIndex.Add("ContactPhoneNoWork1", 32);
                __oMaxTextSizeIndex.Add("ContactPhoneNoWork2", 32);
                __oMaxTextSizeIndex.Add("ContactPhoneNoFax", 32);
+               // Set last, so a thread that reads it as true without the lock finds the tables
+               // filled.
+               __bIsInitialized = true;
 
             }
          }

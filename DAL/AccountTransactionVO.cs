@@ -46,8 +46,6 @@ namespace NORMEMEX.Common.DAL
                 // process.
                 if (!__bIsInitialized) // Avoid unnecessary object creation that the method setter would throw away.
                 {
-                    // The flag is set before the lists are filled below.
-                    __bIsInitialized = true;                    
                     // Each column is added to both the ordered list and the set. The two must stay
                     // in step.
                     __oColumnNameArray = new List<string>();
@@ -91,6 +89,9 @@ namespace NORMEMEX.Common.DAL
                     // TransactionReference is the only text column with a limit. Memo has none,
                     // and 64 matches AttributeMaxSize(64) on the property.
                     __oMaxTextSizeIndex.Add("TransactionReference", 64);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

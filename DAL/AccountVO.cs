@@ -51,9 +51,6 @@ namespace NORMEMEX.Common.DAL
             { 
                 if (__bIsInitialized == false)
                 {
-                    // The flag is set before the lists are filled, so a thread that reads it as
-                    // true without the lock can still see the lists null or partly filled.
-                    __bIsInitialized = true;
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
                     // The order here sets ColumnNames order, and each name has to go into both the
@@ -113,6 +110,9 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex.Add("ZIP", 64L);
                     __oMaxTextSizeIndex.Add("State", 64L);
                     __oMaxTextSizeIndex.Add("Country", 64L);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -46,7 +46,6 @@ namespace NORMEMEX.Common.DAL
 		{
 			lock (typeof(BookingAccountCommissionVO)) {
 				if (!__bIsInitialized) {
-					__bIsInitialized = true;
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
 					__oColumnNameArray.Add("BookingAccountCommissionID");
@@ -68,6 +67,7 @@ namespace NORMEMEX.Common.DAL
 					__oForeignReferenceArray.Add(new ForeignReference("LV_BOOKING_RESERVATION", typeof(BookingReservationBLL), typeof(BookingReservationVO), "BookingReservationID", null, null, "IsActive", "BookingReservationIsActive"));
 					__oMaxTextSizeIndex = new Dictionary<string, long>();
 					__oMaxTextSizeIndex.Add("ReservationNumber", 50);
+					__bIsInitialized = true;
 				}
 			}
 		}

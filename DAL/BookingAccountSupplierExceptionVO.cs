@@ -53,7 +53,6 @@ namespace NORMEMEX.Common.DAL
                     /*
                      * Initialize Index for Column Names
                      */
-                    __bIsInitialized = true;
                     // The list keeps column order and the HashSet gives fast membership tests.
                     // Both must get the same names, so add and remove columns in pairs.
                     __oColumnNameArray = new List<string>();
@@ -85,6 +84,7 @@ namespace NORMEMEX.Common.DAL
                      * Maximum Text Length for each TextField
                      */
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -51,9 +51,6 @@ namespace NORMEMEX.Common.DAL
                 // sees the flag set by the winner and leaves without rebuilding the lists.
                 if (!__bIsInitialized) // Avoid unnecessary object creation that the method setter would throw away.
                 {
-                    // The flag is volatile, so the write is seen by other threads' unlocked
-                    // checks. It is set here, before the lists below are filled.
-                    __bIsInitialized = true;                    
                     // The list keeps column order and the hash set gives fast membership tests.
                     // Every column must be added to both, with the same spelling, or the two views
                     // disagree.
@@ -160,6 +157,9 @@ namespace NORMEMEX.Common.DAL
                     // SupplierContactEmail allows 128 characters, while the other contact fields
                     // allow 50. This value matches the AttributeMaxSize(128) on the property.
                     __oMaxTextSizeIndex.Add("SupplierContactEmail", 128);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -33,10 +33,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!__bIsInitialized)
                 {
-                    // Set before the lists are filled. An unlocked reader on another thread may
-                    // see true while ColumnNames is still null or incomplete.
-                    __bIsInitialized = true;
-
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
 
@@ -89,6 +85,9 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex.Add("ApiProductionIpAddress", 50);
                     __oMaxTextSizeIndex.Add("ApiTestKey", 50);
                     __oMaxTextSizeIndex.Add("ApiTestIpAddress", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

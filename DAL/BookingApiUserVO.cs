@@ -79,10 +79,6 @@ namespace NORMEMEX.Common.DAL
 		   {
 			  if (!__bIsInitialized)
 			  {
-				 // Set before the tables are filled. If a later Add fails, the tables stay partly
-				 // built and are never rebuilt.
-				 __bIsInitialized = true;
-			
 				 // Table/column name index array used to auto-assign properties from a DataReader
 				 __oColumnNameArray = new List<String>();
 				 __oColumnNameIndex = new HashSet<String>();
@@ -123,6 +119,9 @@ namespace NORMEMEX.Common.DAL
 				 __oMaxTextSizeIndex = new Dictionary<String, Int64>();
 				 __oMaxTextSizeIndex.Add("BookingApiUserName", 50);
 				 __oMaxTextSizeIndex.Add("BookingApiUserPass", 50);
+				 // Set last, so a thread that reads it as true without the lock finds the tables
+				 // filled.
+				 __bIsInitialized = true;
 				
 			  }
 		   }

@@ -57,9 +57,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// Set before the collections exist, so an unlocked reader may briefly find
-					// them null.
-					__bIsInitialized = true;
 					// Create the column list.
 					__oColumnNameArray = new System.Collections.Generic.List<string>();
 					__oColumnNameIndex = new System.Collections.Generic.HashSet<string>();
@@ -83,6 +80,9 @@ namespace NORMEMEX.Common.DAL
 					// and no length limit recorded.
 					__oMaxTextSizeIndex.Add("BookingCategoryName", 128);
 					__oMaxTextSizeIndex.Add("CategoryCode", 50);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 				}
 			}
 		}

@@ -85,9 +85,6 @@ namespace NORMEMEX.Common.DAL
                 // Check that another thread has not initialize while we were waiting to enter critical section
                 if (!__bIsInitialized)
                 {
-                    // The flag is set ahead of the collections, so an unlocked reader in between
-                    // could see nulls.
-                    __bIsInitialized = true;
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
                     // Eleven columns kept in list and set together. The reference names and
@@ -128,6 +125,9 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
                     // ServiceCode is the only text column. 50 must match its AttributeMaxSize.
                     __oMaxTextSizeIndex.Add("ServiceCode", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
             finally

@@ -70,8 +70,6 @@ public class BookingPackageVO : ObjectVO
 		{
 			if (!__bIsInitialized)
 			{
-				__bIsInitialized = true;
-
 				// Names must be added to both the ordered list and the set, and kept in the same
 				// order.
 				__oColumnNameArray = new List<string>();
@@ -136,6 +134,7 @@ public class BookingPackageVO : ObjectVO
 
 				__oMaxTextSizeIndex.Add("BookingPackageName",512);
 				__oMaxTextSizeIndex.Add("PackageCode",50);
+				__bIsInitialized = true;
 
 			}
 		}

@@ -42,9 +42,6 @@ namespace NORMEMEX.Common.DAL {
                 // Lock on the type object, the same one SyncRoot returns.
                 Monitor.Enter(type, ref bLockTaken);
                 if(!__bIsInitialized) {
-                    // Set before the tables exist; readers skipping the lock may see true with
-                    // null lists.
-                    __bIsInitialized = true;
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
                         __oColumnNameArray.Add("BookingRegionProductID");
@@ -77,6 +74,9 @@ namespace NORMEMEX.Common.DAL {
                                                                                                                 
                     // Empty: no text column here has a length limit.
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                                                                                                                                                                                                         
                 }
             } finally {

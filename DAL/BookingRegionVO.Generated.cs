@@ -70,9 +70,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// Set before the collections are built, so an unlocked reader can see true
-					// while they are still null.
-					__bIsInitialized = true;
 					// Create the column list.
 					__oColumnNameArray = new System.Collections.Generic.List<string>();
 					__oColumnNameIndex = new System.Collections.Generic.HashSet<string>();
@@ -112,6 +109,9 @@ namespace NORMEMEX.Common.DAL
 					__oMaxTextSizeIndex.Add("OptionCode", 50);
 					__oMaxTextSizeIndex.Add("Airport", 50);
 					__oMaxTextSizeIndex.Add("RailStation", 50);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 				}
 			}
 		}

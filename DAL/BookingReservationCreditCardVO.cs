@@ -82,10 +82,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!__bIsInitialized)
                 {
-                    // Set before the collections are built, so a thread skipping the lock may find
-                    // them still null or incomplete.
-                    __bIsInitialized = true;
-
                     #region Column Data
                     // Order follows the table layout, with DateAdded and ExpirationDate between
                     // other columns. The linked name and active fields are not columns and are
@@ -182,6 +178,9 @@ namespace NORMEMEX.Common.DAL
                     // columns, and none of their properties carries AttributeMaxSize.
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
                     #endregion
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

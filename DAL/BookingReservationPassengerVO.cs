@@ -71,10 +71,6 @@ namespace NORMEMEX.Common.DAL
 				// already built and skips this block.
 				if (!BookingReservationPassengerVO.__bIsInitialized)
 				{
-                // The flag is raised before the tables are filled, so another thread passing the
-                // unlocked constructor check can see null or partly filled tables; keep this in
-                // mind before reordering.
-                BookingReservationPassengerVO.__bIsInitialized = true;
                 __oColumnNameArray = new List<string>();
                 __oColumnNameIndex = new HashSet<string>();
 				// The order of these calls sets the order of ColumnNames; keep each Array/Index
@@ -150,6 +146,9 @@ namespace NORMEMEX.Common.DAL
                 __oMaxTextSizeIndex.Add("ShippingState", 50);
                 __oMaxTextSizeIndex.Add("ShippingZip", 50);
                 __oMaxTextSizeIndex.Add("ShippingCountry", 50);
+                // Set last, so a thread that reads it as true without the lock finds the tables
+                // filled.
+                BookingReservationPassengerVO.__bIsInitialized = true;
 				}
 			}
 			finally

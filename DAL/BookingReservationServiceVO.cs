@@ -71,10 +71,6 @@ namespace NORMEMEX.Common.DAL
 				// built and leaves them alone.
 				if (!BookingReservationServiceVO.__bIsInitialized)
 				{
-                // The flag is raised before the tables are filled, so a thread passing the
-                // unlocked check in the constructor can reach a table that is still null or partly
-                // filled; the order matters if this is changed.
-                BookingReservationServiceVO.__bIsInitialized = true;
                 __oColumnNameArray = new List<string>();
                 __oColumnNameIndex = new HashSet<string>();
 				// The order of these calls sets the order of ColumnNames; keep each Array/Index
@@ -126,6 +122,9 @@ namespace NORMEMEX.Common.DAL
                 __oMaxTextSizeIndex.Add("ServiceCodeCSV", 256);
                 __oMaxTextSizeIndex.Add("ServiceTypeCSV", 50);
                 __oMaxTextSizeIndex.Add("PackageCode", 50);
+                // Set last, so a thread that reads it as true without the lock finds the tables
+                // filled.
+                BookingReservationServiceVO.__bIsInitialized = true;
 				}
 			}
 			finally

@@ -58,9 +58,6 @@ namespace NORMEMEX.Common.DAL
                 // specify another check if we get past the lock
                 if (!__bIsInitialized)
                 {
-                    // set initialize flag to true
-                    __bIsInitialized = true;
-
                     // initialize the column name array
                     __oColumnNameArray = new List<string>();
 
@@ -116,6 +113,8 @@ namespace NORMEMEX.Common.DAL
                     // Description is the only text column with a recorded limit, matching the
                     // AttributeMaxSize of 512 on its property.
                     __oMaxTextSizeIndex.Add("Description", 512);
+                    // set initialize flag to true
+                    __bIsInitialized = true;
                 }
             }
             finally

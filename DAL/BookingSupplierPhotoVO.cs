@@ -36,11 +36,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!__bIsInitialized)
                 {
-                    // The flag is set before the collections are filled. A thread that reads it
-                    // without the lock can see true while the lists are still null or partly
-                    // filled.
-                    __bIsInitialized = true;
-
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
 
@@ -68,6 +63,9 @@ namespace NORMEMEX.Common.DAL
 
                     __oMaxTextSizeIndex.Add("PhotoFilePath", 128);
                     __oMaxTextSizeIndex.Add("Title", 64);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -828,8 +828,6 @@ namespace NORMEMEX.Common.DAL {
 			{
 				if (!__bIsInitialized)
 				{
-					__bIsInitialized = true;
-					
 					#region Column Names
 
 					__oColumnNameArray = new List<string>();
@@ -941,6 +939,7 @@ namespace NORMEMEX.Common.DAL {
 					__oMaxTextSizeIndex.Add("PricingMiscChargeDescription", 50);
 					
 					#endregion
+					__bIsInitialized = true;
 
 				}
 			}

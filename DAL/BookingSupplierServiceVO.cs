@@ -102,8 +102,6 @@ public class BookingSupplierServiceVO : ObjectVO
 		{
 			if (!__bIsInitialized)
 			{
-				__bIsInitialized = true;
-
 				// ColumnNames keeps the order in which columns are added. ColumnNamesIndex holds
 				// the same names for quick membership checks. Any column added to one must also be
 				// added to the other.
@@ -226,6 +224,7 @@ public class BookingSupplierServiceVO : ObjectVO
 				__oMaxTextSizeIndex.Add("BookingSupplierServiceName",512);
 				__oMaxTextSizeIndex.Add("ServiceCode",50);
 				__oMaxTextSizeIndex.Add("LocationLatLon",50);
+				__bIsInitialized = true;
 
 			}
 		}

@@ -122,11 +122,6 @@ namespace NORMEMEX.Common.DAL
 		   {
 			  if (!__bIsInitialized)
 			  {
-				 // Set before the tables are filled. If a later Add throws, for example on a
-				 // duplicate key, the flag stays true and the tables are left partly built for the
-				 // life of the process.
-				 __bIsInitialized = true;
-			
 				 // Table/column name index array used to auto-assign properties from a DataReader
 				 __oColumnNameArray = new List<String>();
 				 __oColumnNameIndex = new HashSet<String>();
@@ -259,6 +254,9 @@ namespace NORMEMEX.Common.DAL
 				 __oMaxTextSizeIndex.Add("ContactPhone", 50);
 				 __oMaxTextSizeIndex.Add("ContactEmail", 128);
 				 __oMaxTextSizeIndex.Add("ContactWebsite", 512);
+				 // Set last, so a thread that reads it as true without the lock finds the tables
+				 // filled.
+				 __bIsInitialized = true;
 				
 			  }
 		   }

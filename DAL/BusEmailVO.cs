@@ -47,8 +47,8 @@ namespace NORMEMEX.Common.DAL
         }
 
         /// <summary>
-        /// The same double-checked setup as the other value objects. The flag is raised before the
-        /// lists are filled, so a reader outside the lock may see them incomplete.
+        /// The same double-checked setup as the other value objects. The flag is raised after the
+        /// lists are filled, so a reader outside the lock sees them complete.
         /// </summary>
         private void Initialize()
         {            
@@ -61,7 +61,6 @@ namespace NORMEMEX.Common.DAL
                 // rebuilding anything.
                 if (BusEmailVO.__bIsInitialized)
                     return;
-                __bIsInitialized = true;
 
                 //Lists
                 __oColumnNameArray = new List<string>();
@@ -99,6 +98,7 @@ namespace NORMEMEX.Common.DAL
                 // Only FromAddress is limited, to 256, matching its attribute. ToAddress, Subject
                 // and Body have no limit entry.
                 __oMaxTextSizeIndex.Add("FromAddress", 256);
+                __bIsInitialized = true;
             }
             finally
             {

@@ -40,7 +40,6 @@ namespace NORMEMEX.Common.DAL
 		{
 			lock (typeof(BusKeyVO)) {
 				if (!__bIsInitialized) {
-					__bIsInitialized = true;
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
 					__oColumnNameArray.Add("BusKeyID");
@@ -54,6 +53,7 @@ namespace NORMEMEX.Common.DAL
 					__oForeignReferenceArray = new List<ForeignReference>();
 					__oMaxTextSizeIndex = new Dictionary<string, long>();
 					__oMaxTextSizeIndex.Add("KeyValue", 50);
+					__bIsInitialized = true;
 				}
 			}
 		}

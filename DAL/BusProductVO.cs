@@ -67,8 +67,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					__bIsInitialized = true;
-
 					// Columns are added to both the ordered list and the lookup set.
 					// RefProductTypeName is excluded because it is looked up, not stored.
 					__oColumnNameArray = new List<string>();
@@ -124,6 +122,7 @@ namespace NORMEMEX.Common.DAL
 					// Must stay equal to the AttributeMaxSize(512) on BusProductName. Description
 					// has no entry in this table.
 					__oMaxTextSizeIndex.Add("BusProductName", 512);
+					__bIsInitialized = true;
 				}
 			}
 		}

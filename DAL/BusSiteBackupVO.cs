@@ -38,9 +38,6 @@ namespace NORMEMEX.Common.DAL {
                 // Locks the type object, which SyncRoot also exposes.
                 Monitor.Enter(type, ref bLockTaken);
                 if(!__bIsInitialized) {
-                    // Marked done before the lists are filled; an unlocked reader can see true
-                    // ahead of the data.
-                    __bIsInitialized = true;
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
                         // Each column goes into both the ordered list and the lookup set, in the
@@ -66,6 +63,9 @@ namespace NORMEMEX.Common.DAL {
                                                             
                     // Left empty: this record has no text columns with a length limit.
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                                                                                                                                                                     
                 }
             } finally {

@@ -92,7 +92,6 @@ namespace NORMEMEX.Common.DAL
                 // skips the rebuild. This keeps the static lists from being built twice.
                 if (!__bIsInitialized)
                 {
-                    __bIsInitialized = true;
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
                     // Each column is added to both the ordered list and the index, one after the
@@ -126,6 +125,7 @@ namespace NORMEMEX.Common.DAL
                     // This is the only size limit in this class. The other text columns, including
                     // Data, have no entry, so no length is recorded for them.
                     __oMaxTextSizeIndex.Add("ClientReference", 128);
+                    __bIsInitialized = true;
                 }
             }
         }

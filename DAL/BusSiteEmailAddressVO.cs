@@ -70,9 +70,6 @@ namespace NORMEMEX.Common.DAL
                 // Check that another thread has not initialize while we were waiting to enter critical section
                 if (!__bIsInitialized)
                 {
-                    // The flag is raised before the collections are built, so a concurrent
-                    // unlocked reader could briefly see them null.
-                    __bIsInitialized = true;
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
                     // The list order and the index set must hold the same names. BusSiteName,
@@ -105,6 +102,9 @@ namespace NORMEMEX.Common.DAL
                     // must match its AttributeMaxSize.
                     __oMaxTextSizeIndex.Add("EmailAddress", 50);
                     __oMaxTextSizeIndex.Add("AliasEmailAddress", 256);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
             finally

@@ -62,7 +62,6 @@ namespace NORMEMEX.Common.DAL
                 // statics.
                 if (!__bIsInitialized)
                 {
-                    __bIsInitialized = true;
                     // Column name list and index, built once per class definition
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
@@ -86,6 +85,7 @@ namespace NORMEMEX.Common.DAL
 
                     // Table metadata
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -84,10 +84,6 @@ namespace NORMEMEX.Common.DAL
 
                     {
 
-                        // Setting the flag under the lock keeps a waiting thread from redoing the
-                        // setup.
-                        __bIsInitialized = true;
-
 
 
                         // ------------------ ColumnNames Arrays ---------------------
@@ -161,6 +157,9 @@ namespace NORMEMEX.Common.DAL
                         // This entry must agree with AttributeMaxSize(50) on BusSiteFtpGroupName.
                         // The numeric columns have no entry.
                         __oMaxTextSizeIndex.Add("BusSiteFtpGroupName", 50);
+                        // Setting the flag under the lock keeps a waiting thread from redoing the
+                        // setup.
+                        __bIsInitialized = true;
 
                     }
 

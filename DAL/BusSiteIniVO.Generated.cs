@@ -103,10 +103,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// The flag is set before the collections are built, so a thread reading the
-					// flag outside the lock can see true while the collections below are still
-					// null or half filled.
-					__bIsInitialized = true;
 					// Create the column list.
 					__oColumnNameArray = new System.Collections.Generic.List<string>();
 					__oColumnNameIndex = new System.Collections.Generic.HashSet<string>();
@@ -157,6 +153,9 @@ namespace NORMEMEX.Common.DAL
 					// SettingsAwsBucketAddress and HtmlProfile have no entry here and no
 					// AttributeMaxSize, so no length limit is recorded for them.
 					__oMaxTextSizeIndex.Add("SettingsSiteLocale", 50);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 				}
 			}
 		}

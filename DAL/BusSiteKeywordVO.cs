@@ -68,8 +68,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					__bIsInitialized = true;
-
 					// Each column goes into the ordered list and the lookup set together. The
 					// lookup-only name and active fields are left out.
 					__oColumnNameArray = new List<string>();
@@ -132,6 +130,7 @@ namespace NORMEMEX.Common.DAL
 					__oMaxTextSizeIndex = new Dictionary<string, long>();
 					// Must stay equal to the AttributeMaxSize(50) on Keyword.
 					__oMaxTextSizeIndex.Add("Keyword", 50);
+					__bIsInitialized = true;
 				}
 			}
 		}

@@ -38,11 +38,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!__bIsInitialized)
                 {
-                    // The flag is set before the tables are filled. Other threads only get past
-                    // the unlocked check after this block has run, because the flag is read under
-                    // the same lock here.
-                    __bIsInitialized = true;
-
                     // Only the real table columns are listed. The looked-up names and active flags
                     // are left out, so they are not part of the column set.
                     __oColumnNameArray = new List<String>();
@@ -74,6 +69,9 @@ namespace NORMEMEX.Common.DAL
 
                     // Left empty because none of this table's own columns is text.
                     __oMaxTextSizeIndex = new Dictionary<String, Int64>();
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

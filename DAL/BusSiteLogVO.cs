@@ -42,8 +42,6 @@ namespace NORMEMEX.Common.DAL
 				// Checked again inside the lock so that two threads do not both run the setup.
 				if(__bIsInitialized == false)
 				{
-					__bIsInitialized = true;
-
 					// Set Column Names
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
@@ -130,6 +128,7 @@ namespace NORMEMEX.Common.DAL
 
 					// Max Text Size Index
 					__oMaxTextSizeIndex = new Dictionary<String, Int64>();
+					__bIsInitialized = true;
 
 					
 				}

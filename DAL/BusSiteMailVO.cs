@@ -65,8 +65,8 @@ namespace NORMEMEX.Common.DAL
 
         /// <summary>
         /// Builds the column list, the foreign links and the size limits once, under the type lock.
-        /// The flag is set before the lists are filled, so a thread reading it without the lock can
-        /// see lists that are not ready yet.
+        /// The flag is set after the lists are filled, so a thread reading it without the lock sees
+        /// them ready.
         /// </summary>
         private void Initialize()
         {            
@@ -78,7 +78,6 @@ namespace NORMEMEX.Common.DAL
                 // A thread that blocked on Enter finds the work already done here.
                 if (BusSiteMailVO.__bIsInitialized)
                     return;
-                __bIsInitialized = true;
 
                 //Lists
                 __oColumnNameArray = new List<string>();
@@ -151,6 +150,7 @@ namespace NORMEMEX.Common.DAL
                 __oMaxTextSizeIndex.Add("FtpAddress", 50);
                 __oMaxTextSizeIndex.Add("EmailFromAddress", 512);
                 __oMaxTextSizeIndex.Add("EmailDateString", 512);
+                __bIsInitialized = true;
             }
             finally
             {

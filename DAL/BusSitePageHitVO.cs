@@ -86,10 +86,6 @@ namespace NORMEMEX.Common.DAL
 
                     {
 
-                        // Because the flag is set under the lock, a thread that waited at Enter
-                        // does not repeat the setup.
-                        __bIsInitialized = true;
-
 
 
                         // ------------------ ColumnNames Arrays ---------------------
@@ -302,6 +298,9 @@ namespace NORMEMEX.Common.DAL
                         // Url, Referer, UserAgent and RefererEntry have no entry, so this index
                         // sets no length limit on them.
                         __oMaxTextSizeIndex.Add("RefererEntrySite", 128);
+                        // Because the flag is set under the lock, a thread that waited at Enter
+                        // does not repeat the setup.
+                        __bIsInitialized = true;
 
                     }
 

@@ -91,11 +91,6 @@ namespace NORMEMEX.Common.DAL
                 // only the first may build the collections.
                 if (!__bIsInitialized)
                 {
-                    // The flag is raised before the collections are built. Another thread's
-                    // unlocked check can then see true while the fields below are still null or
-                    // partly filled.
-                    __bIsInitialized = true;
-
                     #region Column Data
                     // Only table columns are listed. The looked-up names and active flags
                     // (BusSiteName, AccountIsActive and the like) are left out, so their setters
@@ -194,6 +189,9 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex.Add("ApiTestTransactionKey", 50);
                     __oMaxTextSizeIndex.Add("ApiTestCertificatePath", 256);
                     #endregion
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

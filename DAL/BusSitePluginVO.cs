@@ -43,8 +43,6 @@ namespace NORMEMEX.Common.DAL
 				// setup only once.
 				if(__bIsInitialized == false)
 				{
-					__bIsInitialized = true;
-
 					// Set Column Names
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
@@ -136,6 +134,7 @@ namespace NORMEMEX.Common.DAL
 
 					// Max Text Size Index
 					__oMaxTextSizeIndex = new Dictionary<String, Int64>();
+					__bIsInitialized = true;
 
 					
 				}

@@ -43,7 +43,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				// Double check... was almost caught
 				if (__bIsInitialized) return;
-				__bIsInitialized = true;
 				
 				//  Column Name Array begin
 				__oColumnNameArray = new List<string>();
@@ -90,6 +89,7 @@ namespace NORMEMEX.Common.DAL
 				// recorded limit.
 				__oMaxTextSizeIndex.Add("Keyword", 512);
 				// TextSize Properties End
+				__bIsInitialized = true;
 			}
 		}
 		#endregion

@@ -71,8 +71,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					__bIsInitialized = true;
-
 					// Every column goes into both the ordered list and the lookup set. Adding it
 					// to only one makes them disagree.
 					__oColumnNameArray = new List<string>();
@@ -125,6 +123,7 @@ namespace NORMEMEX.Common.DAL
 					// Only ReferrerSite has a limit here, and it must match its
 					// AttributeMaxSize(128). The CSV columns carry no entry in this table.
 					__oMaxTextSizeIndex.Add("ReferrerSite", 128);
+					__bIsInitialized = true;
 				}
 			}
 		}

@@ -43,9 +43,6 @@ namespace NORMEMEX.Common.DAL {
                 // bLockTaken tells the finally block whether the lock is actually held.
                 Monitor.Enter(type, ref bLockTaken);
                 if(!__bIsInitialized) {
-                    // Set before the lists exist, so an unlocked reader may briefly see true while
-                    // the tables are still empty or null.
-                    __bIsInitialized = true;
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
                         // The ordered list and the hash set must name the same columns; each
@@ -75,6 +72,9 @@ namespace NORMEMEX.Common.DAL {
                     // ShippingStateName allows at most 4 characters, matching AttributeMaxSize(4)
                     // on the property.
                     __oMaxTextSizeIndex.Add("ShippingStateName", 4);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                                                                                                                                                                 
                 }
             } finally {

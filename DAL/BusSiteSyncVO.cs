@@ -50,10 +50,6 @@ namespace NORMEMEX.Common.DAL {
                 // finally block never exits a lock it did not enter.
                 Monitor.Enter(type, ref bLockTaken);
                 if(!__bIsInitialized) {
-                    // The flag is set before the tables are built. A thread on the unlocked path
-                    // can see true while the lists are still null or half filled; keep this order
-                    // in mind when moving code.
-                    __bIsInitialized = true;
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
                         // Columns are added in table order, and each name goes into both the
@@ -90,6 +86,9 @@ namespace NORMEMEX.Common.DAL {
                     // Only SyncParam1 has a length limit, 50, matching its AttributeMaxSize;
                     // SyncParam2 has no entry and so no limit here.
                     __oMaxTextSizeIndex.Add("SyncParam1", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                     
                 }
             } finally {

@@ -59,9 +59,6 @@ namespace NORMEMEX.Common.DAL
                 // specify another check if we get past the lock
                 if (!__bIsInitialized)
                 {
-                    // set initialize flag to true
-                    __bIsInitialized = true;
-
                     // initialize the column name array
                     __oColumnNameArray = new List<string>();
 
@@ -156,6 +153,8 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex.Add("IPAddress", 64);
                     __oMaxTextSizeIndex.Add("SessionIdValue", 128);
                     __oMaxTextSizeIndex.Add("ReferrerEntrySite", 128);
+                    // set initialize flag to true
+                    __bIsInitialized = true;
                 }
             }
             finally

@@ -49,8 +49,6 @@ namespace NORMEMEX.Common.DAL
                     // would be replaced and built a second time.
                     if (!__bIsInitialized)
                     {
-                        // The flag is set before the lists below are assigned and filled.
-                        __bIsInitialized      = true;
                         // The list keeps the column order and the set gives fast membership tests.
                         // Every column name must be added to both, with identical spelling.
                         __oColumnNameArray    = new List<string>();
@@ -294,6 +292,9 @@ namespace NORMEMEX.Common.DAL
                         // maximum text length recorded. It must still be created rather than left
                         // null, because MaxTextSizeIndex returns it to callers.
                         __oMaxTextSizeIndex           = new Dictionary<string, long>();
+                        // Set last, so a thread that reads it as true without the lock finds the
+                        // tables filled.
+                        __bIsInitialized      = true;
                     }
                 }
             }

@@ -44,7 +44,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				// Double check... was almost caught
 				if (__bIsInitialized) return;
-				__bIsInitialized = true;
 				
 				//  Column Name Array begin
 				__oColumnNameArray = new List<string>();
@@ -128,6 +127,7 @@ namespace NORMEMEX.Common.DAL
 				__oMaxTextSizeIndex.Add("FtpUser", 64);
 				__oMaxTextSizeIndex.Add("FtpPassword", 64);
 				// TextSize Properties End
+				__bIsInitialized = true;
 			}
 		}
 		#endregion

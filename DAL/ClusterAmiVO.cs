@@ -45,8 +45,6 @@ namespace NORMEMEX.Common.DAL
 				// fill the lists.
 				if(__bIsInitialized == false)
 				{
-					__bIsInitialized = true;
-
 					// Set Column Names
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
@@ -117,6 +115,7 @@ namespace NORMEMEX.Common.DAL
         			__oMaxTextSizeIndex.Add("HostName", 100);
         			__oMaxTextSizeIndex.Add("AmazonInstanceKey", 100);
         			__oMaxTextSizeIndex.Add("AmazonEBSVolumnKey", 100);
+					__bIsInitialized = true;
 
 					
 				}

@@ -44,10 +44,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// Set before the lists are filled; an unlocked reader can see true while they
-					// are still empty or null.
-					__bIsInitialized = true;
-					
 					// setting columns array
 					__oColumnNameArray = new System.Collections.Generic.List<String>();
 					__oColumnNameIndex = new System.Collections.Generic.HashSet<String>();
@@ -74,6 +70,9 @@ namespace NORMEMEX.Common.DAL
 					
 					// setting max attribute sizes
 					__oMaxTextSizeIndex = new System.Collections.Generic.Dictionary<String, long>();
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 					
 				}
 			}

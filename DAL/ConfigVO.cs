@@ -40,11 +40,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!__bIsInitialized)
                 {
-                    // The flag is set before the tables are filled. Other threads only get past
-                    // the unlocked check after this block has run, because the flag is read under
-                    // the same lock here.
-                    __bIsInitialized = true;
-
                     // The list and the set must name the same columns. Each column is added to
                     // both, one right after the other.
                     __oColumnNameArray = new List<String>();
@@ -142,6 +137,9 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex.Add("UpdateCVSCheckoutFolder", 512);
                     __oMaxTextSizeIndex.Add("UpdateCVSRepositoryFolder", 512);
                     __oMaxTextSizeIndex.Add("MailerAlarmEmail", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -53,10 +53,6 @@ namespace NORMEMEX.Common.DAL
 
                 if (!__bIsInitialized)
                 {
-                    // The flag goes up before the lists are filled; a thread taking the unlocked
-                    // path in between can see null or partly filled lists.
-                    __bIsInitialized = true;
-
                     // The list keeps column order and the set gives membership tests; every Add
                     // below goes to both so they stay equal.
                     __oColumnNameArray = new List<string>();
@@ -146,6 +142,9 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex.Add("ShippingZip", 20);
                     // 50 here, unlike the 512 for BillingCity.
                     __oMaxTextSizeIndex.Add("ShippingCity", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
             finally

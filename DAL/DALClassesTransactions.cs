@@ -94,11 +94,6 @@ namespace NORMEMEX.Common.DAL
 				// between the unlocked test in the constructor and acquiring the lock.
 				if(!__bIsInitialized)
 				{
-					// The flag is set before the lists are built, so a second thread passing the
-					// unlocked check in the constructor can skip Initialize and see the static
-					// lists still null or partly filled while this block runs.
-					__bIsInitialized = true;
-
 					// ColumnNames keeps the declaration order of the columns, while
 					// ColumnNamesIndex gives fast membership tests; both must receive the same
 					// names, so add or remove a column in both places together.
@@ -136,6 +131,9 @@ namespace NORMEMEX.Common.DAL
 					// Left empty because this record has no text columns of its own, so no column
 					// here has a maximum length.
 					__oMaxTextSizeIndex = new Dictionary<string, long>();
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 
 				}
 			}
@@ -758,8 +756,6 @@ namespace NORMEMEX.Common.DAL
 				Monitor.Enter(typeof(WineTaxSaleVO), ref bLockTaken);
 				if(!__bIsInitialized)
 				{
-					__bIsInitialized = true;
-
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
 
@@ -807,6 +803,7 @@ namespace NORMEMEX.Common.DAL
 					__oMaxTextSizeIndex.Add("State", 50);
 					__oMaxTextSizeIndex.Add("ZipCode", 50);
 					__oMaxTextSizeIndex.Add("Country", 50);
+					__bIsInitialized = true;
 
 				}
 			}

@@ -54,7 +54,6 @@ namespace NORMEMEX.Common.DAL {
             // lock.
             lock(typeof(RefBookingAccountTypeVO)){
                 if(false == __bIsInitialized) { 
-                    __bIsInitialized = true; 
                     __oColumnNameArray = new List< string >();
                     __oColumnNameIndex = new HashSet< string >();
                     __oColumnNameArray.Add("RefBookingAccountTypeID");
@@ -66,6 +65,7 @@ namespace NORMEMEX.Common.DAL {
                     // This limit must match the 50 in the AttributeMaxSize attribute on
                     // RefBookingAccountTypeName.
                     __oMaxTextSizeIndex.Add("RefBookingAccountTypeName", 50);
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -155,10 +155,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// Raised before the collections exist; a thread passing the unlocked check at
-					// that moment may see null or partial lists.
-					__bIsInitialized = true;
-					
 					// setting columns array
 					__oColumnNameArray = new System.Collections.Generic.List<String>();
 					__oColumnNameIndex = new System.Collections.Generic.HashSet<String>();
@@ -177,6 +173,9 @@ namespace NORMEMEX.Common.DAL
 					// values on their properties.
 					__oMaxTextSizeIndex.Add("RefBookingAmenityName", 50);
 					__oMaxTextSizeIndex.Add("Code", 50);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 					
 				}
 			}

@@ -64,9 +64,6 @@ namespace NORMEMEX.Common.DAL
                 // Check that another thread has not initialize while we were waiting to enter critical section
                 if (!__bIsInitialized)
                 {
-                    // The flag is set before the collections exist. Another thread passing the
-                    // unlocked check at this moment could read nulls.
-                    __bIsInitialized = true;
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
                     // Column list and index set are filled in step and must stay identical.
@@ -80,6 +77,9 @@ namespace NORMEMEX.Common.DAL
                     // 50 matches AttributeMaxSize on RefBookingConfirmationName. The two must be
                     // kept equal.
                     __oMaxTextSizeIndex.Add("RefBookingConfirmationName", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
             finally

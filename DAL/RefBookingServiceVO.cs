@@ -81,10 +81,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// Set before the tables are filled, so a thread that reads true early can
-					// still see the tables while they are being built.
-					__bIsInitialized = true;
-
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
 										// Each column goes into both the ordered list and the
@@ -107,6 +103,9 @@ namespace NORMEMEX.Common.DAL
 					__oMaxTextSizeIndex.Add("ServiceCode", 50);
 					// Must match the AttributeMaxSize(50) on the three text properties.
 					__oMaxTextSizeIndex.Add("Description", 50);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 				}
 			}
 		}

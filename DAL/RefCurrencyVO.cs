@@ -50,9 +50,8 @@ namespace NORMEMEX.Common.DAL
         }
 
         /// <summary>
-        /// Double-checked initialization. The flag is set before the lists are filled, so a thread
-        /// that reads it outside the lock can reach the lists while they are still being built or
-        /// still null.
+        /// Double-checked initialization. The flag is set after the lists are filled, so a thread
+        /// that reads it outside the lock finds them complete.
         /// </summary>
         private void Initialize()
         {            
@@ -67,7 +66,6 @@ namespace NORMEMEX.Common.DAL
                 // lists.
                 if (RefCurrencyVO.__bIsInitialized)
                     return;
-                __bIsInitialized = true;
 
                 //Lists
                 __oColumnNameArray = new List<string>();
@@ -94,6 +92,7 @@ namespace NORMEMEX.Common.DAL
                 // both say 50 and 10 now.
                 __oMaxTextSizeIndex.Add("RefCurrencyName", 50);
                 __oMaxTextSizeIndex.Add("RefCurrencySign", 10);
+                __bIsInitialized = true;
             }
             finally
             {

@@ -68,10 +68,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// Set before the tables are filled, so a thread that reads true early can
-					// still see the tables while they are being built.
-					__bIsInitialized = true;
-
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
 										// Each column goes into both the ordered list and the
@@ -91,6 +87,9 @@ namespace NORMEMEX.Common.DAL
 					__oMaxTextSizeIndex.Add("RefEmailName", 50);
 					// Must match the AttributeMaxSize(128) on Subject.
 					__oMaxTextSizeIndex.Add("Subject", 128);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 				}
 			}
 		}

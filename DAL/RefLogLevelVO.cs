@@ -46,9 +46,6 @@ namespace NORMEMEX.Common.DAL
             { 
                 if (__bIsInitialized == false)
                 {
-                    // The flag is set before the lists are filled, so a thread that reads it as
-                    // true without the lock can still see the lists null or partly filled.
-                    __bIsInitialized = true;
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
                     // Each name has to be added to both the ordered list and the index set, or the
@@ -62,6 +59,9 @@ namespace NORMEMEX.Common.DAL
                     // Only text columns get an entry here; the limit of 50 has to match the
                     // AttributeMaxSize on RefLogLevelName.
                     __oMaxTextSizeIndex.Add("RefLogLevelName", 50L);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -64,10 +64,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// Set before the tables are filled, so a thread that reads true early can
-					// still see the tables while they are being built.
-					__bIsInitialized = true;
-
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
 										// Each column goes into both the ordered list and the
@@ -80,6 +76,9 @@ namespace NORMEMEX.Common.DAL
 					__oMaxTextSizeIndex = new Dictionary<string, long>();
 					// Must match the AttributeMaxSize(50) on RefLogSystemName.
 					__oMaxTextSizeIndex.Add("RefLogSystemName", 50);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 				}
 			}
 		}

@@ -61,10 +61,6 @@ namespace NORMEMEX.Common.DAL
 
                 if (!__bIsInitialized)
                 {
-                    // Set before the lists are filled, so the unlocked check can pass while they
-                    // are still null.
-                    __bIsInitialized = true;
-
                     // Keep the ordered list and the lookup set holding the same names.
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
@@ -81,6 +77,9 @@ namespace NORMEMEX.Common.DAL
                     // Only the name column is text; 50 matches the attribute on
                     // RefPageHitTypeName.
                     __oMaxTextSizeIndex.Add("RefPageHitTypeName", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
             finally

@@ -75,10 +75,6 @@ namespace NORMEMEX.Common.DAL
 
                 if (!__bIsInitialized)
                 {
-                    // The flag is raised before the lists exist; another thread passing the
-                    // unlocked check in that window can find them null.
-                    __bIsInitialized = true;
-
                     // Ordered list and lookup set carry the same names and must be kept in step.
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
@@ -94,6 +90,9 @@ namespace NORMEMEX.Common.DAL
 
                     // Only the name column has a text limit; the key is numeric.
                     __oMaxTextSizeIndex.Add("RefProductTypeName", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
             finally

@@ -63,8 +63,6 @@ namespace NORMEMEX.Common.DAL
 				// while this one waited.
 				if(__bIsInitialized == false)
 				{
-					__bIsInitialized = true;
-
 					// Set Column Names
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
@@ -96,6 +94,7 @@ namespace NORMEMEX.Common.DAL
         			// The length limit in characters for the name column. It matches
         			// AttributeMaxSize(50) on the property, and the two must be changed together.
         			__oMaxTextSizeIndex.Add("RefSearchEngineName", 50);
+					__bIsInitialized = true;
 
 					
 				}

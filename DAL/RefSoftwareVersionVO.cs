@@ -68,10 +68,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// Set before the collections are built, so a thread that reads true without
-					// locking can find them still null or part filled.
-					__bIsInitialized = true;
-					
 					// setting columns array
 					__oColumnNameArray = new System.Collections.Generic.List<String>();
 					__oColumnNameIndex = new System.Collections.Generic.HashSet<String>();
@@ -90,6 +86,9 @@ namespace NORMEMEX.Common.DAL
 					// Only text columns get a limit; keys must match column names exactly. 50 must
 					// agree with the AttributeMaxSize on the property.
 					__oMaxTextSizeIndex.Add("RefSoftwareVersionName", 50);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 					
 				}
 			}

@@ -49,10 +49,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!RefSyncTypeVO.__bIsInitialized)
                 {
-                    // Set before the lists are built. Readers outside the lock can briefly see
-                    // null lists.
-                    RefSyncTypeVO.__bIsInitialized = true;
-
                     RefSyncTypeVO.__oColumnNameArray = new List<string>();
                     RefSyncTypeVO.__oColumnNameIndex = new HashSet<string>();
 
@@ -69,6 +65,9 @@ namespace NORMEMEX.Common.DAL
                     // Caps the name at 50 characters, matching AttributeMaxSize(50) on
                     // RefSyncTypeName.
                     RefSyncTypeVO.__oMaxTextSizeIndex.Add("RefSyncTypeName", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    RefSyncTypeVO.__bIsInitialized = true;
                 }
             }
         }

@@ -55,11 +55,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!__bIsInitialized)
                 {
-                    // The flag is set before the tables are filled. Other threads only get past
-                    // the unlocked check after this block has run, because the flag is read under
-                    // the same lock here.
-                    __bIsInitialized = true;
-
                     // The list keeps column order and the set gives fast membership tests. Both
                     // must hold the same names, so add and remove columns in pairs.
                     __oColumnNameArray = new List<String>();
@@ -76,6 +71,9 @@ namespace NORMEMEX.Common.DAL
                     // This must agree with the AttributeMaxSize on RefTaskIntervalName, or the two
                     // limits will disagree.
                     __oMaxTextSizeIndex.Add("RefTaskIntervalName", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -64,8 +64,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					__bIsInitialized = true;
-
 					// The list keeps the column order and the set gives fast membership tests.
 					// Every column must be added to both, or they disagree.
 					__oColumnNameArray = new List<string>();
@@ -84,6 +82,7 @@ namespace NORMEMEX.Common.DAL
 					// This must match the AttributeMaxSize on RefTaskStatusName. Change both
 					// together.
 					__oMaxTextSizeIndex.Add("RefTaskStatusName", 50);
+					__bIsInitialized = true;
 				}
 			}
 		}

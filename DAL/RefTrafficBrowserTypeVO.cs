@@ -73,9 +73,6 @@ namespace NORMEMEX.Common.DAL
                 // Check that another thread has not initialize while we were waiting to enter critical section
                 if (!__bIsInitialized)
                 {
-                    // The flag is set before the collections are built. A thread that passes the
-                    // unlocked check between these steps could see null collections.
-                    __bIsInitialized = true;
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
                     // The list keeps the column order and the set gives fast membership tests.
@@ -90,6 +87,9 @@ namespace NORMEMEX.Common.DAL
                     // Only text columns get an entry. 50 matches AttributeMaxSize on
                     // RefTrafficBrowserTypeName and must change with it.
                     __oMaxTextSizeIndex.Add("RefTrafficBrowserTypeName", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
             finally

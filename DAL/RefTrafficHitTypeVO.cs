@@ -70,10 +70,6 @@ namespace NORMEMEX.Common.DAL
 
                 if (!__bIsInitialized)
                 {
-                    // The flag is set before the lists are built; a thread reading it between here
-                    // and the end of this block could see null lists.
-                    __bIsInitialized = true;
-
                     // The list keeps column order and the set gives fast membership tests; both
                     // must get the same names.
                     __oColumnNameArray = new List<string>();
@@ -90,6 +86,9 @@ namespace NORMEMEX.Common.DAL
 
                     // Only text columns appear here; the key is a long and has no entry.
                     __oMaxTextSizeIndex.Add("RefTrafficHitTypeName", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
             finally

@@ -64,7 +64,6 @@ namespace NORMEMEX.Common.DAL
                 // threads race past the first check.
                 if (!__bIsInitialized)
                 {
-                    __bIsInitialized = true;
                     // Column name list and index, built once per class definition
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
@@ -81,6 +80,7 @@ namespace NORMEMEX.Common.DAL
                     // This 50 matches varchar(50) and AttributeMaxSize(50) on
                     // RefTrafficPlatformTypeName.
                     __oMaxTextSizeIndex.Add("RefTrafficPlatformTypeName", 50);
+                    __bIsInitialized = true;
                 }
             }
         }

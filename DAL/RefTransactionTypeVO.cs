@@ -59,10 +59,6 @@ namespace NORMEMEX.Common.DAL
                 // A second check, because another thread may have finished setup while this one
                 // waited for the lock.
                 if (__bIsInitialized ==  false) {
-                    // The flag is set before the collections are built, so a thread that skips the
-                    // lock through the unlocked check can still see them null until this block
-                    // ends.
-                    __bIsInitialized = true;
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
 
@@ -77,6 +73,9 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
                     // 50 must match the AttributeMaxSize on RefTransactionTypeName.
                     __oMaxTextSizeIndex.Add(RefTransactionTypeVO.RefTransactionTypeName_FIELD, 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
             finally {

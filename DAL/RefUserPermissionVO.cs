@@ -85,10 +85,6 @@ namespace NORMEMEX.Common.DAL
 
                     {
 
-                        // Setting the flag under the lock stops a thread that was waiting at Enter
-                        // from repeating the setup.
-                        __bIsInitialized = true;
-
 
 
                         // ------------------ ColumnNames Arrays ---------------------
@@ -133,6 +129,9 @@ namespace NORMEMEX.Common.DAL
                         // This entry must agree with AttributeMaxSize(50) on
                         // RefUserPermissionName.
                         __oMaxTextSizeIndex.Add("RefUserPermissionName", 50);
+                        // Setting the flag under the lock stops a thread that was waiting at Enter
+                        // from repeating the setup.
+                        __bIsInitialized = true;
 
                     }
 

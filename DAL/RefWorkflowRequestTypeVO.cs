@@ -46,10 +46,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!__bIsInitialized)
                 {// double check
-                    // The flag is set before the lists are filled, so another thread may briefly
-                    // see them empty or null.
-                    __bIsInitialized = true;
-
                     __oColumnNameArray = new List<String>();
 
                     __oColumnNameIndex = new HashSet<String>();
@@ -66,6 +62,9 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex = new Dictionary<String, Int64>();
                     // Max Text Size for Column: RefWorkflowRequestTypeName
                     __oMaxTextSizeIndex.Add("RefWorkflowRequestTypeName", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

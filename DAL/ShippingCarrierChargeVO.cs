@@ -52,10 +52,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if ( __bIsInitialized == false )
                 {
-                    // Raised before the tables are filled, so an unlocked reader may see true
-                    // before they exist.
-                    __bIsInitialized = true;
-
                     __oColumnNameArray = new List<String>();
                     __oColumnNameIndex = new HashSet<String>();
 
@@ -85,6 +81,9 @@ namespace NORMEMEX.Common.DAL
                     // Values 50 and 512 must stay equal to the AttributeMaxSize attributes on the
                     // two text properties.
                     __oMaxTextSizeIndex.Add( "Comment", 512 );
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
 
                 }
             }

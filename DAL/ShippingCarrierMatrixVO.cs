@@ -106,10 +106,6 @@ namespace NORMEMEX.Common.DAL
 		{
 			lock (typeof(ShippingCarrierMatrixVO)) {
 				if (!__bIsInitialized) {
-					// Raised before the lists are built; only readers that wait on the same lock
-					// are sure to see them full.
-					__bIsInitialized = true;
-
 					//Initialize __oColumnNameArray list
 					__oColumnNameArray = new List<String>();
 					__oColumnNameIndex = new HashSet<String>();
@@ -185,6 +181,9 @@ namespace NORMEMEX.Common.DAL
                     // Left empty, since this table has no string columns; a lookup of any name
                     // finds no limit.
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 
 
 				}

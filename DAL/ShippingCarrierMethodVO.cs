@@ -85,10 +85,6 @@ namespace NORMEMEX.Common.DAL
 		{
 			lock (typeof(ShippingCarrierMethodVO)) {
 				if (!__bIsInitialized) {
-					// Set before the lists are filled, so only readers that take the same lock are
-					// sure to see them complete.
-					__bIsInitialized = true;
-
 					//Initialize __oColumnNameArray list
 					__oColumnNameArray = new List<String>();
 					__oColumnNameIndex = new HashSet<String>();
@@ -129,6 +125,9 @@ namespace NORMEMEX.Common.DAL
                      // A limit of 3 characters, matching AttributeMaxSize(3) on the property;
                      // change both together.
                      __oMaxTextSizeIndex.Add("ShippingCarrierMethodAbbreviation", 3);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 
 				}
 			}

@@ -85,10 +85,6 @@ namespace NORMEMEX.Common.DAL
 
                     {
 
-                        // Because the flag is set under the lock, a waiting thread skips the
-                        // rebuild once it enters.
-                        __bIsInitialized = true;
-
 
 
                         // ------------------ ColumnNames Arrays ---------------------
@@ -176,6 +172,9 @@ namespace NORMEMEX.Common.DAL
 
 
                         __oMaxTextSizeIndex = new Dictionary<string,long>();
+                        // Because the flag is set under the lock, a waiting thread skips the
+                        // rebuild once it enters.
+                        __bIsInitialized = true;
 
                     }
 

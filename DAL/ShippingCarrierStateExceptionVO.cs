@@ -51,9 +51,6 @@ namespace NORMEMEX.Common.DAL
 				Monitor.Enter(typeof(ShippingCarrierStateExceptionVO), ref _bLockTaken);
 				if (!__bIsInitialized) 
 				{
-					// The flag is raised before the lists are filled, so concurrent first uses may
-					// briefly see them incomplete.
-					__bIsInitialized = true; 
 					__oColumnNameArray = new List<string>(); 
 					__oColumnNameIndex = new HashSet<string>(); 
 
@@ -71,6 +68,9 @@ namespace NORMEMEX.Common.DAL
 					__oMaxTextSizeIndex = new Dictionary<string, long>();
 					// Only the state name has a text limit, matching its char(4) column.
 					__oMaxTextSizeIndex.Add("ShippingCarrierExceptionStateName", 4); 
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 				}
 			}
 			finally 

@@ -51,10 +51,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!ShippingCarrierStateVO.__bIsInitialized)
                 {
-                    // Raised before the lists are filled. Concurrent readers outside the lock may
-                    // see null or partial column data during first setup.
-                    ShippingCarrierStateVO.__bIsInitialized = true;
-
                     ShippingCarrierStateVO.__oColumnNameArray = new List<string>();
                     ShippingCarrierStateVO.__oColumnNameIndex = new HashSet<string>();
 
@@ -94,6 +90,9 @@ namespace NORMEMEX.Common.DAL
                     ShippingCarrierStateVO.__oMaxTextSizeIndex.Add("ShippingCarrierStateName", 4);
                     ShippingCarrierStateVO.__oMaxTextSizeIndex.Add("FullName", 128);
                     ShippingCarrierStateVO.__oMaxTextSizeIndex.Add("Comment", 512);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    ShippingCarrierStateVO.__bIsInitialized = true;
                 }
             }
         }

@@ -41,9 +41,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// Set before the lists are filled, so a concurrent reader may see partly built
-					// tables.
-					__bIsInitialized = true;
 					// Create Column Name array
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
@@ -87,6 +84,9 @@ namespace NORMEMEX.Common.DAL
 					// property (50 and 512).
 					__oMaxTextSizeIndex.Add( "ShippingCarrierName", 50 ); 
 					__oMaxTextSizeIndex.Add( "Comment", 512 ); 
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 						
 				}
 			}

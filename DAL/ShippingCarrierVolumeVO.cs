@@ -52,10 +52,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if ( __bIsInitialized == false )
                 {
-                    // Raised before the tables are filled, so an unlocked reader may see true
-                    // before they exist.
-                    __bIsInitialized = true;
-
                     __oColumnNameArray = new List<String>();
                     __oColumnNameIndex = new HashSet<String>();
 
@@ -83,6 +79,9 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex = new Dictionary<String, Int64>();
                     // Must stay equal to AttributeMaxSize(50) on ShippingCarrierVolumeName.
                     __oMaxTextSizeIndex.Add( "ShippingCarrierVolumeName", 50 );
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
 
                 }
             }

@@ -55,11 +55,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// Set before the tables are filled; another thread that reads true in the
-					// constructor can reach the tables while they are still being built under this
-					// lock.
-					__bIsInitialized = true;
-
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
 										// ColumnNames keeps this order and ColumnNamesIndex holds
@@ -81,6 +76,9 @@ namespace NORMEMEX.Common.DAL
 					// Only text columns get a limit; the 64 here must match the AttributeMaxSize
 					// on ShippingStateCountyName.
 					__oMaxTextSizeIndex.Add("ShippingStateCountyName", 64);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 				}
 			}
 		}

@@ -69,7 +69,6 @@ namespace NORMEMEX.Common.DAL {
         {
             lock(typeof(ShippingStateTaxExciseVO)){
                 if(false == __bIsInitialized) { 
-                    __bIsInitialized = true; 
                     __oColumnNameArray = new List< string >();
                     __oColumnNameIndex = new HashSet< string >();
                     __oColumnNameArray.Add("ShippingStateTaxExciseID");
@@ -99,6 +98,7 @@ namespace NORMEMEX.Common.DAL {
                     __oForeignReferenceArray.Add(new ForeignReference("LV_SHIPPING_STATE_COUNTY", typeof(ShippingStateCountyBLL), typeof(ShippingStateCountyVO), "ShippingStateCountyID", "ShippingStateCountyName", "ShippingStateCountyName", null, null));
                     // Empty because this table has no text columns with a declared maximum size.
                     __oMaxTextSizeIndex = new Dictionary< string, long >();
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -41,9 +41,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// Set before the tables are filled, so an unlocked reader may see them
-					// incomplete.
-					__bIsInitialized = true;
 					// Create Column Name array
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
@@ -76,6 +73,9 @@ namespace NORMEMEX.Common.DAL
 						
 					// Create the max text size index
 					__oMaxTextSizeIndex = new Dictionary<string, long>();
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 						
 				}
 			}

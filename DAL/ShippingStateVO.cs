@@ -39,8 +39,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// Set before the lists are filled; a racing reader may briefly see them null.
-					__bIsInitialized = true;
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
 					
@@ -69,6 +67,9 @@ namespace NORMEMEX.Common.DAL
 					// FullName (50).
 					__oMaxTextSizeIndex.Add("ShippingStateName", 10);
 					__oMaxTextSizeIndex.Add("FullName", 50);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 					
 				}
 			}

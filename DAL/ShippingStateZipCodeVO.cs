@@ -52,10 +52,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if ( __bIsInitialized == false )
                 {
-                    // Raised before the tables are filled, so an unlocked reader may see true
-                    // before the lists exist.
-                    __bIsInitialized = true;
-
                     __oColumnNameArray = new List<String>();
                     __oColumnNameIndex = new HashSet<String>();
 
@@ -87,6 +83,9 @@ namespace NORMEMEX.Common.DAL
                     // City is the only limited text column; the county and state names come from
                     // lookups and are left out.
                     __oMaxTextSizeIndex.Add( "City", 128 );
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
 
                 }
             }

@@ -54,7 +54,6 @@ namespace NORMEMEX.Common.DAL
                 // initialising while this one waited.
                 if (!__bIsInitialized)
                 {
-                    __bIsInitialized = true;
                     // Column name list and index, built once per class definition
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
@@ -71,6 +70,7 @@ namespace NORMEMEX.Common.DAL
                     // This 64 matches the varchar(64) column and the AttributeMaxSize on
                     // ShippingZoneGroupName. Change all three together.
                     __oMaxTextSizeIndex.Add("ShippingZoneGroupName", 64);
+                    __bIsInitialized = true;
                 }
             }
         }

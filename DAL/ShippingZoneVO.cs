@@ -54,10 +54,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!ShippingZoneVO.__bIsInitialized)
                 {
-                    // The flag is raised before the lists exist. Readers outside the lock can see
-                    // a true flag with null or partial lists until setup ends.
-                    ShippingZoneVO.__bIsInitialized = true;
-
                     ShippingZoneVO.__oColumnNameArray = new List<string>();
                     ShippingZoneVO.__oColumnNameIndex = new HashSet<string>();
 
@@ -107,6 +103,9 @@ namespace NORMEMEX.Common.DAL
                     // on the properties. DestinationZipCodeCSV and Description have no limit here.
                     ShippingZoneVO.__oMaxTextSizeIndex.Add("OriginatingCountryCode", 8);
                     ShippingZoneVO.__oMaxTextSizeIndex.Add("DestinationCountryCode", 8);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    ShippingZoneVO.__bIsInitialized = true;
                 }
             }
         }

@@ -44,11 +44,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!__bIsInitialized)
                 {// double check
-                    // The flag is set before the tables are filled, so a constructor on another
-                    // thread can skip Initialize and read a column list or size index that is
-                    // still null or partly filled.
-                    __bIsInitialized = true;
-
                     __oColumnNameArray = new List<String>();
 
                     __oColumnNameIndex = new HashSet<String>();
@@ -79,6 +74,9 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex = new Dictionary<String, Int64>();
                     // Max Text Size for Column: IPAddress
                     __oMaxTextSizeIndex.Add("IPAddress", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             }
         }

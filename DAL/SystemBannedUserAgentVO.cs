@@ -49,7 +49,6 @@ namespace NORMEMEX.Common.DAL {
         {
             lock(typeof(SystemBannedUserAgentVO)){
                 if(false == __bIsInitialized) { 
-                    __bIsInitialized = true; 
                     __oColumnNameArray = new List< string >();
                     __oColumnNameIndex = new HashSet< string >();
                     __oColumnNameArray.Add("SystemBannedUserAgentID");
@@ -64,6 +63,7 @@ namespace NORMEMEX.Common.DAL {
                     // This limit must match the 1024 in the AttributeMaxSize attribute on
                     // SystemBannedUserAgentName.
                     __oMaxTextSizeIndex.Add("SystemBannedUserAgentName", 1024);
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -69,11 +69,6 @@ namespace NORMEMEX.Common.DAL
                 // throw on duplicate keys.
                 if ( __bIsInitialized == false )
                 {
-                    // The flag is raised before the tables exist, so a thread taking the unlocked
-                    // path in the constructor can see true while the lists are still null or half
-                    // filled.
-                    __bIsInitialized = true;
-
                     __oColumnNameArray = new List<String>();
                     __oColumnNameIndex = new HashSet<String>();
 
@@ -120,6 +115,9 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex.Add( "SmtpAddress", 256 );
                     __oMaxTextSizeIndex.Add( "SmtpUsername", 64 );
                     __oMaxTextSizeIndex.Add( "SmtpPassword", 64 );
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
 
                 }
             }

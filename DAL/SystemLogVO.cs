@@ -47,11 +47,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!SystemLogVO.__bIsInitialized)
                 {
-                    // The flag is set before the lists are filled. A thread that reads it outside
-                    // the lock may reach a null or half-filled ColumnNames until this block
-                    // finishes.
-                    SystemLogVO.__bIsInitialized = true;
-
                     SystemLogVO.__oColumnNameArray = new List<string>();
                     SystemLogVO.__oColumnNameIndex = new HashSet<string>();
 
@@ -87,6 +82,9 @@ namespace NORMEMEX.Common.DAL
                     SystemLogVO.__oMaxTextSizeIndex.Add("LogMethod", 50);
                     SystemLogVO.__oMaxTextSizeIndex.Add("LogLevel", 24);
                     SystemLogVO.__oMaxTextSizeIndex.Add("LogSystem", 50);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    SystemLogVO.__bIsInitialized = true;
                 }
             }
         }

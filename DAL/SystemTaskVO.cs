@@ -67,10 +67,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!SystemTaskVO.__bIsInitialized)
                 {
-                    // The flag is set before the lists are filled, so a second thread that passes
-                    // the unlocked check can find the lists still null or partly filled.
-                    SystemTaskVO.__bIsInitialized = true;
-
                     SystemTaskVO.__oColumnNameArray = new List<String>();
                     SystemTaskVO.__oColumnNameIndex = new HashSet<String>();
 
@@ -120,6 +116,9 @@ namespace NORMEMEX.Common.DAL
                     SystemTaskVO.__oMaxTextSizeIndex.Add("SystemTaskName", 50);
                     SystemTaskVO.__oMaxTextSizeIndex.Add("ProcessPath", 512);
                     SystemTaskVO.__oMaxTextSizeIndex.Add("ProcessArgs", 256);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    SystemTaskVO.__bIsInitialized = true;
                 }
             }
         }

@@ -43,9 +43,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// Set before the lists are filled, so a racing thread can see true while
-					// ColumnNames is still null.
-					__bIsInitialized = true;
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
 					
@@ -70,6 +67,9 @@ namespace NORMEMEX.Common.DAL
 					
 					// Left empty: this table has no text columns with a size limit.
 					__oMaxTextSizeIndex = new Dictionary<string, long>();
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 					
 				}
 			}

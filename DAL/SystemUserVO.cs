@@ -41,8 +41,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!__bIsInitialized)
                 {
-                    __bIsInitialized = true;
-
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
                     __oColumnNameArray.Add("SystemUserID"); __oColumnNameIndex.Add("SystemUserID");
@@ -56,6 +54,7 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex = new Dictionary<string,long>();
                     __oMaxTextSizeIndex.Add("SystemUserName", 50L); 
                     __oMaxTextSizeIndex.Add("PasswordMd5", 255L); 
+                    __bIsInitialized = true;
 
                 }
             }

@@ -80,10 +80,6 @@ namespace NORMEMEX.Common.DAL
 				Monitor.Enter(typeof(UiDashboardVO), ref _bLockTaken);
 				if (!__bIsInitialized) 
 				{
-					// The flag is set before the lists are filled, so a thread passing the
-					// unlocked check during setup may see collections that are still empty or
-					// null.
-					__bIsInitialized = true; 
 					__oColumnNameArray = new List<string>(); 
 					__oColumnNameIndex = new HashSet<string>(); 
 
@@ -134,6 +130,9 @@ namespace NORMEMEX.Common.DAL
 					__oMaxTextSizeIndex.Add("RenameColumnName", 64); 
 					__oMaxTextSizeIndex.Add("RenameColumnNewName", 64); 
 					__oMaxTextSizeIndex.Add("RenameTableNewName", 64); 
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 				}
 			}
 			finally 

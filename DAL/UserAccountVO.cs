@@ -80,8 +80,7 @@ namespace NORMEMEX.Common.DAL {
 
         /// <summary>
         /// The second check inside the lock stops two threads that both saw false from building the
-        /// shared lists twice. The flag is set before the lists are filled, but only while the lock
-        /// is held.
+        /// shared lists twice. The flag is set after the lists are filled, while the lock is held.
         /// </summary>
         private void Initialize()
         {
@@ -89,7 +88,6 @@ namespace NORMEMEX.Common.DAL {
             // SyncRoot uses the same lock as this initialisation.
             lock(typeof(UserAccountVO)){
                 if(false == __bIsInitialized) { 
-                    __bIsInitialized = true; 
                     __oColumnNameArray = new List< string >();
                     __oColumnNameIndex = new HashSet< string >();
                     __oColumnNameArray.Add("UserAccountID");
@@ -123,6 +121,7 @@ namespace NORMEMEX.Common.DAL {
                     __oForeignReferenceArray.Add(new ForeignReference("LV_USER", typeof(UserBLL), typeof(UserVO), "UserID", null, null, "IsActive", "UserIsActive"));
                     __oForeignReferenceArray.Add(new ForeignReference("LV_USER_BILLING", typeof(UserBillingBLL), typeof(UserBillingVO), "UserBillingID", "UserBillingName", "UserBillingName", "IsActive", "UserBillingIsActive"));
                     __oMaxTextSizeIndex = new Dictionary< string, long >();
+                    __bIsInitialized = true;
                 }
             }
         }

@@ -44,9 +44,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// Set before the lists are filled, so a concurrent caller passing the unlocked
-					// check may see partly built tables.
-					__bIsInitialized = true;
 					// Create Column Name array
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
@@ -141,6 +138,9 @@ namespace NORMEMEX.Common.DAL
 					__oMaxTextSizeIndex.Add( "BillingAccountLast4", 4 ); 
 					__oMaxTextSizeIndex.Add( "FirstName", 64 ); 
 					__oMaxTextSizeIndex.Add( "LastName", 64 ); 
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 						
 				}
 			}

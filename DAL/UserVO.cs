@@ -108,11 +108,6 @@ namespace NORMEMEX.Common.DAL
 			// PropertyList step share one lock.
 			lock (typeof(UserVO)) {
 				if (!__bIsInitialized) {
-					// The flag goes up before the lists are filled, which only works because every
-					// reader that sees false also waits on this lock; a reader that sees true
-					// skips the lock and may see lists still being filled.
-					__bIsInitialized = true;
-
 					//Initialize __oColumnNameArray list
 					__oColumnNameArray = new List<String>();
 					// Each column is added to both the list and the set; a name in only one of
@@ -170,6 +165,9 @@ namespace NORMEMEX.Common.DAL
                      __oMaxTextSizeIndex.Add("LastName", 64);
                      __oMaxTextSizeIndex.Add("PhoneNoCell", 32);
                      __oMaxTextSizeIndex.Add("SetupStep", 32);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 
 				}
 			}

@@ -57,8 +57,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (!__bIsInitialized)
                 {
-                    __bIsInitialized = true;
-
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
                     __oColumnNameArray.Add("WorkflowBatchID"); __oColumnNameIndex.Add("WorkflowBatchID");
@@ -87,6 +85,7 @@ namespace NORMEMEX.Common.DAL
 
                     __oMaxTextSizeIndex = new Dictionary<string,long>();
                     __oMaxTextSizeIndex.Add("BatchNumber", 100L); 
+                    __bIsInitialized = true;
 
                 }
             }

@@ -87,10 +87,6 @@ namespace NORMEMEX.Common.DAL
 
                     {
 
-                        // The flag is set inside the lock, so a thread that was blocked at Enter
-                        // finds it true and does not rebuild the shared collections.
-                        __bIsInitialized = true;
-
 
 
                         // ------------------ ColumnNames Arrays ---------------------
@@ -151,6 +147,9 @@ namespace NORMEMEX.Common.DAL
                         // This entry must agree with AttributeMaxSize(512) on EmailAddress. It is
                         // the only text limit this table declares.
                         __oMaxTextSizeIndex.Add("EmailAddress", 512);
+                        // The flag is set inside the lock, so a thread that was blocked at Enter
+                        // finds it true and does not rebuild the shared collections.
+                        __bIsInitialized = true;
 
                     }
 

@@ -45,10 +45,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// The flag is set before the lists exist. Another thread can pass the unlocked
-					// check in the constructor and read ColumnNames while they are still null or
-					// half filled.
-					__bIsInitialized = true;
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
 					
@@ -130,6 +126,9 @@ namespace NORMEMEX.Common.DAL
 					__oMaxTextSizeIndex.Add("LastEmailSent", 512);
 					__oMaxTextSizeIndex.Add("EmailFromAddress", 512);
 					__oMaxTextSizeIndex.Add("EmailDateString", 512);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 					
 				}
 			}

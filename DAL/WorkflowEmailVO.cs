@@ -56,10 +56,6 @@ namespace NORMEMEX.Common.DAL
 			{
 				if (!__bIsInitialized)
 				{
-					// The flag is set before the lists are filled, so readers must not rely on it
-					// alone; the lock is what orders construction.
-					__bIsInitialized = true;
-
 					// Each name goes into both the ordered list and the hash set; a column added
 					// to only one makes ColumnNames and ColumnNamesIndex disagree.
 					__oColumnNameArray = new System.Collections.Generic.List<string>();
@@ -99,6 +95,9 @@ namespace NORMEMEX.Common.DAL
 					__oMaxTextSizeIndex.Add("EmailFromAddress", 512);
 					__oMaxTextSizeIndex.Add("EmailToAddress", 512);
 					__oMaxTextSizeIndex.Add("EmailDateString", 512);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 				}
 			}
 		}

@@ -48,9 +48,6 @@ namespace NORMEMEX.Common.DAL
 				// between the unlocked check and acquiring the lock.
 				if (!__bIsInitialized)
 				{
-					// The flag is set before the tables are filled, so a thread that skips the
-					// lock can see true while the lists below are still null or partly filled.
-					__bIsInitialized = true;
 					// Create Column Name array
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
@@ -93,6 +90,9 @@ namespace NORMEMEX.Common.DAL
 						
 					// Create the max text size index
 					__oMaxTextSizeIndex = new Dictionary<string, long>();
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 						
 				}
 			}

@@ -37,10 +37,6 @@ namespace NORMEMEX.Common.DAL {
 			// Same lock object that SyncRoot returns, so both serialise on it.
 			lock(typeof(WorkflowOutgoingEmailVO)) {
 				if(!__bIsInitialized) {
-					// Flag is set before the tables are filled, so during that build other threads
-					// may see true and read null tables.
-					__bIsInitialized = true;
-		
 					// Add all the column names
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
@@ -81,6 +77,9 @@ namespace NORMEMEX.Common.DAL {
 					// properties; change both together.
 					__oMaxTextSizeIndex.Add("EmailFromAddress", 512);
 					__oMaxTextSizeIndex.Add("EmailToAddress", 512);
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 				}
 			}
 		}

@@ -42,10 +42,6 @@ namespace NORMEMEX.Common.DAL
             {
                 if (__bIsInitialized == false)
                 {
-                    // Sets a Bit indicating the initialization code is done
-                    // so it will not be called again for subsequent instantiations of the same class
-                    __bIsInitialized = true;
-
                     // Sets the ordered ColumnName list
 
                     __oColumnNameArray = new List<string>();
@@ -96,6 +92,9 @@ namespace NORMEMEX.Common.DAL
                     // Define max text size index
 
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
+                    // Sets a Bit indicating the initialization code is done
+                    // so it will not be called again for subsequent instantiations of the same class
+                    __bIsInitialized = true;
 
                 }
             }

@@ -92,11 +92,6 @@ namespace NORMEMEX.Common.DAL
                 // lock.
                 if (!__bIsInitialized)
                 {
-                    // Set initialized
-                    __bIsInitialized = true;
-                    // The flag is already true before these collections exist. Another thread that
-                    // reads the flag outside the lock can see them still null until this block
-                    // ends.
                     __oColumnNameArray = new List<string>();
                     __oColumnNameIndex = new HashSet<string>();
 
@@ -132,6 +127,8 @@ namespace NORMEMEX.Common.DAL
 
                     // MaxTextSize Data Dictionary
                     __oMaxTextSizeIndex = new Dictionary<string, long>();
+                    // Set initialized
+                    __bIsInitialized = true;
                 }
             }
         }

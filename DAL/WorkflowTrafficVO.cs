@@ -40,10 +40,6 @@ namespace NORMEMEX.Common.DAL {
 			// waits for this build.
 			lock(typeof(WorkflowTrafficVO)) {
 				if(!__bIsInitialized) {
-					// Set before the tables are built, so during that build another thread can
-					// already see true and read null tables.
-					__bIsInitialized = true;
-		
 					// Add all the column names
 					__oColumnNameArray = new List<string>();
 					__oColumnNameIndex = new HashSet<string>();
@@ -82,6 +78,9 @@ namespace NORMEMEX.Common.DAL {
 					
 					// Initialize the max text size index;
 					__oMaxTextSizeIndex = new Dictionary<string, long>();
+					// Set last, so a thread that reads it as true without the lock finds the tables
+					// filled.
+					__bIsInitialized = true;
 				}
 			}
 		}

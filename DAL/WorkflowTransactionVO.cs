@@ -94,9 +94,6 @@ namespace NORMEMEX.Common.DAL
                 // while this one waited.
                 if (!__bIsInitialized)
                 {
-                    // The flag is set before the tables are filled, so a thread that reads it as
-                    // true outside the lock may still find them null or half filled.
-                    __bIsInitialized = true;
                     //---------------------------------------------------------------------
                     // Initialize the array list and hashset index for faster property
                     // verifcation since this class knows all the cloumn names. It is faster
@@ -152,6 +149,9 @@ namespace NORMEMEX.Common.DAL
                     __oMaxTextSizeIndex.Add(@"IPAddress", 32);
                     __oMaxTextSizeIndex.Add(@"ErrorMessage", 512);
                     __oMaxTextSizeIndex.Add(@"ClientReference", 128);
+                    // Set last, so a thread that reads it as true without the lock finds the tables
+                    // filled.
+                    __bIsInitialized = true;
                 }
             } 
         }
