@@ -60,9 +60,7 @@ namespace NORMEMEX.Common.BOL
             ApiLiveTransactionKey = i_oPaymentMethodVO.ApiLiveTransactionKey;
             ApiTestLogin = i_oPaymentMethodVO.ApiTestLogin;
             ApiTestTransactionKey = i_oPaymentMethodVO.ApiTestTransactionKey;
-            // ApiLiveCertificatePath is filled from the VO's test certificate path, not a live
-            // one.
-            ApiLiveCertificatePath = i_oPaymentMethodVO.ApiTestCertificatePath;
+            ApiLiveCertificatePath = i_oPaymentMethodVO.ApiLiveCertificatePath;
             // ApiTestLogin and ApiTestTransactionKey are copied, but no test password is copied.
             ApiLivePassword = i_oPaymentMethodVO.ApiLivePassword; 
         }

@@ -44,10 +44,9 @@ namespace NORMEMEX.Common.Tests
             BusSiteVO oSite = BusSiteBLL.Select(new BusSiteVO { BusSiteName = "normemex.com" }).FirstOrDefault()
                 ?? BusSiteBLL.Insert(new BusSiteVO { BusSiteName = "normemex.com", AccountID = 1, IsActive = true, DateAdded = DateTime.Now });
             _iSiteID = oSite.BusSiteID;
-            // PaymentBOLMethod reads the certificate path from the test path column
             BusSitePaymentMethodVO oMethod = new BusSitePaymentMethodVO { BusSitePaymentMethodName = "First Data", BusSiteID = _iSiteID, AccountID = 1,
                 RefPaymentProcessorID = RefPaymentProcessorVO.CST_FIRST_DATA_WEB_API, IsPrimary = true, IsApiLive = true,
-                ApiLiveLogin = CST_LOGIN, ApiLivePassword = CST_PASSWORD, ApiTestCertificatePath = _sCertificateFile };
+                ApiLiveLogin = CST_LOGIN, ApiLivePassword = CST_PASSWORD, ApiLiveCertificatePath = _sCertificateFile };
             if (BusSitePaymentMethodBLL.Select(new BusSitePaymentMethodVO { BusSiteID = _iSiteID }).Count == 0)
                 BusSitePaymentMethodBLL.Insert(oMethod);
 
