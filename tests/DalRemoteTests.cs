@@ -50,6 +50,8 @@ namespace NORMEMEX.Common.Tests
                 long lID = SystemUserBLL.Insert(new SystemUserVO { SystemUserName = "remote", IsActive = true }).SystemUserID;
                 Assert.Equal(new[] { lID }, SystemUserBLL.SelectWithConditions(new SystemUserVO(), new System.Collections.Generic.List<SelectCondition> {
                     new SelectCondition("SystemUserName", SelectCondition.CST_OPERATOR_MATCH_NO_CASE, "REMOTE") }).Select(o => o.SystemUserID));
+                Assert.Equal(1, TableBLL.SelectAsVO<SystemUserVO>("LV_SYSTEM_USER", new SystemUserVO { SystemUserName = "remote" }, SelectFlags.UseSelectOptions | SelectFlags.CountRows,
+                    null, null, new[] { new SelectOption(SelectOption.CST_OPTION_PAGER_LIMIT, "10") })[0].RowCount);
                 SystemUserBLL.Update(new SystemUserVO { IsActive = false }, new SystemUserVO { SystemUserName = "remote" });
 
                 TestEnvironment.UsePgSql();

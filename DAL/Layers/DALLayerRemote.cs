@@ -90,8 +90,8 @@ namespace NORMEMEX.Common.DAL.Layers
 			if (vbUseOperatorLike) oXmlStringBuilder.Append("UseOperatorLike,");
 			if (vbUsePrimaryKeyOnly) oXmlStringBuilder.Append("UsePrimaryKeyOnly,");
 			if (vbUseSelectConditions) oXmlStringBuilder.Append("UseSelectConditions,");
-			if (vbUseSelectOptions) oXmlStringBuilder.Append("UseSelectOptions");
-			if (vbCountRows) oXmlStringBuilder.Append("CountRows");
+			if (vbUseSelectOptions) oXmlStringBuilder.Append("UseSelectOptions,");
+			if (vbCountRows) oXmlStringBuilder.Append("CountRows,");
 			oXmlStringBuilder.Append("</selectFlags>");
 
 			// The primary key element is written only when a key is given. A null key sends no

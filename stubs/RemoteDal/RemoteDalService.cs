@@ -81,12 +81,9 @@ namespace NORMEMEX.RemoteDalService
                     ObjectVO oSelect = ReadVO(i_oForm["SelectObject"]);
                     XElement oOptions = XElement.Parse(i_oForm["Options"]);
                     SelectFlags eFlags = SelectFlags.None;
-                    foreach (SelectFlags eFlag in Enum.GetValues(typeof(SelectFlags)))
-                    {
-                        // the flag names come comma separated, the last ones sometimes without the comma
-                        if (eFlag != SelectFlags.None && oOptions.Element("selectFlags").Value.Contains(eFlag.ToString()))
-                            eFlags |= eFlag;
-                    }
+                    // the flag names come each followed by a comma, e.g. "IncludeReferences,UsePrimaryKeyOnly,"
+                    foreach (string sFlag in oOptions.Element("selectFlags").Value.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                        eFlags |= (SelectFlags)Enum.Parse(typeof(SelectFlags), sFlag);
                     List<SelectCondition> oConditions = null;
                     if (oOptions.Element("selectConditionList") != null)
                     {
