@@ -309,11 +309,10 @@ namespace NORMEMEX.Common.DAL
 	
 		#region RegisteredRamBytes
 		/// <summary>
-		/// An int tops out at 2,147,483,647, just under 2 GB, so larger byte counts do not fit this
-		/// type.
+		/// A long, so byte counts above the 2 GB that an int holds fit this type.
 		/// </summary>
-		private int _RegisteredRamBytes;
-		public int RegisteredRamBytes
+		private long _RegisteredRamBytes;
+		public long RegisteredRamBytes
 		{
 			get { return _RegisteredRamBytes; }
 			set { _RegisteredRamBytes = value; base.Assign("RegisteredRamBytes"); }

@@ -201,12 +201,10 @@ namespace NORMEMEX.Common.DAL
 			}
 		
 			/// <summary>
-			/// An int holds at most 2,147,483,647 bytes, about 2 GiB. A host with 8 GiB, which is
-			/// 8,589,934,592 bytes, does not fit and would overflow or need clamping before it is
-			/// assigned.
+			/// A long, so a host with 8 GiB, which is 8,589,934,592 bytes, fits without clamping.
 			/// </summary>
-			private int _RegisteredRamBytes;
-			public int RegisteredRamBytes
+			private long _RegisteredRamBytes;
+			public long RegisteredRamBytes
 			{
 				get { return _RegisteredRamBytes; }
 				set { _RegisteredRamBytes = value; }

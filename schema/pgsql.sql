@@ -1067,7 +1067,7 @@ create table lv_cluster_node (
     registered_ip_address text,
     registered_date text,
     registered_cpu_core_count integer default 0,
-    registered_ram_bytes integer default 0,
+    registered_ram_bytes bigint default 0,
     registered_lcm_version bigint default 0,
     site_count integer default 0
 );

@@ -55,6 +55,15 @@ namespace NORMEMEX.Common.Tests
             Assert.Empty(oFailures);
         }
 
+        [Fact]
+        public void ClusterNode_KeepsTheRamOfAnEightGigabyteHost()
+        {
+            TestEnvironment.UsePgSql();
+            long lRamBytes = 8L * 1024 * 1024 * 1024;
+            long lID = ClusterNodeBLL.Insert(new ClusterNodeVO { HostName = "node", RegisteredRamBytes = lRamBytes }).ClusterNodeID;
+            Assert.Equal(lRamBytes, ClusterNodeBLL.SelectByID(lID.ToString()).RegisteredRamBytes);
+        }
+
         // sign-up
         [Fact]
         public void InsertSpread_TurnsASignUpIntoAccountContactAndUpFrontProducts()
